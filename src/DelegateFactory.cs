@@ -1,0 +1,7 @@
+public partial class DelegateFactory
+{
+    public static void Init()
+    {
+        Register();
+    }
+}

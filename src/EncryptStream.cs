@@ -1,0 +1,45 @@
+/*
+ * Wraps a FileStream so every byte read or written is XORed with a repeating key, so the same step
+ * both scrambles and unscrambles. SetEncryptKey must be called before any Read or Write.
+ */
+using System.IO;
+
+public class EncryptStream : FileStream
+{
+    byte[] encryptKey;
+    public EncryptStream(string path,  FileMode mode, FileAccess access, FileShare share, int bufferSize, bool useAsync) : base(path, mode, access, share, bufferSize, useAsync) {
+
+    }
+
+    public EncryptStream(string path, FileMode mode, FileAccess access) : base(path, mode, access) {
+
+    }
+
+    public EncryptStream(string path, FileMode mode) : base(path, mode) {
+
+    }
+
+    public void SetEncryptKey(byte[] encryptKey) {
+        this.encryptKey = encryptKey;
+    }
+
+    public override int Read(byte[] array, int offset, int count) {
+        int readCount = base.Read(array, offset, count);
+        // The key byte is chosen by the byte's index in the caller's array, not by its position in
+        // the file. With a 4-byte key, array[6] is XORed with key[2].
+        for (int i = offset; i < offset + readCount; ++i) {
+            array[i] ^= encryptKey[i % encryptKey.Length];
+        }
+        return readCount;
+    }
+
+    public override void Write(byte[] array, int offset, int count) {
+        // The caller's array is scrambled in place before writing, so it holds scrambled bytes
+        // after the call.
+        for (int i = offset; i < offset + count; ++i) {
+            int index = i % encryptKey.Length;
+            array[i] = (byte)((int)array[i] ^ encryptKey[index]);
+        }
+        base.Write(array, offset, count);
+    }
+}

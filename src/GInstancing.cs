@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+public class GInstancing : MonoBehaviour
+{
+    public Material material;
+    public Texture2D lightmapTexture;
+    private MeshFilter meshfilter;
+    private MaterialPropertyBlock block;
+    private List<Matrix4x4> materix = new List<Matrix4x4>();
+    private List<Vector4> lightmapOffset = new List<Vector4>();
+
+    public void Init(List<MeshRenderer> listMeshRenderer, Dictionary<MeshRenderer, bool> dicMeshListStatus)
+    {
+        materix.Clear();
+        lightmapOffset.Clear();
+        meshfilter = null;
+        foreach (MeshRenderer one in listMeshRenderer)
+        {
+            // 没被扫到
+            if (!dicMeshListStatus[one])
+            {
+                continue;
+            }
+            if (meshfilter == null)
+            {
+                meshfilter = one.GetComponent<MeshFilter>();
+            }
+            materix.Add(one.localToWorldMatrix);
+            lightmapOffset.Add(one.lightmapScaleOffset);
+        }
+        // 不需要渲染
+        if (meshfilter == null)
+        {
+            return;
+        }
+        material.EnableKeyword("LIGHTMAP_ON");
+        block = new MaterialPropertyBlock();
+        block.SetTexture("unity_Lightmap", lightmapTexture);
+        block.SetVectorArray("_LightmapST", lightmapOffset.ToArray());
+        material.EnableKeyword("_LightmapST_ON");
+    }
+
+    private void OnEnable()
+    {
+    }
+
+    private void OnDisable()
+    {
+        material.DisableKeyword("_LightmapST_ON");
+    }
+
+    private void Update()
+    {
+        if (meshfilter == null)
+        {
+            return;
+        }
+        Graphics.DrawMeshInstanced(meshfilter.sharedMesh, 0, material, materix, block);
+    }
+}

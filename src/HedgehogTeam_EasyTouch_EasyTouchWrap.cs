@@ -1,0 +1,5 @@
+using LuaInterface;
+
+public partial class HedgehogTeam_EasyTouch_EasyTouchWrap 
+{
+}

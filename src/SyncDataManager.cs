@@ -1,0 +1,7 @@
+using UnityEngine;
+using DraneBex.Core;
+
+public class SyncDataManager
+{
+
+}
