@@ -17,10 +17,13 @@ namespace LuaInterface
 
         public void PushRef(IntPtr L) { LuaDLL.lua_rawgeti(L, LuaDLL.LUA_REGISTRYINDEX, reference); }
 
+        ~LuaBaseRef() { if (reference > 0 && luaState != null) luaState.unrefs.Enqueue(reference); }
+
         public virtual void Dispose()
         {
             if (IsAlive) LuaDLL.luaL_unref(luaState.L, LuaDLL.LUA_REGISTRYINDEX, reference);
             reference = -1;
+            GC.SuppressFinalize(this);
         }
 
         public override bool Equals(object o)
@@ -54,6 +57,7 @@ namespace LuaInterface
 
         public void BeginPCall()
         {
+            luaState.ReleaseRefs();
             oldTop = LuaDLL.lua_gettop(L);
             LuaDLL.lua_getfield(L, LuaDLL.LUA_REGISTRYINDEX, "tolua_traceback");
             PushRef(L);

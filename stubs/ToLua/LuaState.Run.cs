@@ -8,7 +8,15 @@ namespace LuaInterface
 {
     public partial class LuaState
     {
-        public void Start() { started = true; }
+        // Registration and the Lua side of the runtime are ready from the constructor; Start marks the end of binding as in tolua.
+        public void Start() { ReleaseRefs(); }
+
+        // References dropped by finalized LuaFunction/LuaTable objects are released here, on the Lua thread.
+        internal void ReleaseRefs()
+        {
+            int r;
+            while (unrefs.TryDequeue(out r)) LuaDLL.luaL_unref(L, REG, r);
+        }
 
         public void OpenLibs(LuaCSFunction open)
         {
@@ -24,7 +32,11 @@ namespace LuaInterface
 
         public int LuaGC(LuaGCOptions what, int data = 0) { return LuaDLL.lua_gc(L, what, data); }
 
-        public void Collect() { LuaDLL.lua_gc(L, LuaGCOptions.LUA_GCSTEP, 0); }
+        public void Collect()
+        {
+            ReleaseRefs();
+            LuaDLL.lua_gc(L, LuaGCOptions.LUA_GCSTEP, 0);
+        }
 
         public void CheckTop()
         {
@@ -67,6 +79,7 @@ namespace LuaInterface
 
         object[] Run(byte[] chunk, string chunkName)
         {
+            ReleaseRefs();
             int top = LuaDLL.lua_gettop(L);
             Load(chunk, chunkName);
             Pcall(0, LuaDLL.LUA_MULTRET);
@@ -121,7 +134,7 @@ namespace LuaInterface
             LuaDLL.lua_pushvalue(L, LuaDLL.LUA_GLOBALSINDEX);
             foreach (string part in path.Split('.'))
             {
-                if (!LuaDLL.lua_istable(L, -1) && LuaDLL.lua_type(L, -1) != LuaTypes.LUA_TUSERDATA) { LuaDLL.lua_pop(L, 1); LuaDLL.lua_pushnil(L); return; }
+                if (!LuaDLL.lua_istable(L, -1)) { LuaDLL.lua_pop(L, 1); LuaDLL.lua_pushnil(L); return; }
                 LuaDLL.lua_getfield(L, -1, part);
                 LuaDLL.lua_remove(L, -2);
             }
@@ -140,6 +153,7 @@ namespace LuaInterface
             {
                 int dot = fullPath.LastIndexOf('.');
                 if (dot < 0) LuaDLL.lua_pushvalue(L, LuaDLL.LUA_GLOBALSINDEX); else PushPath(fullPath.Substring(0, dot));
+                if (!LuaDLL.lua_istable(L, -1)) { LuaDLL.lua_pop(L, 1); throw new LuaException("no table for " + fullPath); }
                 ToLua.Push(L, value);
                 LuaDLL.lua_setfield(L, -2, fullPath.Substring(dot + 1));
                 LuaDLL.lua_pop(L, 1);

@@ -20,13 +20,22 @@ namespace LuaInterface
         readonly Stack<int> freeIds = new Stack<int>();
         readonly Dictionary<object, int> objectIds = new Dictionary<object, int>(ReferenceEqualityComparer.Instance);
         int uboxRef, objectMeta;
-        bool started;
+        internal readonly System.Collections.Concurrent.ConcurrentQueue<int> unrefs = new System.Collections.Concurrent.ConcurrentQueue<int>();
 
         const string Boot = @"
 local ERR, rawget, rawset, rawequal, type, error, select, setmetatable, getmetatable, tostring = {}, rawget, rawset, rawequal, type, error, select, setmetatable, getmetatable, tostring
 local reg = ...
 reg.tolua_err = ERR
-local function chk(a, ...) if rawequal(a, ERR) then error((...), 3) end return a, ... end
+local getinfo = debug.getinfo
+local function where()
+  for l = 3, 20 do
+    local i = getinfo(l, 'Sl')
+    if not i then break end
+    if i.currentline > 0 and i.source ~= '=tolua' then return i.short_src .. ':' .. i.currentline .. ': ' end
+  end
+  return ''
+end
+local function chk(a, ...) if rawequal(a, ERR) then error(where() .. tostring((...)), 0) end return a, ... end
 reg.tolua_wrap = function(f) return function(...) return chk(f(...)) end end
 local classes = {}
 local function base(c)
@@ -49,7 +58,7 @@ local function newindex(obj, k, v)
   local c, num = getmetatable(obj), type(k) == 'number'
   while c do
     local s = rawget(c, num and '.seti' or '.set')
-    if num then if s then s(obj, k, v) return end else s = s and s[k] if s then s(obj, v) return end end
+    if num then if s then return s(obj, k, v) end else s = s and s[k] if s then return s(obj, v) end end
     c = base(c)
   end
   error('field or property ' .. tostring(k) .. ' does not exist', 2)
@@ -65,7 +74,7 @@ end
 local function snewindex(t, k, v)
   local c = t
   while c do
-    local s = rawget(c, '.set') s = s and s[k] if s then s(t, v) return end
+    local s = rawget(c, '.set') s = s and s[k] if s then return s(t, v) end
     c = base(c)
   end
   rawset(t, k, v)
@@ -107,7 +116,7 @@ reg.tolua_traceback = function(msg) return debug.traceback(tostring(msg), 2) end
             LuaDLL.lua_pushnumber(L, stateList.Count);
             LuaDLL.lua_setfield(L, LuaDLL.LUA_REGISTRYINDEX, "tolua_state");
             byte[] boot = Encoding.UTF8.GetBytes(Boot);
-            LuaDLL.luaL_loadbuffer(L, boot, (UIntPtr)boot.Length, "tolua");
+            LuaDLL.luaL_loadbuffer(L, boot, (UIntPtr)boot.Length, "=tolua");
             LuaDLL.lua_pushvalue(L, LuaDLL.LUA_REGISTRYINDEX);
             if (LuaDLL.lua_pcall(L, 1, 0, 0) != 0) throw new LuaException(LuaDLL.lua_tostring(L, -1));
             LuaDLL.tolua_pushcfunction(L, Collect);
@@ -124,8 +133,13 @@ reg.tolua_traceback = function(msg) return debug.traceback(tostring(msg), 2) end
             LuaDLL.lua_setglobal(L, "print");
             LuaDLL.lua_getglobal(L, "package");
             LuaDLL.lua_getfield(L, -1, "loaders");
+            for (int i = LuaDLL.lua_objlen_int(L, -1); i >= 2; i--)
+            {
+                LuaDLL.lua_rawgeti(L, -1, i);
+                LuaDLL.lua_rawseti(L, -2, i + 1);
+            }
             LuaDLL.tolua_pushcfunction(L, Loader);
-            LuaDLL.lua_rawseti(L, -2, LuaDLL.lua_objlen_int(L, -2) + 1);
+            LuaDLL.lua_rawseti(L, -2, 2);
             LuaDLL.lua_settop(L, 0);
             LuaDLL.lua_newtable(L);
             modules.Push(LuaDLL.luaL_ref(L, LuaDLL.LUA_REGISTRYINDEX));
