@@ -243,9 +243,9 @@ namespace LuaInterface
 
         public string FindFile(string fileName)
         {
+            if (Path.IsPathRooted(fileName)) return File.Exists(fileName) ? fileName : null;
             if (fileName.EndsWith(".lua")) fileName = fileName.Substring(0, fileName.Length - 4);
             fileName = fileName.Replace('.', '/') + ".lua";
-            if (Path.IsPathRooted(fileName) && File.Exists(fileName)) return fileName;
             foreach (string dir in SearchPaths)
             {
                 string full = dir + "/" + fileName;

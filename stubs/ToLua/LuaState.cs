@@ -154,8 +154,7 @@ reg.tolua_traceback = function(msg) return debug.traceback(tostring(msg), 2) end
             RegFunction("__add", EventObject.op_Add);
             RegFunction("__sub", EventObject.op_Sub);
             EndClass();
-            modules.Clear();
-            moduleNames.Clear();
+            EndModule();
         }
     }
 }
