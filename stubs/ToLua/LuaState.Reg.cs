@@ -234,6 +234,26 @@ namespace LuaInterface
             return 0;
         }
 
+        static int ArrayGet(IntPtr ptr)
+        {
+            var a = (Array)ToLua.CheckObject(ptr, 1, typeof(Array));
+            ToLua.Push(ptr, a.GetValue((int)LuaDLL.luaL_checknumber(ptr, 2)));
+            return 1;
+        }
+
+        static int ArraySet(IntPtr ptr)
+        {
+            var a = (Array)ToLua.CheckObject(ptr, 1, typeof(Array));
+            a.SetValue(ToLua.CheckObject(ptr, 3, a.GetType().GetElementType()), (int)LuaDLL.luaL_checknumber(ptr, 2));
+            return 0;
+        }
+
+        static int ArrayLength(IntPtr ptr)
+        {
+            LuaDLL.lua_pushinteger(ptr, ((Array)ToLua.CheckObject(ptr, 1, typeof(Array))).Length);
+            return 1;
+        }
+
         static int DelegateCall(IntPtr ptr)
         {
             var d = (Delegate)ToLua.CheckObject(ptr, 1, typeof(Delegate));

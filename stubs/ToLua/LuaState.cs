@@ -150,6 +150,11 @@ reg.tolua_traceback = function(msg) return debug.traceback(tostring(msg), 2) end
             BeginClass(typeof(Delegate), typeof(object), "Delegate");
             RegFunction("__call", DelegateCall);
             EndClass();
+            BeginClass(typeof(Array), typeof(object), "Array");
+            RegFunction(".geti", ArrayGet);
+            RegFunction(".seti", ArraySet);
+            RegVar("Length", ArrayLength, null);
+            EndClass();
             BeginClass(typeof(EventObject), typeof(object), "EventObject");
             RegFunction("__add", EventObject.op_Add);
             RegFunction("__sub", EventObject.op_Sub);
