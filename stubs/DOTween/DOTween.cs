@@ -16,6 +16,7 @@ namespace DG.Tweening
         public static float timeScale = 1;
 
         static readonly List<Tween> tweens = new List<Tween>();
+        static DOTweenComponent component;
 
         // True once the host has started calling ManualUpdate each frame.
         public static bool Installed { get; set; }
@@ -40,6 +41,12 @@ namespace DG.Tweening
 
         internal static T Start<T>(T t) where T : Tween
         {
+            if (component == null)
+            {
+                var go = new GameObject("[DOTween]");
+                UnityEngine.Object.DontDestroyOnLoad(go);
+                component = go.AddComponent<DOTweenComponent>();
+            }
             t.delayLeft = t.delay;
             t.loopType = defaultLoopType;
             t.playing = true;
@@ -103,5 +110,11 @@ namespace DG.Tweening
         public static int Goto(object targetOrId, float to, bool andPlay = false) { return Each(targetOrId, t => t.Goto(to, andPlay)); }
         public static bool IsTweening(object targetOrId) { return Each(targetOrId, t => { }) > 0; }
         public static int TotalPlayingTweens() { return tweens.FindAll(t => t.active && t.playing).Count; }
+    }
+
+    // Steps the tweens once a frame, as DOTween's own hidden component does.
+    public class DOTweenComponent : MonoBehaviour
+    {
+        void Update() { DOTween.ManualUpdate(Time.deltaTime, Time.unscaledDeltaTime); }
     }
 }

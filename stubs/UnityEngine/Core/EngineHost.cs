@@ -72,6 +72,7 @@ namespace UnityEngine
             Time.Advance(deltaTime);
             Action a;
             while (s_posted.TryDequeue(out a)) Guard(a);
+            UnityEngine.Networking.UnityWebRequest.PumpAll();
             foreach (var kv in s_sceneLoads.ToArray())
                 if (kv.Key.allowSceneActivation) { s_sceneLoads.Remove(kv); Guard(kv.Value); kv.Key.SetDone(); }
 
@@ -83,6 +84,7 @@ namespace UnityEngine
             ResumeRoutines(Phase.Update);
             RunInvokes();
             foreach (var b in Snapshot()) if (b.isActiveAndEnabled && b.m_started) Send(b, "LateUpdate");
+            CullingGroup.EvaluateAll();
             CameraPhase();
             BeginGUIFrame?.Invoke();
             OnGUIPass?.Invoke();
