@@ -47,12 +47,15 @@ namespace UnityEngine
             if (m_RenderMode == RenderMode.WorldSpace || !isRootCanvas) return;
             var rt = transform as RectTransform;
             if (rt == null || m_ScaleFactor <= 0f) return;
-            rt.anchorMin = Vector2.zero;
-            rt.anchorMax = Vector2.zero;
-            rt.pivot = new Vector2(0.5f, 0.5f);
-            rt.sizeDelta = new Vector2(Screen.width / m_ScaleFactor, Screen.height / m_ScaleFactor);
-            rt.localScale = new Vector3(m_ScaleFactor, m_ScaleFactor, m_ScaleFactor);
-            if (m_RenderMode == RenderMode.ScreenSpaceOverlay) rt.position = new Vector3(Screen.width * 0.5f, Screen.height * 0.5f, 0f);
+            var size = new Vector2(Screen.width / m_ScaleFactor, Screen.height / m_ScaleFactor);
+            var scale = new Vector3(m_ScaleFactor, m_ScaleFactor, m_ScaleFactor);
+            if (rt.anchorMin != Vector2.zero) rt.anchorMin = Vector2.zero;
+            if (rt.anchorMax != Vector2.zero) rt.anchorMax = Vector2.zero;
+            if (rt.pivot != new Vector2(0.5f, 0.5f)) rt.pivot = new Vector2(0.5f, 0.5f);
+            if (rt.sizeDelta != size) rt.sizeDelta = size;
+            if (rt.localScale != scale) rt.localScale = scale;
+            var center = new Vector3(Screen.width * 0.5f, Screen.height * 0.5f, 0f);
+            if (m_RenderMode == RenderMode.ScreenSpaceOverlay && rt.position != center) rt.position = center;
         }
 
         /// <summary>Runs the canvas update (layout and graphic rebuilds); the host calls it once a frame.</summary>
@@ -219,6 +222,7 @@ namespace UnityEngine.UI
                 }
             }
             if (m_Canvas.scaleFactor != s) m_Canvas.scaleFactor = s;
+            else m_Canvas.UpdateRootRect();
             m_Canvas.referencePixelsPerUnit = referencePixelsPerUnit;
         }
     }
@@ -243,6 +247,7 @@ namespace UnityEngine.UI
         public override void Raycast(PointerEventData eventData, List<RaycastResult> resultAppendList)
         {
             if (canvas == null) return;
+            canvas.UpdateRootRect();
             var cam = eventCamera;
             var graphics = new List<Graphic>();
             canvas.GetComponentsInChildren(graphics);

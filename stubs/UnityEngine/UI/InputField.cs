@@ -4,6 +4,15 @@ using System.Text;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 
+namespace UnityEngine
+{
+    public enum TouchScreenKeyboardType
+    {
+        Default = 0, ASCIICapable = 1, NumbersAndPunctuation = 2, URL = 3, NumberPad = 4, PhonePad = 5, NamePhonePad = 6,
+        EmailAddress = 7, NintendoNetworkAccount = 8, Social = 9, Search = 10, DecimalPad = 11
+    }
+}
+
 namespace UnityEngine.UI
 {
     public partial class InputField : Selectable, IUpdateSelectedHandler, IBeginDragHandler, IDragHandler, IEndDragHandler, IPointerClickHandler, ISubmitHandler, ICanvasElement, ILayoutElement
