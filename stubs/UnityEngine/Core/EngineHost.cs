@@ -84,6 +84,7 @@ namespace UnityEngine
             ResumeRoutines(Phase.Update);
             RunInvokes();
             foreach (var b in Snapshot()) if (b.isActiveAndEnabled && b.m_started) Send(b, "LateUpdate");
+            Canvas.ForceUpdateCanvases();
             CullingGroup.EvaluateAll();
             CameraPhase();
             BeginGUIFrame?.Invoke();
