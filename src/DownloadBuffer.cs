@@ -114,11 +114,12 @@ public class DownloadBuffer
         this.priority = priority;
     }
     /// <summary>
-    /// Resets pointers, sizes, callback and priority for reuse. isFinished and isDestoryed are left
-    /// unchanged.
+    /// Resets path, pointers, sizes, callback and priority for reuse. isFinished and isDestoryed are
+    /// left unchanged.
     /// </summary>
     public void Clear(){
         CloseWriter();
+        path = null;
         isEmpty = true;
         isFaild = false;
         beginPtr = 0;

@@ -66,6 +66,15 @@ public class GameRoot : MonoBehaviour
     private void Update()
     {
         Nirvana.Scheduler.Update();
+        DownloadBufferMgr.Update();
+    }
+
+    private void OnGUI()
+    {
+        if (DownloadBufferMgr.IsDebug)
+        {
+            DownloadBufferMgr.OnGUI();
+        }
     }
 
     private void OnDestroy()
