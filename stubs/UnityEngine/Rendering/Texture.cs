@@ -153,8 +153,13 @@ namespace UnityEngine
 
         int BytesPerPixel { get { return format == TextureFormat.Alpha8 || format == TextureFormat.R8 ? 1 : format == TextureFormat.RGB24 ? 3 : 4; } }
 
+        // Block-compressed formats keep their raw blocks (DXT1: 8 bytes, DXT5: 16 bytes a 4x4 block).
+        byte[] blocks;
+        int BlockBytes { get { return format == TextureFormat.DXT5 ? 16 : format == TextureFormat.DXT1 ? 8 : 0; } }
+
         public byte[] GetRawTextureData()
         {
+            if (BlockBytes > 0) return (byte[])(blocks ?? (blocks = new byte[(width + 3) / 4 * ((height + 3) / 4) * BlockBytes])).Clone();
             int n = BytesPerPixel; var p = Pixels; var r = new byte[p.Length * n];
             for (int i = 0; i < p.Length; i++)
             {
@@ -170,6 +175,7 @@ namespace UnityEngine
 
         public void LoadRawTextureData(byte[] data)
         {
+            if (BlockBytes > 0) { blocks = (byte[])data.Clone(); return; }
             int n = BytesPerPixel; var p = Pixels;
             if (data.Length < p.Length * n) throw new ArgumentException("LoadRawTextureData: not enough data provided (will result in overread).");
             for (int i = 0; i < p.Length; i++)
