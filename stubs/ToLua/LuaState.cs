@@ -35,7 +35,7 @@ local function where()
   end
   return ''
 end
-local function chk(a, ...) if rawequal(a, ERR) then error(where() .. tostring((...)), 0) end return a, ... end
+local function chk(...) if rawequal((...), ERR) then error(where() .. tostring((select(2, ...))), 0) end return ... end
 reg.tolua_wrap = function(f) return function(...) return chk(f(...)) end end
 local classes = {}
 local function base(c)
