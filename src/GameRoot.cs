@@ -59,6 +59,7 @@ public class GameRoot : MonoBehaviour
         }
 
         CallLua("OnGameStop");
+        GPUInstancingOrderGroup.OnGameStop();
         luaState.Dispose();
         luaState = null;
     }

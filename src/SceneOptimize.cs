@@ -110,7 +110,7 @@ public class SceneOptimize : MonoBehaviour
         int end = Mathf.Min(begin + 500, cullingList.Count - 1);
         curCheckCullingIndex = (end == cullingList.Count - 1) ? (0) : (begin + 500);
 
-        for (int index = begin; index <= end - 1; ++index)
+        for (int index = begin; index <= end; ++index)
         {
             CullingItem item = cullingList[index];
             CameraCullingDisType cullingDistanceType = item.cullingDisType;
@@ -279,7 +279,7 @@ public class SceneOptimize : MonoBehaviour
             cullingDistanceType = cullingDistanceType + 2;
         }
         
-        if ((int)cullingDistanceType <= (int)CameraCullingDisType.CullNone)
+        if ((int)cullingDistanceType < (int)CameraCullingDisType.Cull30)
         {
             cullingDistanceType = CameraCullingDisType.Cull30;
         }
