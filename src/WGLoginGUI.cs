@@ -7,8 +7,8 @@ public class WGLoginGUI
     public static int windowWith = 800;
     public static int windowHeigh = 500;
     public static int m_fontSize = 40;  
-    string m_userPhone;
-    string m_userPassWord;
+    string m_userPhone = string.Empty;
+    string m_userPassWord = string.Empty;
     public void OnGUI(int windowId)
     {
         
@@ -45,7 +45,7 @@ public class WGLoginGUI
         client.Headers.Add("Content-type", "application/json");
         client.UploadStringCompleted += UploadStringCallback;
 
-        string address = string.Format("{0}/api/login", WebsiteConfig.YYWebsiteUrl);
+        string address = string.Format("{0}/api/login", WebsiteConfig.YYWebsiteUrl.TrimEnd('/'));
         Uri uri = new Uri(address);
         Debug.Log("address is" + uri);
 

@@ -174,6 +174,7 @@ public class WGLocalStarter : MonoBehaviour
            // Fixed window IDs keep each IMGUI window's identity stable from frame to frame.
            _modeWindowRect = GUI.Window(17857, _modeWindowRect,
                (DoLocalModeWindow), "YY GOT");
+           _loginWindowRect = GUI.Window(17858, _loginWindowRect, yYLoginGUI.OnGUI, "Login");
         }
         if (_testState == eTestState.Recording)
 		{

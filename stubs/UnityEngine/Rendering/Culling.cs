@@ -169,7 +169,9 @@ namespace UnityEngine
         public static void CaptureScreenshot(string filename) { CaptureScreenshot(filename, 1); }
         public static void CaptureScreenshot(string filename, int superSize)
         {
-            System.IO.File.WriteAllBytes(filename, CaptureScreenshotAsTexture(superSize).EncodeToPNG());
+            var t = CaptureScreenshotAsTexture(superSize);
+            System.IO.File.WriteAllBytes(filename, t.EncodeToPNG());
+            Object.DestroyImmediate(t);
         }
         public static Texture2D CaptureScreenshotAsTexture() { return CaptureScreenshotAsTexture(1); }
         public static Texture2D CaptureScreenshotAsTexture(int superSize)
