@@ -1,10 +1,10 @@
 /*
  * The tracker of the Assets mode. At the end of each recorded frame it gathers the loaded assets
  * of each tracked type into a FrameTypeCapture: assets of one type that share a name are one
- * AssetInfo with a duplicate count, sized through YYUProfiler. It appends one line per type to its
- * current log file, "frameId,typeIdx,totalCount,totalSize". On the first pass and on the pass after
- * MakeNextGetAllAssets (a scene load) it also lists every asset,
- * "frameId,typeIdx,hashCode,dupCount,totalSize,name".
+ * AssetInfo, keyed by the name's hash, with a duplicate count and a size from YYUProfiler. It
+ * appends one line per type to its current log file, "frameId,typeIdx,totalCount,totalSize". On
+ * the first pass and on the pass after MakeNextGetAllAssets (a scene load) it also lists every
+ * asset, "frameId,typeIdx,hashCode,dupCount,totalSize,name".
  */
 namespace DraneBex.Core
 {
@@ -83,7 +83,7 @@ namespace DraneBex.Core
             foreach (var asset in Resources.FindObjectsOfTypeAll(TrackedTypes[capture.typeIdx]))
             {
                 string name = asset.name ?? string.Empty;
-                int hash = name.GetHashCode();
+                int hash = Animator.StringToHash(name);
                 int size = Math.Max(0, YYUProfiler.GetRuntimeMemorySize(asset));
                 AssetInfo info;
                 capture.hashCode2AssetInfo[hash] = capture.hashCode2AssetInfo.TryGetValue(hash, out info)
