@@ -1,3 +1,4 @@
+using System.Collections;
 using UnityEngine;
 using Nirvana;
 
@@ -37,11 +38,43 @@ public sealed class ActorAttachEffect : MonoBehaviour
 
 	public void PlayEffect()
 	{
-		
+		if (hasEffect || effectAsset.IsEmpty)
+		{
+			return;
+		}
+
+		hasEffect = true;
+		StartCoroutine(LoadEffect());
 	}
 
 	public void StopEffect()
 	{
-		
-	}	
+		hasEffect = false;
+		if (effect != null)
+		{
+			Destroy(effect);
+			effect = null;
+		}
+	}
+
+	// A StopEffect before the load ends leaves the loaded prefab uninstantiated.
+	IEnumerator LoadEffect()
+	{
+		WaitLoadObject wait = AssetManager.LoadObject(effectAsset, typeof(GameObject));
+		yield return wait;
+		GameObject prefab = wait.GetObject<GameObject>();
+		if (prefab == null)
+		{
+			hasEffect = false;
+		}
+
+		if (!hasEffect || effect != null)
+		{
+			yield break;
+		}
+
+		effect = Instantiate(prefab, attachTransform != null ? attachTransform : transform);
+		effect.transform.localPosition = position;
+		effect.transform.localScale = scale;
+	}
 }

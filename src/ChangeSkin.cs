@@ -89,7 +89,7 @@ public class ChangeSkin : MonoBehaviour
     /// <summary>
     /// Hands each mapped renderer back to MaterialMgr through ResumeSharedMaterials.
     /// </summary>
-    private void Destroy()
+    private void OnDestroy()
     {
         foreach (var kv in skinDic)
         {

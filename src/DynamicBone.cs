@@ -105,7 +105,7 @@ public class DynamicBone : MonoBehaviour
         Gravity = new Vector3(gravityX, gravityY, gravityZ);
         Force = new Vector3(forceX, forceY, forceZ);
         m_BoneRoots.Clear();
-        InitBoneRoots(CurRole == RoleType.RoleMan ? manBoneRoots : womanBoneRoots);
+        InitBoneRoots(CurRole == RoleType.Man ? manBoneRoots : womanBoneRoots);
         InitBoneCollider();
         SetupParticles();
     }
@@ -149,10 +149,10 @@ public class DynamicBone : MonoBehaviour
             {
                 LThighDynamicBoneCollider = lThigh.gameObject.AddComponent<DynamicBoneCollider>();
             }
-            LThighDynamicBoneCollider.m_Center = (CurRole == RoleType.RoleMan) ? new Vector3(-0.42f, -0.03f, 0.05f) : new Vector3(-0.22f,0.06f,-0.02f);
-            LThighDynamicBoneCollider.m_Radius =  (CurRole == RoleType.RoleMan) ? 0.18f : 0.12f;
-            LThighDynamicBoneCollider.m_Height =  (CurRole == RoleType.RoleMan) ? 0.88f : 0.71f;
-            Colliders.Add(LThighDynamicBoneCollider);
+            LThighDynamicBoneCollider.m_Center = (CurRole == RoleType.Man) ? new Vector3(-0.42f, -0.03f, 0.05f) : new Vector3(-0.22f,0.06f,-0.02f);
+            LThighDynamicBoneCollider.m_Radius =  (CurRole == RoleType.Man) ? 0.18f : 0.12f;
+            LThighDynamicBoneCollider.m_Height =  (CurRole == RoleType.Man) ? 0.88f : 0.71f;
+            if (!Colliders.Contains(LThighDynamicBoneCollider)) Colliders.Add(LThighDynamicBoneCollider);
         }
 
         Transform rThigh = transform.Find("root/Bip001/Bip001 Pelvis/Bip001 Spine/Bip001 R Thigh");
@@ -163,10 +163,10 @@ public class DynamicBone : MonoBehaviour
             {
                 RThighDynamicBoneCollider = rThigh.gameObject.AddComponent<DynamicBoneCollider>();
             }
-            RThighDynamicBoneCollider.m_Center = (CurRole == RoleType.RoleMan) ? new Vector3(-0.33f, -0.05f,0.0f) : new Vector3(-0.13f,-0.03f,0.0f);
-            RThighDynamicBoneCollider.m_Radius = (CurRole == RoleType.RoleMan) ? 0.1f : 0.12f;
-            RThighDynamicBoneCollider.m_Height = (CurRole == RoleType.RoleMan) ? 0.88f : 0.71f;
-            Colliders.Add(RThighDynamicBoneCollider);
+            RThighDynamicBoneCollider.m_Center = (CurRole == RoleType.Man) ? new Vector3(-0.33f, -0.05f,0.0f) : new Vector3(-0.13f,-0.03f,0.0f);
+            RThighDynamicBoneCollider.m_Radius = (CurRole == RoleType.Man) ? 0.1f : 0.12f;
+            RThighDynamicBoneCollider.m_Height = (CurRole == RoleType.Man) ? 0.88f : 0.71f;
+            if (!Colliders.Contains(RThighDynamicBoneCollider)) Colliders.Add(RThighDynamicBoneCollider);
         }
     }
 
@@ -192,7 +192,7 @@ public class DynamicBone : MonoBehaviour
         if (m_BoneRoots.Count == 0)
         {
             List<String> boneRoots =
-                CurRole == RoleType.RoleMan ? manBoneRoots : womanBoneRoots;
+                CurRole == RoleType.Man ? manBoneRoots : womanBoneRoots;
             InitBoneRoots(boneRoots);
         }
 

@@ -5,13 +5,18 @@
 using System;
 using UnityEngine;
 
+public partial class ActorRender
+{
 [Serializable]
 public struct RenderItem
 {
+    public Renderer renderer;
+    public Material pbrMaterial;
     public Material highMaterial;
     public Material midMaterial;
     public Material lowMaterial;
     public Material uiMaterial;
 
     public bool notCastShadow;         //不产生阴影
+}
 }

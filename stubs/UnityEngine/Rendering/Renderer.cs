@@ -18,6 +18,8 @@ namespace UnityEngine
         public int sortingLayerID { get; set; }
         public string sortingLayerName { get; set; } = "Default";
         public bool receiveShadows { get; set; } = true;
+        public Rendering.ShadowCastingMode shadowCastingMode { get; set; } = Rendering.ShadowCastingMode.On;
+        public Rendering.LightProbeUsage lightProbeUsage { get; set; } = Rendering.LightProbeUsage.BlendProbes;
         public int lightmapIndex { get; set; } = -1;
         public Vector4 lightmapScaleOffset { get; set; } = new Vector4(1, 1, 0, 0);
         public int realtimeLightmapIndex { get; set; } = -1;
@@ -100,7 +102,8 @@ namespace UnityEngine
     public partial class SkinnedMeshRenderer : Renderer
     {
         Bounds? local;
-        public Transform[] bones { get; set; } = new Transform[0];
+        Transform[] m_bones = new Transform[0];
+        public Transform[] bones { get { return (Transform[])m_bones.Clone(); } set { m_bones = value == null ? new Transform[0] : (Transform[])value.Clone(); } }
         public Transform rootBone { get; set; }
         public Mesh sharedMesh { get; set; }
         public SkinQuality quality { get; set; }
