@@ -334,27 +334,36 @@ public class CharacterTests : HostTest
     }
 
     // Job 3: DynamicBone springs bones under root/Bip001 and adds the thigh colliders once.
-    [Fact]
-    public void DynamicBoneSwingsHairUnderForceWithThighColliders()
+    static Transform Hair(Vector3 thighPosition, out DynamicBone db)
     {
         var role = new GameObject("role");
         var bip = Child(Child(role, "root"), "Bip001");
         var spine = Child(Child(bip, "Bip001 Pelvis"), "Bip001 Spine");
-        Child(spine, "Bip001 L Thigh");
-        Child(spine, "Bip001 R Thigh");
+        Child(spine, "Bip001 L Thigh", thighPosition);
+        Child(spine, "Bip001 R Thigh", new Vector3(0, -5, 0));
         var hair = Child(bip, "Bone002", new Vector3(0, 2, 0));
         var tip = Child(hair, "Bone002_end", new Vector3(1, 0, 0));
-        var db = role.AddComponent<DynamicBone>();
+        db = role.AddComponent<DynamicBone>();
         db.InitDynamicBone(RoleType.Man, 60f, 0.1f, 0.1f, 0.25f, 0f, 0f, 0f, 0f, 0f, 0f, -0.05f, 0f);
-        Assert.Single(db.m_BoneRoots);
-        Steps(30);
-        Assert.Equal(2, db.Colliders.Count);
-        Assert.Equal(0.18f, db.Colliders[0].m_Radius);
-        Assert.True(tip.transform.position.y < 1.9f);
-        Assert.InRange((tip.transform.position - hair.transform.position).magnitude, 0.99f, 1.01f);
+        return tip.transform;
+    }
 
-        db.SetWeight(0);
-        Assert.Equal(new Vector3(1, 0, 0), tip.transform.localPosition);
+    [Fact]
+    public void DynamicBoneSwingsHairUnderForceAndAgainstTheThigh()
+    {
+        DynamicBone free, blocked;
+        Transform freeTip = Hair(new Vector3(0, -5, 0), out free);
+        Transform blockedTip = Hair(new Vector3(1.32f, 1.6f, -0.05f), out blocked);
+        Assert.Single(free.m_BoneRoots);
+        Steps(30);
+        Assert.Equal(2, free.Colliders.Count);
+        Assert.Equal(0.18f, free.Colliders[0].m_Radius);
+        Assert.InRange(freeTip.position.y, 1.5f, 1.65f);
+        Assert.InRange(blockedTip.position.y, 1.7f, 1.8f);
+        Assert.InRange((freeTip.position - freeTip.parent.position).magnitude, 0.99f, 1.01f);
+
+        free.SetWeight(0);
+        Assert.Equal(new Vector3(1, 0, 0), freeTip.localPosition);
     }
 
     // Job 5: ActorAttachEffect loads its effect prefab onto the attach point.
