@@ -1,0 +1,23 @@
+/*
+ * Sizes of the game's bundle files: the downloaded copy in the bundle cache, else the one shipped
+ * under StreamingAssets/AssetBundle; 0 when there is none.
+ */
+using System.IO;
+using UnityEngine;
+
+namespace Nirvana
+{
+    public class AssetBundleFileInfo
+    {
+        public int GetSize(string bundleName)
+        {
+            string path = Path.Combine(Application.persistentDataPath, "BundleCache", bundleName);
+            if (!File.Exists(path))
+            {
+                path = Path.Combine(Application.streamingAssetsPath, "AssetBundle", bundleName);
+            }
+
+            return File.Exists(path) ? (int)new FileInfo(path).Length : 0;
+        }
+    }
+}
