@@ -184,7 +184,7 @@ public class BackgroundDome : MonoBehaviour
             }
 
             // Graphics.DrawMesh draws only for the current frame, so it runs every Update.
-            Graphics.DrawMesh(_mesh, Vector3.zero, Quaternion.identity, _material, 0);
+            Graphics.DrawMesh(_mesh, Vector3.zero, Quaternion.identity, _material, DrawLayer);
         }
     }
 

@@ -109,7 +109,7 @@ public class Cloud : MonoBehaviour {
             updateMaterial();
 
             // The draw lasts one frame, so it repeats each Update.
-            Graphics.DrawMesh(_mesh, Vector3.zero, Quaternion.identity, _material, 0);
+            Graphics.DrawMesh(_mesh, Vector3.zero, Quaternion.identity, _material, DrawLayer);
         }
     }
 

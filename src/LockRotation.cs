@@ -33,9 +33,9 @@ public class LockRotation : MonoBehaviour
     }
 
     /// <summary>
-    /// Negates the y component of the parent's rotation quaternion, adds offY and uses the result
-    /// as Y degrees, with X and Z set to 0. Example: 0.5 and 30 give Euler(0, 29.5, 0). Without a
-    /// parent, the rotation is returned unchanged.
+    /// Negates the parent's yaw in degrees, adds offY and uses the result as Y degrees, with X and
+    /// Z set to 0. Example: a yaw of 90 and 30 give Euler(0, -60, 0). Without a parent, the
+    /// rotation is returned unchanged.
     /// </summary>
     private Quaternion DoRotation(Quaternion rotation)
     {
@@ -44,7 +44,7 @@ public class LockRotation : MonoBehaviour
             //获取父物体旋转
             var parentRot = parentTransform.rotation;
             //设置面板父物体——旋转角度
-            rotation = Quaternion.Euler(0, -parentRot.y + offY, 0);
+            rotation = Quaternion.Euler(0, -parentRot.eulerAngles.y + offY, 0);
         }
 
         return rotation;

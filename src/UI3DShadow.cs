@@ -2,9 +2,6 @@
  * Finds a child ShadowProjector once on Awake, aims it along a child light's forward direction and
  * limits it to the UI3D layer; SetTarget then forwards a new target to it.
  */
-using Foundation.Core;
-using Foundation.SceneKit;
-using Foundation.Tween;
 using Nirvana;
 using Unity.Collections;
 using UnityEngine;

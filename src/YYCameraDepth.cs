@@ -36,7 +36,7 @@ public class YYCameraDepth : MonoBehaviour {
         if (colorRT == null)
         {
             // The colour buffer uses an HDR format whenever the camera allows HDR.
-            var rtFormat = _Camera.allowHDR ? defaultHDRRenderTextureFormat : RenderTextureFormat.Default;
+            var rtFormat = bufferCam.allowHDR ? defaultHDRRenderTextureFormat : RenderTextureFormat.Default;
             colorRT = RenderTexture.GetTemporary(Screen.width, Screen.height, 0, rtFormat);
             depthRT = RenderTexture.GetTemporary(Screen.width, Screen.height, 24, RenderTextureFormat.Depth);
         }

@@ -57,9 +57,9 @@ public class YYFullScreenClouds : MonoBehaviour {
         }
     }
     void LateUpdate() {
-        // Passes no blur material and no property-update callback, and sets enabled to false on
-        // every frame; this relies on OnEnable having created the effect.
-        effect.SetupEffect(Material, null, null, false, preSetupCommandBufferAction);
+        // Passes no blur material and no property-update callback; this relies on OnEnable having
+        // created the effect.
+        effect.SetupEffect(Material, null, null, enabled, preSetupCommandBufferAction);
     }
 
     private void CameraPreCull(Camera camera) {
@@ -70,8 +70,8 @@ public class YYFullScreenClouds : MonoBehaviour {
     }
 
     private void RenderCelestialObject(YYCelestialObject obj, CommandBuffer cmd) {
-        // Skips the draw and logs when the mesh, the renderer or its material is missing.
-        if (obj.MeshFilter == null || obj.MeshFilter.sharedMesh == null || obj.Renderer == null || obj.Renderer.sharedMaterial == null) {
+        // Skips the draw and logs when the sun, its mesh, the renderer or its material is missing.
+        if (obj == null || obj.MeshFilter == null || obj.MeshFilter.sharedMesh == null || obj.Renderer == null || obj.Renderer.sharedMaterial == null) {
             Debug.Log("RenderCelestialObject fail");
             return;
         }

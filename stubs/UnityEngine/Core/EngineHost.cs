@@ -158,15 +158,21 @@ namespace UnityEngine
                 if (c != null && (!(c is Behaviour cb) || cb.enabled)) cams.Add(c);
             }
             if (s_depth != null) cams.Sort((x, y) => ((float)s_depth.GetValue(x)).CompareTo((float)s_depth.GetValue(y)));
-            var rt = new object[] { null, null };
             foreach (var cam in cams)
             {
                 if (!cam) continue;
+                // Camera.current is the camera rendering; OnRenderImage gets its image (a blank temporary) and its target.
+                var camera = cam as Camera;
+                Camera.current = camera;
+                var image = camera == null ? null : RenderTexture.GetTemporary(Math.Max(1, camera.pixelWidth), Math.Max(1, camera.pixelHeight));
+                var rt = new object[] { image, camera == null ? null : camera.targetTexture };
                 var list = new List<MonoBehaviour>();
                 foreach (var c in cam.gameObject.m_components) if (c is MonoBehaviour mb && mb.isActiveAndEnabled) list.Add(mb);
                 foreach (var m in new[] { "OnPreCull", "OnPreRender", "OnPostRender" })
                     foreach (var mb in list) if (mb.isActiveAndEnabled) Send(mb, m);
                 foreach (var mb in list) if (mb.isActiveAndEnabled) Send(mb, "OnRenderImage", rt);
+                if (image != null) RenderTexture.ReleaseTemporary(image);
+                Camera.current = null;
             }
         }
 

@@ -1,0 +1,10 @@
+/*
+ * Colour grading modes.
+ */
+namespace YYPostProcessing {
+    public enum GradingMode {
+        LowDefinitionRange,
+        HighDefinitionRange,
+        External
+    }
+}

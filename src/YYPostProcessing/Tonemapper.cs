@@ -1,0 +1,11 @@
+/*
+ * Tonemapping operators.
+ */
+namespace YYPostProcessing {
+    public enum Tonemapper {
+        None,
+        Neutral,
+        ACES,
+        Custom
+    }
+}

@@ -1,0 +1,10 @@
+/*
+ * A bool effect parameter.
+ */
+using System;
+
+namespace YYPostProcessing {
+    [Serializable]
+    public sealed class YYBoolParameter : YYParameterOverride<bool> {
+    }
+}

@@ -1,0 +1,10 @@
+/*
+ * A float effect parameter.
+ */
+using System;
+
+namespace YYPostProcessing {
+    [Serializable]
+    public sealed class YYFloatParameter : YYParameterOverride<float> {
+    }
+}
