@@ -181,12 +181,20 @@ public class SkyWeatherEffectsTests : HostTest
         Assert.Contains(buffer.Commands, c => c.StartsWith("Blit CameraTarget -> _WeatherMakerCloudsTexture with CloudMat"));
         Assert.Empty(cam.GetCommandBuffers(CameraEvent.BeforeImageEffectsOpaque));
 
+        var L = Bind(YYCelestialObjectWrap.Register);
+        L["sun"] = sun;
+        Assert.Equal("true\t100", Player.Lua("sun.OrbitTypeIsPerspective, math.floor(sun:GetGradientLookup() * 100 + 0.5)"));
+        L.DoString("sun.LightMultiplier = 0.5");
+
         cycle.hour = 6;
         clouds.enabled = false;
         EngineHost.Step();
         Near(new Vector3(0, 0, 1), sun.transform.forward);
         Near(0f, light.intensity);
         Assert.Empty(probe.Seen);
+        cycle.hour = 9;
+        EngineHost.Step();
+        Near(Mathf.Sqrt(0.5f), light.intensity);
     }
 
     [Fact]
@@ -401,7 +409,9 @@ public class SkyWeatherEffectsTests : HostTest
         var parent = new GameObject("Parent").transform;
         parent.rotation = Quaternion.Euler(0, 90, 0);
         var locked = new GameObject("Locked").AddComponent<LockRotation>();
-        var L = Bind(LockRotationWrap.Register, TrailRendererControllerWrap.Register);
+        var L = Bind(LockRotationWrap.Register, TrailRendererControllerWrap.Register, YYGrassWrap.Register);
+        L["grass"] = grass;
+        Assert.True(L.DoString<bool>("return grass == grass"));
         L["locked"] = locked;
         L["parent"] = parent;
         L.DoString("locked:SetParentTransform(parent) locked:SetOffY(30)");
