@@ -419,12 +419,12 @@ public class LoopScrollView : MonoBehaviour, IBeginDragHandler, IEndDragHandler
             var posY = scrollRect.verticalNormalizedPosition;
             // The target is the current normalized position plus stepCount item steps; the
             // duration and callback are passed through unchanged.
-            scrollRect.DoVerticalPosition(posY, posY + GetSingleChildNormalizePos() * stepCount, duration, callback);
+            scrollRect.DoVerticalPosition(posY + GetSingleChildNormalizePos() * stepCount, duration, 0, callback);
         }
         else
         {
             var posX = scrollRect.horizontalNormalizedPosition;
-            scrollRect.DoHorizontalPosition(posX, posX + GetSingleChildNormalizePos() * stepCount, duration, callback);
+            scrollRect.DoHorizontalPosition(posX + GetSingleChildNormalizePos() * stepCount, duration, 0, callback);
         }
     }
 
@@ -463,12 +463,12 @@ public class LoopScrollView : MonoBehaviour, IBeginDragHandler, IEndDragHandler
             if (isVertical)
             {
                 var posY = scrollRect.verticalNormalizedPosition;
-                scrollRect.DoVerticalPosition(posY, GetNearestPagePos(), snapTweenTime);
+                scrollRect.DoVerticalPosition(GetNearestPagePos(), snapTweenTime, 0, null);
             }
             else
             {
                 var posX = scrollRect.horizontalNormalizedPosition;
-                scrollRect.DoHorizontalPosition(posX, GetNearestPagePos(), snapTweenTime);
+                scrollRect.DoHorizontalPosition(GetNearestPagePos(), snapTweenTime, 0, null);
             }
         }
     }

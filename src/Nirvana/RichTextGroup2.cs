@@ -387,8 +387,8 @@ namespace Nirvana
 
             var go = PopPool("RichTextNewLine");
             if (null == go)
-                go = new GameObject("NewLine", typeof(RectTransform));
-            var lpText = go.AddComponent<LayoutElement>();
+                go = new GameObject("RichTextNewLine", typeof(RectTransform));
+            var lpText = go.GetOrAddComponent<LayoutElement>();
             lpText.preferredWidth = remainRowWidth;
             go.transform.SetParent(flowLayout.transform, false);
             childrens.Add(go);
