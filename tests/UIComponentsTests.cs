@@ -174,4 +174,69 @@ public class UIComponentsTests : HostTest
         Assert.Contains(new Vector3(-15 + d.x, 10 + d.y, 0), a);
         Assert.Equal(6, mesh.Count(v => v.uv1 != Vector2.zero));
     }
+
+    // ---- job 2: UGUIText, TextSpacing, UIClipModifier, MeshSprite ----
+
+    [Fact]
+    public void UGUITextDrawsVisibleGlyphsAndTextSpacingSpreadsThem()
+    {
+        Start();
+        var go = UI("Label");
+        ((RectTransform)go.transform).sizeDelta = new Vector2(100, 20);
+        var text = go.AddComponent<UGUIText>();
+        text.font = new Font("Arial");
+        text.fontSize = 20;
+        text.text = "ab c";
+        Frames(1);
+
+        // The blank and the generator's trailing quad are dropped: three quads from the left edge.
+        var mesh = Mesh(text);
+        Assert.Equal(3 * 6, mesh.Count);
+        Assert.Equal(-50f, mesh.Min(v => v.position.x));
+
+        var spacing = go.AddComponent<TextSpacing>();
+        spacing._textSpacing = 5;
+        text.text = "abc";
+        Frames(1);
+        var lefts = Enumerable.Range(0, 3).Select(q => Mesh(text).Skip(q * 6).Take(6).Min(v => v.position.x)).ToArray();
+        Assert.Equal(new[] { -50f, -35f, -20f }, lefts);
+    }
+
+    [Fact]
+    public void UIClipModifierRendersWithAClipKeywordCopy()
+    {
+        Start();
+        var image = UI("Clipped").AddComponent<Image>();
+        image.gameObject.AddComponent<UIClipModifier>();
+        Frames(1);
+
+        Material used = image.canvasRenderer.GetMaterial();
+        Assert.NotSame(image.material, used);
+        Assert.True(used.IsKeywordEnabled("ENABLE_UI_CLIP"));
+        Assert.False(image.material.IsKeywordEnabled("ENABLE_UI_CLIP"));
+    }
+
+    [Fact]
+    public void MeshSpriteBuildsTheSpriteMeshWhenLuaSetsTheSprite()
+    {
+        Start(MeshSpriteWrap.Register);
+        var go = new GameObject("MeshSprite");
+        var ms = go.AddComponent<MeshSprite>();
+        var tex = new Texture2D(64, 32) { name = "atlas" };
+        var sprite = Sprite.Create(tex, new Rect(0, 0, 32, 32), new Vector2(0.5f, 0.5f), 32);
+        L["ms"] = ms;
+        L["sp"] = sprite;
+        L.DoString("ms.sprite = sp\nsame = ms.sprite == sp");
+
+        Assert.True((bool)L["same"]);
+        var renderer = go.GetComponent<MeshRenderer>();
+        Assert.Equal("UI/SpriteMesh", renderer.sharedMaterial.shader.name);
+        var block = new MaterialPropertyBlock();
+        renderer.GetPropertyBlock(block);
+        Assert.Same(tex, block.GetTexture("_MainTex"));
+        Mesh mesh = go.GetComponent<MeshFilter>().sharedMesh;
+        Assert.Equal(new[] { 0, 1, 2, 2, 3, 0 }, mesh.triangles);
+        Assert.Equal(new Vector3(-0.5f, 0.5f, 0), mesh.vertices[0]);
+        Assert.Equal(new Vector2(0.5f, 0), mesh.uv[2]);
+    }
 }
