@@ -239,4 +239,96 @@ public class UIComponentsTests : HostTest
         Assert.Equal(new Vector3(-0.5f, 0.5f, 0), mesh.vertices[0]);
         Assert.Equal(new Vector2(0.5f, 0), mesh.uv[2]);
     }
+
+    // ---- job 3: RichTextGroup2 with FlowLayoutGroup2 ----
+
+    private RichTextGroup2 NewRichTextGroup()
+    {
+        var prefabGo = new GameObject("TextPrefab", typeof(RectTransform));
+        var prefab = prefabGo.AddComponent<Text>();
+        prefab.font = new Font("Arial");
+        prefab.fontSize = 20;
+        var go = UI("RichText");
+        go.SetActive(false);
+        ((RectTransform)go.transform).sizeDelta = new Vector2(100, 100);
+        var group = go.AddComponent<RichTextGroup2>();
+        Set(group, "textPrefab", prefab);
+        Set(go.GetComponent<FlowLayoutGroup2>(), "workingRowWidth", 100f);
+        go.SetActive(true);
+        L.BeginModule(null);
+        L.BeginModule("Nirvana");
+        Nirvana_RichTextGroup2Wrap.Register(L);
+        L.EndModule();
+        L.EndModule();
+        L["group"] = group;
+        return group;
+    }
+
+    private static Vector2 TopLeft(Transform t)
+    {
+        var rt = (RectTransform)t;
+        var parent = (RectTransform)rt.parent;
+        Vector3 local = parent.InverseTransformPoint(rt.TransformPoint(new Vector3(rt.rect.xMin, rt.rect.yMax)));
+        return new Vector2(Mathf.Round(local.x - parent.rect.xMin), Mathf.Round(parent.rect.yMax - local.y));
+    }
+
+    [Fact]
+    public void RichTextGroupSplitsTextIntoRowsAndFlowsThem()
+    {
+        Start();
+        var group = NewRichTextGroup();
+        L.DoString("group:AddText('<color=red>abcdefghijkl</color>')");
+        Frames(1);
+
+        // Ten-unit glyphs in a 100-wide row: nine fit, the tag is closed and reopened on the next piece.
+        var pieces = group.transform.Cast<Transform>().ToList();
+        Assert.Equal(new[] { "<color=red>abcdefghi</color>", "<color=red>jkl</color>" }, pieces.Select(p => p.GetComponent<Text>().text));
+        Assert.All(pieces, p => Assert.Equal("RichTextItem", p.name));
+        Assert.Equal(new Vector2(0, 0), TopLeft(pieces[0]));
+        Assert.Equal(new Vector2(0, 20), TopLeft(pieces[1]));
+        Assert.Equal(30f, group.GetComponent<FlowLayoutGroup2>().LastRowWidth);
+
+        // A new line fills the rest of the row, so the next text starts a row of its own.
+        L.DoString("group:AddNewLine()\ngroup:AddText('mn')");
+        Frames(1);
+        var spacer = group.transform.GetChild(2);
+        Assert.Equal(70f, spacer.GetComponent<LayoutElement>().preferredWidth, 2);
+        Assert.Equal(new Vector2(30, 20), TopLeft(spacer));
+        Assert.Equal(new Vector2(0, 40), TopLeft(group.transform.GetChild(3)));
+    }
+
+    [Fact]
+    public void RichTextGroupPoolsPiecesAndSpacersAndReturnsOtherObjects()
+    {
+        Start();
+        var group = NewRichTextGroup();
+        var pool = new GameObject("Pool").transform;
+        var icon = UI("Icon");
+        ((RectTransform)icon.transform).sizeDelta = new Vector2(40, 20);
+        L["pool"] = pool;
+        L["icon"] = icon;
+        L.DoString("Nirvana.RichTextGroup2.SetPool(pool, function(go) returned = go end)\n" +
+                   "group:AddText('ab')\ngroup:AddObject(icon)\ngroup:AddNewLine()\ngroup:Clear()");
+
+        // The text piece and the spacer wait inactive in the pool; the foreign object goes back to the caller.
+        Assert.Same(icon, L["returned"]);
+        Assert.Equal(new[] { "RichTextItem", "RichTextNewLine" }, pool.Cast<Transform>().Select(t => t.name).OrderBy(n => n));
+        Assert.All(pool.Cast<Transform>(), t => Assert.False(t.gameObject.activeSelf));
+        var spacer = pool.Find("RichTextNewLine").gameObject;
+        var piece = pool.Find("RichTextItem").gameObject;
+
+        L.DoString("group:AddNewLine()\ngroup:AddText('cd')");
+        Assert.Same(group.transform, spacer.transform.parent);
+        Assert.True(spacer.activeSelf);
+        Assert.Single(spacer.GetComponents<LayoutElement>());
+        Assert.Same(group.transform, piece.transform.parent);
+        Assert.Equal("cd", piece.GetComponent<Text>().text);
+        Assert.Equal(0, pool.childCount);
+
+        // Without a pool, Clear destroys what the group made; the object handed back earlier stays.
+        L.DoString("Nirvana.RichTextGroup2.ClearPool()\ngroup:Clear()");
+        Frames(1);
+        Assert.Equal(new[] { icon.transform }, group.transform.Cast<Transform>());
+        Assert.True(spacer == null);
+    }
 }
