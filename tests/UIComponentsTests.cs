@@ -331,4 +331,201 @@ public class UIComponentsTests : HostTest
         Assert.Equal(new[] { icon.transform }, group.transform.Cast<Transform>());
         Assert.True(spacer == null);
     }
+
+    // ---- job 4: LoopScrollView, ShrinkButton, UITweener, FloatTween (DOTween ticked by the player loop) ----
+
+    private LoopScrollView NewLoopScrollView(bool isPage)
+    {
+        var go = UI("LoopScroll");
+        go.SetActive(false);
+        ((RectTransform)go.transform).sizeDelta = new Vector2(100, 450);
+        var viewport = UI("Viewport", go.transform);
+        ((RectTransform)viewport.transform).sizeDelta = new Vector2(100, 450);
+        var scroll = go.AddComponent<ScrollRect>();
+        scroll.viewport = (RectTransform)viewport.transform;
+        var item = new GameObject("Item", typeof(RectTransform));
+        ((RectTransform)item.transform).sizeDelta = new Vector2(100, 100);
+        var lsv = go.AddComponent<LoopScrollView>();
+        lsv.isVertical = true;
+        lsv.isPage = isPage;
+        lsv.childItemPrefab = item;
+        go.SetActive(true);
+        L["lsv"] = lsv;
+        return lsv;
+    }
+
+    [Fact]
+    public void LoopScrollViewRecyclesItemsAndMovesByWholeItems()
+    {
+        Start(LoopScrollViewWrap.Register);
+        var lsv = NewLoopScrollView(false);
+        var content = lsv.GetComponent<ScrollRect>().content;
+
+        // A 450 view of 100 items keeps ceil(4.5) + 4 = 9 objects; FlushAllChild hands out 0..8.
+        Assert.Equal(9, lsv.loopRoot.transform.childCount);
+        Assert.Equal(450f, lsv.moveDistance);
+        L.DoString("flushed = {}\nlsv:AddFlushListener(function(go, i) flushed[#flushed + 1] = i end)\nlsv:FlushAllChild()");
+        Assert.Equal(Enumerable.Range(0, 9).Select(i => (double)i), L.DoString<LuaTable>("return flushed").ToArray().Cast<double>());
+
+        // Scrolling 400 down moves the first object to the end as item 9, and loopRoot back by one item.
+        L.DoString("flushed = {}");
+        content.anchoredPosition = new Vector2(0, 400);
+        Frames(1);
+        Assert.Equal(new object[] { 9.0 }, L.DoString<LuaTable>("return flushed").ToArray());
+        Assert.Equal(1, lsv.firstGoIndex);
+        Assert.Equal(-100f, ((RectTransform)lsv.loopRoot.transform).anchoredPosition.y);
+
+        // Move tweens the normalized position by one item (100 of 450) and then calls back.
+        var scroll = lsv.GetComponent<ScrollRect>();
+        float from = scroll.verticalNormalizedPosition;
+        L.DoString("lsv:Move(1, 0.3, function() moved = true end)");
+        Frames(5);
+        Assert.Null(L["moved"]);
+        Frames(10);
+        Assert.True((bool)L["moved"]);
+        Assert.Equal(from + 100f / 450, scroll.verticalNormalizedPosition, 3);
+        Assert.Equal(300f, content.anchoredPosition.y, 1);
+    }
+
+    [Fact]
+    public void LoopScrollViewSnapsToTheNearestItemAfterADragInPageMode()
+    {
+        Start(LoopScrollViewWrap.Register);
+        var lsv = NewLoopScrollView(true);
+        var content = lsv.GetComponent<ScrollRect>().content;
+        var data = new PointerEventData(EventSystem.current);
+        ExecuteEvents.Execute(lsv.gameObject, data, ExecuteEvents.beginDragHandler);
+        content.anchoredPosition = new Vector2(0, 130);
+        Frames(10);
+        Assert.Equal(130f, content.anchoredPosition.y, 1);
+
+        // Released at 130 (2.9 items from the end), the list settles on a whole item: 150.
+        ExecuteEvents.Execute(lsv.gameObject, data, ExecuteEvents.endDragHandler);
+        Frames(20);
+        Assert.Equal(150f, content.anchoredPosition.y, 1);
+
+        // A target within the snapping threshold is reached at once.
+        var scroll = lsv.GetComponent<ScrollRect>();
+        bool done = false;
+        scroll.DoVerticalPosition(scroll.verticalNormalizedPosition + 0.01f, 5f, 0.05f, () => done = true);
+        Frames(1);
+        Assert.True(done);
+    }
+
+    [Fact]
+    public void ShrinkButtonCollapsesAndExpandsWithTweensEvenWhenTimeStops()
+    {
+        Start(ShrinkButtonWrap.Register);
+        var go = UI("Menu");
+        go.SetActive(false);
+        go.AddComponent<Image>();
+        var toggle = go.AddComponent<Toggle>();
+        toggle.isOn = true;
+        var btn = UI("Button", go.transform);
+        ((RectTransform)btn.transform).sizeDelta = new Vector2(50, 40);
+        var group = btn.AddComponent<CanvasGroup>();
+        var move = UI("Move", btn.transform);
+        var dot = UI("Dot", btn.transform);
+        var menuDot = UI("MenuDot", go.transform);
+        menuDot.SetActive(false);
+        var entry = new ShrinkTransList();
+        Set(entry, "gameObj", btn);
+        Set(entry, "move", move);
+        Set(entry, "redPoint", dot);
+        var shrink = go.AddComponent<ShrinkButton>();
+        Set(shrink, "normalWidth", 200);
+        Set(shrink, "spaceing", 10);
+        Set(shrink, "redPoint", menuDot);
+        Set(shrink, "transList", new[] { entry });
+        go.SetActive(true);
+
+        // Start expands: width 200, the moving part slides to x = -100 and fades in with it.
+        Frames(20);
+        var btnRect = (RectTransform)btn.transform;
+        Assert.Equal(new Vector2(200, 40), btnRect.sizeDelta);
+        Assert.Equal(-100f, ((RectTransform)move.transform).anchoredPosition.x, 3);
+        Assert.Equal(1f, group.alpha, 2);
+
+        // A click turns the toggle off; with time stopped the collapse still runs and hides the part.
+        Time.timeScale = 0;
+        Assert.Same(go, Click(new Vector2(640, 360)));
+        Assert.False(toggle.isOn);
+        Frames(20);
+        Time.timeScale = 1;
+        Assert.Equal(new Vector2(-10, 40), btnRect.sizeDelta);
+        Assert.False(move.activeSelf);
+        Assert.Equal(0f, group.alpha, 2);
+
+        // The menu's dot follows the dots of its visible buttons.
+        L["shrink"] = shrink;
+        Assert.Equal(1.0, L.DoString<double>("shrink:CheckRedPoint()\nreturn shrink:GetRedPoint()"));
+        Assert.True(menuDot.activeSelf);
+        dot.SetActive(false);
+        Assert.Equal(0.0, L.DoString<double>("shrink:CheckRedPoint()\nreturn shrink:GetRedPoint()"));
+        Assert.False(menuDot.activeSelf);
+    }
+
+    [Fact]
+    public void UITweenerSlidesAndFadesItemsInOnEnable()
+    {
+        Start();
+        var go = UI("Panel");
+        go.SetActive(false);
+        var target = UI("Item", go.transform);
+        ((RectTransform)target.transform).anchoredPosition = new Vector2(20, 0);
+        var item = new UITweenerItem();
+        Set(item, "targetRect", (RectTransform)target.transform);
+        Set(item, "moveType", MoveTypeEnum.LeftToRight);
+        Set(item, "distance", 100u);
+        Set(item, "ease", Ease.Linear);
+        Set(item, "isAlpha", true);
+        Set(item, "alphaEase", Ease.Linear);
+        Set(item, "moveTime", 0.5f);
+        var tweener = go.AddComponent<UITweener>();
+        Set(tweener, "itemList", new[] { item });
+        go.SetActive(true);
+
+        // The first LateUpdate starts from 100 to the left; halfway the item is at -30 and half faded in.
+        var rect = (RectTransform)target.transform;
+        Frames(1);
+        Assert.Equal(-80f, rect.anchoredPosition.x, 3);
+        Frames(10, 0.025f);
+        Assert.Equal(-30f, rect.anchoredPosition.x, 1);
+        Assert.Equal(0.5f, target.GetComponent<CanvasGroup>().alpha, 2);
+        Frames(10);
+        Assert.Equal(new Vector2(20, 0), rect.anchoredPosition);
+        Assert.Equal(1f, target.GetComponent<CanvasGroup>().alpha);
+
+        // Each enable plays it again.
+        go.SetActive(false);
+        go.SetActive(true);
+        Frames(1);
+        Assert.Equal(-80f, rect.anchoredPosition.x, 3);
+    }
+
+    [Fact]
+    public void FloatTweenBobsObjectsAtTheSpeedLuaSets()
+    {
+        Start(FloatTweenWrap.Register);
+        var go = new GameObject("Float");
+        go.transform.localPosition = new Vector3(1, 5, 0);
+        go.SetActive(false);
+        var bob = go.AddComponent<FloatTween>();
+        L["bob"] = bob;
+        L.DoString("FloatTween.SetSpeed(2)\nbob.distance = 10");
+        go.SetActive(true);
+
+        // Speed 2 swings -1 to 1 in 0.5 s: y runs between 5 - 10 and 5 + 10 at 40 units a second.
+        var ys = new List<float>();
+        for (int i = 0; i < 60; i++)
+        {
+            Frames(1, 1f / 60);
+            ys.Add(go.transform.localPosition.y);
+        }
+        Assert.InRange(ys.Min(), -5.001f, -4f);
+        Assert.InRange(ys.Max(), 14f, 15.001f);
+        Assert.InRange(ys.Skip(2).Zip(ys.Skip(1), (a, b) => Math.Abs(a - b)).Max(), 0.6f, 0.7f);
+        Assert.Equal(1f, go.transform.localPosition.x);
+        go.SetActive(false);
+    }
 }
