@@ -6,6 +6,7 @@ using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using DG.Tweening;
+using EnhancedUI.EnhancedScroller;
 using LuaInterface;
 using Nirvana;
 using UnityEngine;
@@ -527,5 +528,242 @@ public class UIComponentsTests : HostTest
         Assert.InRange(ys.Skip(2).Zip(ys.Skip(1), (a, b) => Math.Abs(a - b)).Max(), 0.6f, 0.7f);
         Assert.Equal(1f, go.transform.localPosition.x);
         go.SetActive(false);
+    }
+
+    // ---- job 5: loaders, attach, pointer helpers, resolution, node lists, cells, triggers, UIBlock ----
+
+    [Fact]
+    public void UIPrefabLoaderSyncInstantiatesOnEnableAndAnswersWaiters()
+    {
+        Start(UIPrefabLoaderWrap.Register);
+        var prefab = new GameObject("PanelPrefab");
+        var go = new GameObject("Loader");
+        go.SetActive(false);
+        var loader = go.AddComponent<UIPrefabLoaderSync>();
+        Set(loader, "prefab", prefab);
+        L["loader"] = loader;
+        L.DoString("calls = 0\nloader:Wait(function(go) calls = calls + 1; first = go end)");
+        Assert.Equal(0.0, (double)L["calls"]);
+
+        go.SetActive(true);
+        var instance = (GameObject)L["first"];
+        Assert.Same(go.transform, instance.transform.parent);
+        Assert.Equal("PanelPrefab(Clone)", instance.name);
+        L.DoString("loader:Wait(function(go) calls = calls + 1; second = go end)");
+        Assert.Equal(2.0, (double)L["calls"]);
+        Assert.Same(instance, L["second"]);
+    }
+
+    [Fact]
+    public void UIPrefabLoaderAsyncLoadsThePrefabLuaNamesFromItsBundle()
+    {
+        Start(UIPrefabLoaderAsyncWrap.Register);
+        L.BeginModule(null);
+        L.BeginModule("Nirvana");
+        Nirvana_AssetIDWrap.Register(L);
+        L.EndModule();
+        L.EndModule();
+        string bundle = "ui_" + Guid.NewGuid().ToString("N");
+        string dir = Path.Combine(Application.persistentDataPath, "BundleCache");
+        Directory.CreateDirectory(dir);
+        using (var zip = ZipFile.Open(Path.Combine(dir, bundle), ZipArchiveMode.Create))
+            zip.CreateEntry("assets/ui/panel.prefab");
+
+        var go = new GameObject("AsyncLoader");
+        go.SetActive(false);
+        var loader = go.AddComponent<UIPrefabLoaderAsync>();
+        L["loader"] = loader;
+        L["bundle"] = bundle;
+        L.DoString("loader.Prefab = Nirvana.AssetID.New(bundle, 'panel')\nloader:Wait(function(go) loaded = go end)");
+        Assert.Equal("panel", loader.Prefab.AssetName);
+
+        go.SetActive(true);
+        Frames(2);
+        var instance = (GameObject)L["loaded"];
+        Assert.NotNull(instance);
+        Assert.Same(go.transform, instance.transform.parent);
+        Assert.Equal("panel(Clone)", instance.name);
+    }
+
+    [Fact]
+    public void UIAttachNameFollowsItsTargetAndCopiesTheParentScale()
+    {
+        Start(UIAttachNameWrap.Register);
+        var holder = UI("Names");
+        holder.transform.localScale = new Vector3(2, 2, 1);
+        var label = UI("Name", holder.transform);
+        var target = new GameObject("Target").transform;
+        target.position = new Vector3(30, 40, 0);
+        var scaleFrom = new GameObject("Scale").transform;
+        scaleFrom.localScale = new Vector3(0.5f, 0.5f, 0.5f);
+        var attach = label.AddComponent<UIAttachName>();
+        L["attach"] = attach;
+        L["target"] = target;
+        L["scale"] = scaleFrom;
+        L.DoString("attach.target = target\nattach.parent = scale");
+        Frames(1);
+
+        Assert.Equal(new Vector3(15, 20, 0), label.transform.localPosition);
+        Assert.Equal(new Vector3(0.5f, 0.5f, 0.5f), label.transform.localScale);
+        target.position = new Vector3(-10, 0, 0);
+        Frames(1);
+        Assert.Equal(new Vector3(-5, 0, 0), label.transform.localPosition);
+
+        // An inactive target hides the element.
+        target.gameObject.SetActive(false);
+        Frames(1);
+        Assert.Equal(Vector3.zero, label.transform.localScale);
+    }
+
+    private sealed class ClickCounter : MonoBehaviour, IPointerClickHandler, ISubmitHandler
+    {
+        public int clicks, submits;
+        public void OnPointerClick(PointerEventData eventData) { clicks++; }
+        public void OnSubmit(BaseEventData eventData) { submits++; }
+    }
+
+    [Fact]
+    public void PenetratEventPassesTheClickToTheControlBeneath()
+    {
+        Start();
+        var below = UI("Below");
+        below.AddComponent<Image>();
+        var counter = below.AddComponent<ClickCounter>();
+        var above = UI("Above");
+        above.AddComponent<Image>();
+        above.AddComponent<PenetratEvent>();
+
+        Assert.Same(above, Click(new Vector2(640, 360)));
+        Assert.Equal(1, counter.clicks);
+        Assert.Equal(1, counter.submits);
+
+        // A UIBlock on top draws nothing and stops the click.
+        var block = UI("Block").AddComponent<UIBlock>();
+        ((RectTransform)block.transform).sizeDelta = new Vector2(500, 500);
+        Frames(1);
+        Assert.Empty(Mesh(block));
+        Assert.Null(Click(new Vector2(640, 360)));
+        Assert.Equal(1, counter.clicks);
+    }
+
+    [Fact]
+    public void PressActivatorRaisesThePressedElementAndPutsItBack()
+    {
+        Start();
+        var parent = UI("Row");
+        var items = Enumerable.Range(0, 4).Select(i => UI("Item" + i, parent.transform)).ToArray();
+        items[1].AddComponent<PressActivator>();
+        Frames(1);
+        var data = new PointerEventData(EventSystem.current);
+
+        ExecuteEvents.Execute(items[1], data, ExecuteEvents.pointerDownHandler);
+        Assert.Equal(3, items[1].transform.GetSiblingIndex());
+        ExecuteEvents.Execute(items[1], data, ExecuteEvents.pointerExitHandler);
+        Assert.Equal(1, items[1].transform.GetSiblingIndex());
+        ExecuteEvents.Execute(items[1], data, ExecuteEvents.pointerEnterHandler);
+        Assert.Equal(3, items[1].transform.GetSiblingIndex());
+        ExecuteEvents.Execute(items[1], data, ExecuteEvents.pointerUpHandler);
+        Assert.Equal(1, items[1].transform.GetSiblingIndex());
+
+        // Disabling while pressed also restores the slot.
+        ExecuteEvents.Execute(items[1], data, ExecuteEvents.pointerDownHandler);
+        items[1].SetActive(false);
+        Assert.Equal(1, items[1].transform.GetSiblingIndex());
+    }
+
+    [Fact]
+    public void ResolutionAdapterMatchesHeightOnWideScreensAndWidthOtherwise()
+    {
+        Start();
+        foreach (var reference in new[] { new Vector2(800, 600), new Vector2(1920, 720) })
+        {
+            var go = new GameObject("Root" + reference.x, typeof(RectTransform));
+            go.SetActive(false);
+            go.AddComponent<Canvas>();
+            var scaler = go.AddComponent<CanvasScaler>();
+            scaler.referenceResolution = reference;
+            scaler.matchWidthOrHeight = 0.5f;
+            go.AddComponent<ResolutionAdapter>();
+            go.SetActive(true);
+            Frames(1);
+            // The 1280x720 screen is wider than 4:3 and narrower than 8:3.
+            Assert.Equal(reference.x == 800 ? 1f : 0f, scaler.matchWidthOrHeight);
+        }
+    }
+
+    [Fact]
+    public void NodePrefabListKeepsItsElementsForLua()
+    {
+        Start(NodePrefabListWrap.Register, NodePrefabElementWrap.Register);
+        var list = new GameObject("Nodes").AddComponent<NodePrefabList>();
+        var other = new GameObject("Other").AddComponent<NodePrefabList>();
+        var prefab = new GameObject("Node");
+        L["list"] = list;
+        L["other"] = other;
+        L["prefab"] = prefab;
+        L.DoString("element = NodePrefabElement.New(prefab)\nsame = element.prefab == prefab\n" +
+                   "other.nodeList = list.nodeList\nlist:InstantiateAllNodeInEditor()\nlist:DestroyAllNodeInEditor()");
+
+        Assert.True((bool)L["same"]);
+        Assert.Same(prefab, ((NodePrefabElement)L["element"]).prefab);
+        Assert.Same(list.nodeList, other.nodeList);
+    }
+
+    private sealed class CellSource : IEnhancedScrollerDelegate
+    {
+        public ListViewCell prefab;
+        public readonly List<ListViewCell> made = new List<ListViewCell>();
+        public int GetNumberOfCells(EnhancedScroller scroller) { return 3; }
+        public float GetCellViewSize(EnhancedScroller scroller, int dataIndex) { return 50; }
+        public EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
+        {
+            var cell = (ListViewCell)scroller.GetCellView(prefab);
+            made.Add(cell);
+            return cell;
+        }
+    }
+
+    [Fact]
+    public void ListViewCellForwardsTheScrollersRefreshToLua()
+    {
+        Start(ListViewCellWrap.Register);
+        var go = UI("List");
+        go.SetActive(false);
+        ((RectTransform)go.transform).sizeDelta = new Vector2(100, 200);
+        go.AddComponent<ScrollRect>();
+        var scroller = go.AddComponent<EnhancedScroller>();
+        var prefab = new GameObject("Cell", typeof(RectTransform)).AddComponent<ListViewCell>();
+        prefab.cellIdentifier = "cell";
+        var source = new CellSource { prefab = prefab };
+        scroller.Delegate = source;
+        go.SetActive(true);
+        scroller.ReloadData();
+        Assert.Equal(3, source.made.Count);
+
+        L["cells"] = source.made.ToArray();
+        L.DoString("refreshed = {}\nfor i = 0, 2 do local cell = cells[i]; cell.refreshCell = function() refreshed[#refreshed + 1] = i end end\n" +
+                   "hasDelegate = cells[0].refreshCell ~= nil");
+        Assert.True((bool)L["hasDelegate"]);
+        scroller.RefreshActiveCellViews();
+        Assert.Equal(new object[] { 0.0, 1.0, 2.0 }, L.DoString<LuaTable>("return refreshed").ToArray());
+    }
+
+    [Fact]
+    public void ListenTriggerHandsTheTouchingObjectToLua()
+    {
+        Start(ListenTriggerWrap.Register);
+        var go = new GameObject("Zone");
+        go.AddComponent<Collider2D>().isTrigger = true;
+        var listen = go.AddComponent<ListenTrigger>();
+        var other = new GameObject("Visitor");
+        var collider = other.AddComponent<Collider2D>();
+
+        // The engine's 2D physics sends OnTriggerEnter2D; the physics stand-in simulates nothing, so the test sends it.
+        var enter = typeof(ListenTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Instance | BindingFlags.NonPublic);
+        enter.Invoke(listen, new object[] { collider });
+        L["listen"] = listen;
+        L.DoString("listen.triggerenter = function(go) entered = go end");
+        enter.Invoke(listen, new object[] { collider });
+        Assert.Same(other, L["entered"]);
     }
 }
