@@ -2,12 +2,10 @@
  * An invisible raycast target: it draws nothing but takes the pointer over its rect, so clicks do
  * not reach the UI beneath it.
  */
-using UnityEngine;
 using UnityEngine.UI;
 
 namespace Nirvana
 {
-    [RequireComponent(typeof(RectTransform))]
     public sealed class UIBlock : Graphic
     {
         protected override void OnPopulateMesh(VertexHelper vh)
