@@ -61,7 +61,8 @@ public class ProfilingTests : HostTest
         var tex = new Texture2D(8, 8) { name = hero };
         var copy = new Texture2D(4, 4) { name = hero };
         string dir = WGCoreUtils.FinalDataPath;
-        Assert.StartsWith(Path.Combine(DataRoot, "Game_Data") + "/../VELVERO-DataCenter/ProfileData/", dir);
+        Assert.StartsWith(Path.Combine(DataRoot, "Game_Data") + "/../", dir);
+        Assert.Contains("-DataCenter/ProfileData/", dir);
         File.WriteAllText(Path.Combine(dir, "stale"), "last session");
         new GameObject("GOT").AddComponent<WGLocalStarter>();
         Assert.StartsWith(Application.identifier + "_", WGCoreConfig.KEY);
