@@ -34,8 +34,8 @@ public static class ChannelAgentPCMgr
         // file yields "pev" through GetChannelID.
         ChannelTypePC channelTypePC = (ChannelTypePC)Enum.Parse(typeof(ChannelTypePC), GetChannelID());
 
-        // pq1, and any other member without a branch here, leaves channelAgentBasePC unchanged, so
-        // on a first call it stays null and every forwarding method skips its work.
+        // Any member without a branch here (dev) leaves channelAgentBasePC unchanged, so on a first
+        // call it stays null and every forwarding method skips its work.
         if (channelTypePC == ChannelTypePC.pev)
         {
             channelAgentBasePC = new ChannelAgent_pev();
@@ -63,6 +63,10 @@ public static class ChannelAgentPCMgr
         else if (channelTypePC == ChannelTypePC.pa5)
         {
             channelAgentBasePC = new ChannelAgent_pa5();
+        }
+        else if (channelTypePC == ChannelTypePC.pq1)
+        {
+            channelAgentBasePC = new ChannelAgent_pq1();
         }
 
         Debugger.Log(string.Format("ChannelAgentPCMgr.InitChannelAgentPC, channelTypePC:{0}", channelTypePC.ToString()));

@@ -5,6 +5,7 @@ public class ChannelAgent_pev : ChannelAgentBasePC
     public override void initialize()
     {
         UnityEngine.Debug.LogError("ChannelAgent_pev.initialize");
+        ChannelAgentPCMgr.InitializeCallback(true);
     }
 
     public override void login(Nirvana.ChannelUserInfo userInfo)

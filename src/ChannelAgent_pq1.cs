@@ -18,6 +18,7 @@ public class ChannelAgent_pq1 : ChannelAgentBasePC
 
     public override void initialize()
     {
+        InitSdk();
     }
 
     public override void login(Nirvana.ChannelUserInfo userInfo)
@@ -82,7 +83,7 @@ public class ChannelAgent_pq1 : ChannelAgentBasePC
             {
                 openID = Regex.Replace(cmds[i], "id=", String.Empty);
             }
-            if (cmds[i].Contains("key="))
+            if (cmds[i].StartsWith("key="))
             {
                 openKey = Regex.Replace(cmds[i], "key=", String.Empty);
             }
@@ -150,6 +151,7 @@ public class ChannelAgent_pq1 : ChannelAgentBasePC
     {
         UnityEngine.Debug.LogError("连接建立成功");
         isConnected = true;
+        ChannelAgentPCMgr.InitializeCallback(true);
     }
 
     // 收到消息

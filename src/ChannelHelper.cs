@@ -43,7 +43,7 @@ public class ChannelHelper
         string path = Application.streamingAssetsPath + "/channel.txt";
         if (!File.Exists(path))
         {
-            Debug.LogError("严重Bug，找不到渠道配置文件！！！");
+            UnityEngine.Debug.LogError("严重Bug，找不到渠道配置文件！！！");
             return string.Empty;
         }
 

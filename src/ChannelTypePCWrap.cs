@@ -1,4 +1,3 @@
-using Code.Common.Config;
 using System;
 using UnityEngine;
 using LuaInterface;

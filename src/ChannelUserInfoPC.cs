@@ -5,7 +5,7 @@
  */
 using Nirvana;
 
-public sealed class ChannelUserInfoPC
+public class ChannelUserInfoPC
 {
     /// <summary>
     /// 区服id

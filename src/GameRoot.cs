@@ -21,7 +21,7 @@ public class GameRoot : MonoBehaviour
     /// </summary>
     public static string GetQueryUrl
     {
-        get { return string.Empty; }
+        get { return ChannelAgentPCMgr.GetInitUrl(); }
     }
 
     public static string LuaPath
@@ -66,6 +66,7 @@ public class GameRoot : MonoBehaviour
     private void Update()
     {
         Nirvana.Scheduler.Update();
+        SdkScheduler.Update();
     }
 
     private void OnDestroy()

@@ -7,7 +7,7 @@ public static class MD52
 {
     public static string GetMD5(string data)
     {
-        MD5 md5 = new MD5CryptoServiceProvider();
+        var md5 = new MD5CryptoServiceProvider();
         // The UTF-8 encoding decides the bytes hashed, so the same text gives the same digest
         // everywhere.
         byte[] byteOld = Encoding.UTF8.GetBytes(data);

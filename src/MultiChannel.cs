@@ -117,7 +117,7 @@ public class ChannelAgent_pa1 : ChannelAgentBasePC
 
     public override void exit()
     {
-        GameEngine_Release_f(ChannelHelper.GetCurrentWindowHandle());
+        GameEngine_Release_f(sdkNativeObject);
     }
 
     public override void Pay(ChannelUserInfo userInfo, string orderID, string productID, double amount,
@@ -125,7 +125,7 @@ public class ChannelAgent_pa1 : ChannelAgentBasePC
     {
         // Zone 12 becomes skey "S12", and productID "cz_101" is sent as "101". The amount uses the
         // current culture's number format, RoleID goes in chRid and orderID in strExtscp.
-        BShowMiniPayWnd_f(ChannelHelper.GetCurrentWindowHandle(), userInfo.UserID,
+        BShowMiniPayWnd_f(sdkNativeObject, userInfo.UserID,
             "S" + userInfo.ZoneID, amount.ToString(), userInfo.RoleID.ToString(),
             productID.Replace("cz_", string.Empty), orderID, payKey);
     }
@@ -177,12 +177,12 @@ public class ChannelAgent_pa1 : ChannelAgentBasePC
 
     public void payInNumber(string chUserID, string chSkey, string chAmount)
     {
-        BShowIapPayWnd_f(ChannelHelper.GetCurrentWindowHandle(), chUserID, chSkey, chAmount);
+        BShowIapPayWnd_f(sdkNativeObject, chUserID, chSkey, chAmount);
     }
 
     public void setPayWndSize(int w, int h)
     {
-        BSetPayWndSize_f(ChannelHelper.GetCurrentWindowHandle(), w, h);
+        BSetPayWndSize_f(sdkNativeObject, w, h);
     }
 
     /// <summary>
@@ -260,7 +260,7 @@ public class ChannelAgent_pa1 : ChannelAgentBasePC
             // Uses the same length-then-read pattern for the single "skey" parameter.
             int ret_key = IGetGameParamByKey_f(sdkNativeObject, "skey", skey_builder, 0); //获得参数长度 
             skey_builder = new StringBuilder(ret_key);
-            ret_key = IGetGameParamByKey_f(sdkNativeObject, "skey", skey_builder, num);
+            ret_key = IGetGameParamByKey_f(sdkNativeObject, "skey", skey_builder, ret_key);
             // Drops the first character of skey; for example, "S12" becomes "12" in server_id.
             string skey = skey_builder.ToString().Substring(1, skey_builder.ToString().Length - 1);
             //填充skey
