@@ -1,0 +1,45 @@
+// Stand-in for the game hall's local WebSocket (ws://localhost:PORT/websocket/OPENID), plain, on loopback: keeps each message; buy_vip is answered unpaid.
+using System;
+using System.Collections.Concurrent;
+using System.Net;
+using System.Net.Sockets;
+using WebSocketSharp;
+using WebSocketSharp.Server;
+
+public sealed class HallServer : IDisposable
+{
+    public readonly ConcurrentQueue<string> Messages = new ConcurrentQueue<string>();
+    private readonly WebSocketServer server;
+
+    public int Port { get; private set; }
+
+    public HallServer(string openId)
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        Port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        server = new WebSocketServer(IPAddress.Loopback, Port);
+        server.AddWebSocketService<Session>("/websocket/" + openId, s => s.Hall = this);
+        server.Start();
+    }
+
+    private sealed class Session : WebSocketBehavior
+    {
+        public HallServer Hall;
+
+        protected override void OnMessage(MessageEventArgs e)
+        {
+            Hall.Messages.Enqueue(e.Data);
+            if (e.Data.Contains("\"buy_vip\""))
+            {
+                Send("{\"cmd\":\"buy_vip\",\"result\":\"unpaid\"}");
+            }
+        }
+    }
+
+    public void Dispose()
+    {
+        server.Stop();
+    }
+}
