@@ -33,11 +33,17 @@ public abstract class ChannelTest : HostTest
     private void OnLogout() { Events.Add("logout"); }
     private void OnPay(string url, double amount, Texture2D tex) { Events.Add("pay:" + url + "|" + amount); PayTexture = tex; }
 
-    /// <summary>Ships channel.txt with this id in a fresh StreamingAssets folder.</summary>
+    /// <summary>Ships channel.txt with this id in a fresh StreamingAssets folder (beside a link to the game's Lua folder).</summary>
     protected void UseChannel(string id)
     {
-        string dir = Path.Combine(Persistent, "StreamingAssets");
+        string dir = Path.Combine(Persistent, "game", "Build", "Windows", "Game_Data", "StreamingAssets");
+        string lua = Path.Combine(Persistent, "game", "Assets", "Game", "Lua");
         Directory.CreateDirectory(dir);
+        Directory.CreateDirectory(Path.GetDirectoryName(lua));
+        if (!Directory.Exists(lua))
+        {
+            Directory.CreateSymbolicLink(lua, Path.Combine(Player.BaseDir, "data", "Assets", "Game", "Lua"));
+        }
         File.WriteAllText(Path.Combine(dir, "channel.txt"), id);
         EngineHost.StreamingAssetsPath = dir;
     }
@@ -232,6 +238,7 @@ public class ChannelAgentTests : ChannelTest
         ChannelAgentPCMgr.InitChannelAgentPC();
         ChannelAgentPCMgr.Initialize();
         Assert.True(EngineHost.QuitRequested);
+        Assert.False(WaitRequest("/client/fc-token-login", r => r.Query["token"] == string.Empty).SignOk);
     }
 
     [Fact]
