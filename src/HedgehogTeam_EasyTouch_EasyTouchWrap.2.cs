@@ -366,4 +366,828 @@ public partial class HedgehogTeam_EasyTouch_EasyTouchWrap
 			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetTouchCount(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetTouchCount");
+			ToLua.CheckArgsCount(L, 0);
+			System.Int32 o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetTouchCount();
+			LuaDLL.lua_pushinteger(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ResetTouch(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:ResetTouch");
+			ToLua.CheckArgsCount(L, 1);
+			System.Int32 arg0;
+			arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.ResetTouch(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetEnabled(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetEnabled");
+			ToLua.CheckArgsCount(L, 1);
+			System.Boolean arg0;
+			arg0 = LuaDLL.luaL_checkboolean(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.SetEnabled(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetEnabled(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetEnabled");
+			ToLua.CheckArgsCount(L, 0);
+			System.Boolean o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetEnabled();
+			LuaDLL.lua_pushboolean(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetEnableUIDetection(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetEnableUIDetection");
+			ToLua.CheckArgsCount(L, 1);
+			System.Boolean arg0;
+			arg0 = LuaDLL.luaL_checkboolean(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.SetEnableUIDetection(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetEnableUIDetection(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetEnableUIDetection");
+			ToLua.CheckArgsCount(L, 0);
+			System.Boolean o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetEnableUIDetection();
+			LuaDLL.lua_pushboolean(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetUICompatibily(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetUICompatibily");
+			ToLua.CheckArgsCount(L, 1);
+			System.Boolean arg0;
+			arg0 = LuaDLL.luaL_checkboolean(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.SetUICompatibily(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetUIComptability(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetUIComptability");
+			ToLua.CheckArgsCount(L, 0);
+			System.Boolean o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetUIComptability();
+			LuaDLL.lua_pushboolean(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetAutoUpdateUI(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetAutoUpdateUI");
+			ToLua.CheckArgsCount(L, 1);
+			System.Boolean arg0;
+			arg0 = LuaDLL.luaL_checkboolean(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.SetAutoUpdateUI(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetAutoUpdateUI(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetAutoUpdateUI");
+			ToLua.CheckArgsCount(L, 0);
+			System.Boolean o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetAutoUpdateUI();
+			LuaDLL.lua_pushboolean(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetNGUICompatibility(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetNGUICompatibility");
+			ToLua.CheckArgsCount(L, 1);
+			System.Boolean arg0;
+			arg0 = LuaDLL.luaL_checkboolean(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.SetNGUICompatibility(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetNGUICompatibility(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetNGUICompatibility");
+			ToLua.CheckArgsCount(L, 0);
+			System.Boolean o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetNGUICompatibility();
+			LuaDLL.lua_pushboolean(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetEnableAutoSelect(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetEnableAutoSelect");
+			ToLua.CheckArgsCount(L, 1);
+			System.Boolean arg0;
+			arg0 = LuaDLL.luaL_checkboolean(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.SetEnableAutoSelect(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetEnableAutoSelect(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetEnableAutoSelect");
+			ToLua.CheckArgsCount(L, 0);
+			System.Boolean o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetEnableAutoSelect();
+			LuaDLL.lua_pushboolean(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetAutoUpdatePickedObject(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetAutoUpdatePickedObject");
+			ToLua.CheckArgsCount(L, 1);
+			System.Boolean arg0;
+			arg0 = LuaDLL.luaL_checkboolean(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.SetAutoUpdatePickedObject(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetAutoUpdatePickedObject(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetAutoUpdatePickedObject");
+			ToLua.CheckArgsCount(L, 0);
+			System.Boolean o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetAutoUpdatePickedObject();
+			LuaDLL.lua_pushboolean(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int Set3DPickableLayer(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:Set3DPickableLayer");
+			ToLua.CheckArgsCount(L, 1);
+			UnityEngine.LayerMask arg0;
+			arg0 = ToLua.ToLayerMask(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.Set3DPickableLayer(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int Get3DPickableLayer(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:Get3DPickableLayer");
+			ToLua.CheckArgsCount(L, 0);
+			UnityEngine.LayerMask o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.Get3DPickableLayer();
+			ToLua.PushLayerMask(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int AddCamera(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:create_override AddCamera");
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				UnityEngine.Camera arg0 = (UnityEngine.Camera)ToLua.CheckObject(L, 1, typeof(UnityEngine.Camera));
+				HedgehogTeam.EasyTouch.EasyTouch.AddCamera(arg0);
+				ToLuaProfile.AddProfileEndSample();
+				return 0;
+			}
+			else if (count == 2)
+			{
+				UnityEngine.Camera arg0 = (UnityEngine.Camera)ToLua.CheckObject(L, 1, typeof(UnityEngine.Camera));
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 2);
+				HedgehogTeam.EasyTouch.EasyTouch.AddCamera(arg0, arg1);
+				ToLuaProfile.AddProfileEndSample();
+				return 0;
+			}
+
+			return LuaDLL.luaL_throw(L, "invalid arguments to method: HedgehogTeam.EasyTouch.EasyTouch.AddCamera");
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int RemoveCamera(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:RemoveCamera");
+			ToLua.CheckArgsCount(L, 1);
+			UnityEngine.Camera arg0;
+			arg0 = (UnityEngine.Camera)ToLua.CheckObject(L, 1, typeof(UnityEngine.Camera));
+			HedgehogTeam.EasyTouch.EasyTouch.RemoveCamera(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetCamera(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:create_override GetCamera");
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 0)
+			{
+				UnityEngine.Camera o = HedgehogTeam.EasyTouch.EasyTouch.GetCamera();
+				ToLua.Push(L, o);
+				ToLuaProfile.AddProfileEndSample();
+				return 1;
+			}
+			else if (count == 1)
+			{
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
+				UnityEngine.Camera o = HedgehogTeam.EasyTouch.EasyTouch.GetCamera(arg0);
+				ToLua.Push(L, o);
+				ToLuaProfile.AddProfileEndSample();
+				return 1;
+			}
+
+			return LuaDLL.luaL_throw(L, "invalid arguments to method: HedgehogTeam.EasyTouch.EasyTouch.GetCamera");
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetEnable2DCollider(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetEnable2DCollider");
+			ToLua.CheckArgsCount(L, 1);
+			System.Boolean arg0;
+			arg0 = LuaDLL.luaL_checkboolean(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.SetEnable2DCollider(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetEnable2DCollider(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetEnable2DCollider");
+			ToLua.CheckArgsCount(L, 0);
+			System.Boolean o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetEnable2DCollider();
+			LuaDLL.lua_pushboolean(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int Set2DPickableLayer(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:Set2DPickableLayer");
+			ToLua.CheckArgsCount(L, 1);
+			UnityEngine.LayerMask arg0;
+			arg0 = ToLua.ToLayerMask(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.Set2DPickableLayer(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int Get2DPickableLayer(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:Get2DPickableLayer");
+			ToLua.CheckArgsCount(L, 0);
+			UnityEngine.LayerMask o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.Get2DPickableLayer();
+			ToLua.PushLayerMask(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetGesturePriority(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetGesturePriority");
+			ToLua.CheckArgsCount(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.GesturePriority arg0;
+			arg0 = (HedgehogTeam.EasyTouch.EasyTouch.GesturePriority)ToLua.CheckObject(L, 1, typeof(HedgehogTeam.EasyTouch.EasyTouch.GesturePriority));
+			HedgehogTeam.EasyTouch.EasyTouch.SetGesturePriority(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetGesturePriority(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetGesturePriority");
+			ToLua.CheckArgsCount(L, 0);
+			HedgehogTeam.EasyTouch.EasyTouch.GesturePriority o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetGesturePriority();
+			ToLua.Push(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetStationaryTolerance(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetStationaryTolerance");
+			ToLua.CheckArgsCount(L, 1);
+			System.Single arg0;
+			arg0 = (float)LuaDLL.luaL_checknumber(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.SetStationaryTolerance(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetStationaryTolerance(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetStationaryTolerance");
+			ToLua.CheckArgsCount(L, 0);
+			System.Single o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetStationaryTolerance();
+			LuaDLL.lua_pushnumber(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetLongTapTime(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetLongTapTime");
+			ToLua.CheckArgsCount(L, 1);
+			System.Single arg0;
+			arg0 = (float)LuaDLL.luaL_checknumber(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.SetLongTapTime(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetlongTapTime(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetlongTapTime");
+			ToLua.CheckArgsCount(L, 0);
+			System.Single o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetlongTapTime();
+			LuaDLL.lua_pushnumber(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetDoubleTapTime(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetDoubleTapTime");
+			ToLua.CheckArgsCount(L, 1);
+			System.Single arg0;
+			arg0 = (float)LuaDLL.luaL_checknumber(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.SetDoubleTapTime(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetDoubleTapTime(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetDoubleTapTime");
+			ToLua.CheckArgsCount(L, 0);
+			System.Single o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetDoubleTapTime();
+			LuaDLL.lua_pushnumber(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetDoubleTapMethod(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetDoubleTapMethod");
+			ToLua.CheckArgsCount(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.DoubleTapDetection arg0;
+			arg0 = (HedgehogTeam.EasyTouch.EasyTouch.DoubleTapDetection)ToLua.CheckObject(L, 1, typeof(HedgehogTeam.EasyTouch.EasyTouch.DoubleTapDetection));
+			HedgehogTeam.EasyTouch.EasyTouch.SetDoubleTapMethod(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetDoubleTapMethod(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetDoubleTapMethod");
+			ToLua.CheckArgsCount(L, 0);
+			HedgehogTeam.EasyTouch.EasyTouch.DoubleTapDetection o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetDoubleTapMethod();
+			ToLua.Push(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetSwipeTolerance(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetSwipeTolerance");
+			ToLua.CheckArgsCount(L, 1);
+			System.Single arg0;
+			arg0 = (float)LuaDLL.luaL_checknumber(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.SetSwipeTolerance(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetSwipeTolerance(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetSwipeTolerance");
+			ToLua.CheckArgsCount(L, 0);
+			System.Single o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetSwipeTolerance();
+			LuaDLL.lua_pushnumber(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetEnable2FingersGesture(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetEnable2FingersGesture");
+			ToLua.CheckArgsCount(L, 1);
+			System.Boolean arg0;
+			arg0 = LuaDLL.luaL_checkboolean(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.SetEnable2FingersGesture(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetEnable2FingersGesture(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetEnable2FingersGesture");
+			ToLua.CheckArgsCount(L, 0);
+			System.Boolean o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetEnable2FingersGesture();
+			LuaDLL.lua_pushboolean(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetTwoFingerPickMethod(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetTwoFingerPickMethod");
+			ToLua.CheckArgsCount(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.TwoFingerPickMethod arg0;
+			arg0 = (HedgehogTeam.EasyTouch.EasyTouch.TwoFingerPickMethod)ToLua.CheckObject(L, 1, typeof(HedgehogTeam.EasyTouch.EasyTouch.TwoFingerPickMethod));
+			HedgehogTeam.EasyTouch.EasyTouch.SetTwoFingerPickMethod(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetTwoFingerPickMethod(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:GetTwoFingerPickMethod");
+			ToLua.CheckArgsCount(L, 0);
+			HedgehogTeam.EasyTouch.EasyTouch.TwoFingerPickMethod o;
+			o = HedgehogTeam.EasyTouch.EasyTouch.GetTwoFingerPickMethod();
+			ToLua.Push(L, o);
+			ToLuaProfile.AddProfileEndSample();
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetEnablePinch(IntPtr L)
+	{
+		try
+		{
+			ToLuaProfile.AddProfileBeginSample("l2c:SetEnablePinch");
+			ToLua.CheckArgsCount(L, 1);
+			System.Boolean arg0;
+			arg0 = LuaDLL.luaL_checkboolean(L, 1);
+			HedgehogTeam.EasyTouch.EasyTouch.SetEnablePinch(arg0);
+			ToLuaProfile.AddProfileEndSample();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
 }

@@ -2,6 +2,7 @@ using LuaInterface;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
+using Nirvana;
 
 public class UnityEngine_UI_ScrollRectWrap
 {

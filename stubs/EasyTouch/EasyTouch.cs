@@ -83,6 +83,50 @@ namespace HedgehogTeam.EasyTouch
             if (_instance == this) _instance = null;
         }
 
+        public static int GetTouchCount() { return isDown ? 1 : 0; }
+        public static void ResetTouch(int fingerIndex) { if (finger != null && finger.fingerIndex == fingerIndex) { isDown = false; finger = null; } }
+        public static void SetEnabled(bool enable) { instance.enable = enable; }
+        public static bool GetEnabled() { return instance.enable; }
+        public static void SetEnableUIDetection(bool value) { instance.allowUIDetection = value; }
+        public static bool GetEnableUIDetection() { return instance.allowUIDetection; }
+        public static void SetUICompatibily(bool value) { instance.enableUIMode = value; }
+        public static bool GetUIComptability() { return instance.enableUIMode; }
+        public static void SetAutoUpdateUI(bool value) { instance.autoUpdatePickedUI = value; }
+        public static bool GetAutoUpdateUI() { return instance.autoUpdatePickedUI; }
+        public static void SetNGUICompatibility(bool value) { instance.enabledNGuiMode = value; }
+        public static bool GetNGUICompatibility() { return instance.enabledNGuiMode; }
+        public static void SetEnableAutoSelect(bool value) { instance.autoSelect = value; }
+        public static bool GetEnableAutoSelect() { return instance.autoSelect; }
+        public static void SetAutoUpdatePickedObject(bool value) { instance.autoUpdatePickedObject = value; }
+        public static bool GetAutoUpdatePickedObject() { return instance.autoUpdatePickedObject; }
+        public static void Set3DPickableLayer(LayerMask mask) { instance.pickableLayers3D = mask; }
+        public static LayerMask Get3DPickableLayer() { return instance.pickableLayers3D; }
+        public static void AddCamera(Camera cam, bool guiCam = false)
+        {
+            if (instance.touchCameras.Find(c => c.camera == cam) == null) instance.touchCameras.Add(new ECamera(cam, guiCam));
+        }
+        public static void RemoveCamera(Camera cam) { instance.touchCameras.RemoveAll(c => c.camera == cam); }
+        public static Camera GetCamera(int index = 0) { return index >= 0 && index < instance.touchCameras.Count ? instance.touchCameras[index].camera : null; }
+        public static void SetEnable2DCollider(bool value) { instance.enable2D = value; }
+        public static bool GetEnable2DCollider() { return instance.enable2D; }
+        public static void Set2DPickableLayer(LayerMask mask) { instance.pickableLayers2D = mask; }
+        public static LayerMask Get2DPickableLayer() { return instance.pickableLayers2D; }
+        public static void SetGesturePriority(GesturePriority value) { instance.gesturePriority = value; }
+        public static GesturePriority GetGesturePriority() { return instance.gesturePriority; }
+        public static void SetStationaryTolerance(float tolerance) { instance.StationaryTolerance = tolerance; }
+        public static float GetStationaryTolerance() { return instance.StationaryTolerance; }
+        public static void SetLongTapTime(float time) { instance.longTapTime = time; }
+        public static float GetlongTapTime() { return instance.longTapTime; }
+        public static void SetDoubleTapTime(float time) { instance.doubleTapTime = time; }
+        public static float GetDoubleTapTime() { return instance.doubleTapTime; }
+        public static void SetDoubleTapMethod(DoubleTapDetection detection) { instance.doubleTapDetection = detection; }
+        public static DoubleTapDetection GetDoubleTapMethod() { return instance.doubleTapDetection; }
+        public static void SetSwipeTolerance(float tolerance) { instance.swipeTolerance = tolerance; }
+        public static float GetSwipeTolerance() { return instance.swipeTolerance; }
+        public static void SetEnable2FingersGesture(bool enable) { instance.enable2FingersGesture = enable; }
+        public static bool GetEnable2FingersGesture() { return instance.enable2FingersGesture; }
+        public static void SetTwoFingerPickMethod(TwoFingerPickMethod method) { instance.twoFingerPickMethod = method; }
+        public static TwoFingerPickMethod GetTwoFingerPickMethod() { return instance.twoFingerPickMethod; }
         public static void SetEnableTwist(bool enable) { instance.enableTwist = enable; }
         public static bool GetEnableTwist() { return instance.enableTwist; }
         public static void SetEnablePinch(bool enable) { instance.enablePinch = enable; }

@@ -37,6 +37,12 @@ namespace HedgehogTeam.EasyTouch
             return cam.ScreenToWorldPoint(new Vector3(position.x, position.y, cam.WorldToScreenPoint(position3D).z));
         }
 
+        public Vector3 GetTouchToWorldPoint(float z)
+        {
+            Camera cam = Camera.main;
+            return cam != null ? cam.ScreenToWorldPoint(new Vector3(position.x, position.y, z)) : Vector3.zero;
+        }
+
         public float GetSwipeOrDragAngle()
         {
             return Mathf.Atan2(swipeVector.normalized.y, swipeVector.normalized.x) * Mathf.Rad2Deg;

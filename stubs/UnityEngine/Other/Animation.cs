@@ -27,6 +27,20 @@ namespace UnityEngine
         public float frameRate { get; set; } = 60f;
         public WrapMode wrapMode { get; set; }
         public bool legacy { get; set; }
+        public AnimationEvent[] events { get; set; } = new AnimationEvent[0];
+        public void AddEvent(AnimationEvent evt) { var e = events; Array.Resize(ref e, e.Length + 1); e[e.Length - 1] = evt; events = e; }
+    }
+
+    public sealed partial class AnimationEvent
+    {
+        public float time { get; set; }
+        public string functionName { get; set; }
+        public string stringParameter { get; set; }
+        public float floatParameter { get; set; }
+        public int intParameter { get; set; }
+        public Object objectReferenceParameter { get; set; }
+        public bool isFiredByAnimator { get; internal set; }
+        public AnimatorStateInfo animatorStateInfo { get; internal set; }
     }
 
     public partial class AnimationState : TrackedReference

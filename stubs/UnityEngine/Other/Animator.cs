@@ -332,7 +332,52 @@ namespace UnityEngine
         public void Update(float deltaTime)
         {
             if (recorderMode == AnimatorRecorderMode.Playback) return;
-            foreach (var l in Layers) if (l.fullHash != 0) l.time += deltaTime * speed / Length(l);
+            var ls = Layers;
+            for (int i = 0; i < ls.Length; i++)
+            {
+                var l = ls[i];
+                if (l.fullHash == 0) continue;
+                float from = l.time;
+                l.time += deltaTime * speed / Length(l);
+                if (fireEvents && l.clip != null && l.clip.events.Length > 0) FireEvents(l, i, from);
+            }
+        }
+
+        /// <summary>Sends each clip event whose time the layer passed this step to the GameObject's MonoBehaviours, as Unity does.</summary>
+        void FireEvents(Layer l, int layerIndex, float from)
+        {
+            float len = Length(l);
+            bool loop = l.clip.isLooping;
+            foreach (var e in l.clip.events)
+            {
+                float t = e.time / len;
+                bool hit = false;
+                for (float k = (float)Math.Floor(from); k <= l.time && !hit; k++)
+                {
+                    if (!loop && k > 0) break;
+                    hit = k + t > from && k + t <= l.time;
+                }
+                if (!hit) continue;
+                e.isFiredByAnimator = true;
+                e.animatorStateInfo = GetCurrentAnimatorStateInfo(layerIndex);
+                foreach (var b in GetComponents<MonoBehaviour>()) InvokeEvent(b, e);
+            }
+        }
+
+        static void InvokeEvent(MonoBehaviour b, AnimationEvent e)
+        {
+            const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+            foreach (var m in b.GetType().GetMethods(flags))
+            {
+                if (m.Name != e.functionName) continue;
+                var ps = m.GetParameters();
+                if (ps.Length == 0) { m.Invoke(b, null); return; }
+                if (ps.Length != 1) continue;
+                var t = ps[0].ParameterType;
+                object arg = t == typeof(AnimationEvent) ? e : t == typeof(string) ? e.stringParameter : t == typeof(float) ? e.floatParameter
+                    : t == typeof(int) ? (object)e.intParameter : typeof(Object).IsAssignableFrom(t) ? e.objectReferenceParameter : null;
+                if (arg != null || typeof(Object).IsAssignableFrom(t)) { m.Invoke(b, new[] { arg }); return; }
+            }
         }
 
         /// <summary>Back to the controller's default states and parameter defaults.</summary>
