@@ -274,17 +274,35 @@ public class LuaBindingTests : HostTest
         Lua("EasyTouch.On_SwipeEnd = EasyTouch.On_SwipeEnd + function(g) swipe = g.swipe == SwipeDirection.Right; len = g.swipeLength end\n" +
             "tapFn = function(g) taps = (taps or 0) + 1 end\n" +
             "EasyTouch.On_SimpleTap = EasyTouch.On_SimpleTap + tapFn");
-        EasyTouch.Feed(new Vector2(100, 100), true);
+        Touch(new Vector2(100, 100), true);
         Assert.Equal("1", Lua("EasyTouch.GetTouchCount()"));
-        EasyTouch.Feed(new Vector2(200, 100), true);
-        EasyTouch.Feed(new Vector2(200, 100), false);
+        Touch(new Vector2(200, 100), true);
+        Touch(new Vector2(200, 100), false);
         Assert.Equal("true\t100", Lua("swipe, len"));
-        EasyTouch.Feed(new Vector2(10, 10), true);
-        EasyTouch.Feed(new Vector2(10, 10), false);
+        Touch(new Vector2(10, 10), true);
+        Touch(new Vector2(10, 10), false);
         Lua("EasyTouch.On_SimpleTap = EasyTouch.On_SimpleTap - tapFn; EasyTouch.SetEnabled(false)");
-        EasyTouch.Feed(new Vector2(10, 500), true);
-        EasyTouch.Feed(new Vector2(10, 500), false);
+        Touch(new Vector2(10, 500), true);
+        Touch(new Vector2(10, 500), false);
         Assert.Equal("1\tfalse", Lua("taps, EasyTouch.GetEnabled()"));
+    }
+
+    [Fact]
+    public void WrongCallsRaiseLuaErrors()
+    {
+        Reg(HedgehogTeam_EasyTouch_EasyTouchWrap.Register, UnityEngine_UI_RawImageWrap.Register);
+        L["img"] = Make<RawImage>();
+        Assert.Contains("invalid arguments to method: HedgehogTeam.EasyTouch.EasyTouch.GetCamera", Assert.ThrowsAny<Exception>(() => Lua("EasyTouch.GetCamera(1, 2)")).Message);
+        Assert.Contains("invalid arguments to method: UnityEngine.UI.RawImage.LoadSprite", Assert.ThrowsAny<Exception>(() => Lua("img:LoadSprite()")).Message);
+        Assert.Contains("+=", Assert.ThrowsAny<Exception>(() => Lua("EasyTouch.On_SimpleTap = function() end")).Message);
+        Assert.ThrowsAny<Exception>(() => Lua("EasyTouch.SetSwipeTolerance('x')"));
+    }
+
+    static void Touch(Vector2 position, bool down)
+    {
+        GUIHost.SetMousePosition(position);
+        GUIHost.SetKey(KeyCode.Mouse0, down);
+        EngineHost.Step();
     }
 
     class Cells : IEnhancedScrollerDelegate

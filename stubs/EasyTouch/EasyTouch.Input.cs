@@ -12,6 +12,12 @@ namespace HedgehogTeam.EasyTouch
         static Vector2 lastTapPos;
         static Gesture finger;
 
+        // Each frame the host's pointer (Input's mouse position and left button) is fed in.
+        void Update()
+        {
+            if (_instance == this) Feed(Input.mousePosition, Input.GetMouseButton(0));
+        }
+
         // The host calls this once a frame with the pointer position (screen pixels) and whether it is pressed.
         public static void Feed(Vector2 position, bool down)
         {
