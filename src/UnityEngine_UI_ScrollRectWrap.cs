@@ -2,7 +2,6 @@ using LuaInterface;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Nirvana;
 
 public class UnityEngine_UI_ScrollRectWrap
 {

@@ -56,14 +56,14 @@ public class LuaBindingTests : HostTest
     [Fact]
     public void AnimatorParametersClipsAndEvents()
     {
-        Reg(UnityEngine_AnimatorWrap.Register);
+        Reg(UnityEngine_AnimatorWrap.Register, Nirvana_SignalHandleWrap.Register);
         var clip = new AnimationClip { name = "attack", length = 1, wrapMode = WrapMode.Loop };
         clip.AddEvent(new AnimationEvent { time = 0.5f, functionName = "AnimatorEvent", stringParameter = "hit" });
         var anim = Make<Animator>();
         anim.runtimeAnimatorController = new RuntimeAnimatorController { animationClips = new[] { new AnimationClip { name = "idle", length = 1 }, clip } };
         L["anim"] = anim;
         Lua("anim:SetFloat('speed', 2.5); anim:Play('attack', 0, 0); hits = 0; once = 0\n" +
-            "anim:ListenEvent('hit', function(name, state) hits = hits + 1; last = name end)\n" +
+            "handle = anim:ListenEvent('hit', function(name, state) hits = hits + 1; last = name end)\n" +
             "anim:WaitEvent('hit', function(name, state) once = once + 1 end)");
         Assert.Equal("2.5\ttrue\tfalse", Lua("anim:GetFloat('speed'), anim:GetAnimationClip('attack') ~= nil, anim:GetAnimationClip('none') ~= nil"));
         anim.Update(0.4f);
@@ -71,6 +71,11 @@ public class LuaBindingTests : HostTest
         anim.Update(0.2f);
         anim.Update(1f);
         Assert.Equal("2\thit\t1", Lua("hits, last, once"));
+        var wait = (System.Collections.IEnumerator)L.DoString<object>("handle:Dispose(); return anim:WaitEvent('hit')");
+        Assert.True(wait.MoveNext());
+        anim.Update(1f);
+        Assert.False(wait.MoveNext());
+        Assert.Equal("2", Lua("hits"));
     }
 
     [Fact]
@@ -208,7 +213,7 @@ public class LuaBindingTests : HostTest
         scroll.content = content;
         scroll.horizontal = false;
         L["scroll"] = scroll;
-        Lua("scroll.movementType = 2; scroll:DoVerticalPosition(1, 0, 0.2, function() done = true end)");
+        Lua("scroll.movementType = 2; scroll.verticalNormalizedPosition = 1; scroll:DoVerticalPosition(0, 0.2, 0, function() done = true end)");
         for (int i = 0; i < 10; i++) EngineHost.Step(0.05f);
         Assert.Equal("true", Lua("done"));
         Assert.Equal(0f, scroll.verticalNormalizedPosition, 3);
