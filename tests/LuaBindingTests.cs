@@ -181,7 +181,11 @@ public class LuaBindingTests : HostTest
     {
         Reg(UnityEngine_UI_RawImageWrap.Register);
         var pic = new Texture2D(3, 2);
-        using (var server = new TestServer(ctx => ctx.Response.OutputStream.Write(pic.EncodeToPNG(), 0, pic.EncodeToPNG().Length)))
+        using (var server = new TestServer(ctx =>
+        {
+            if (ctx.Request.Url.AbsolutePath == "/missing.png") ctx.Response.StatusCode = 404;
+            else ctx.Response.OutputStream.Write(pic.EncodeToPNG(), 0, pic.EncodeToPNG().Length);
+        }))
         {
             var img = Make<RawImage>();
             L["img"] = img;
@@ -198,6 +202,14 @@ public class LuaBindingTests : HostTest
             Assert.Equal(1, server.Hits);
             Lua("img:LoadSprite(url .. '?again', function() loaded = loaded + 1 end)");
             StepUntil(() => Lua("loaded") == "3");
+            string warning = null;
+            Application.logMessageReceived += (msg, trace, type) => { if (type == LogType.Warning) warning = msg; };
+            L["missing"] = server.Url + "missing.png";
+            Lua("img:LoadSprite(localPath .. '.2', missing, function() loaded = loaded + 1 end)");
+            StepUntil(() => warning != null);
+            Assert.Contains("missing.png", warning);
+            Assert.Equal("3", Lua("loaded"));
+            Assert.False(File.Exists(local + ".2"));
         }
     }
 
