@@ -345,6 +345,14 @@ public class LuaBindingTests : HostTest
         Lua("scroller:ReloadData(0); scroller:JumpToDataIndex(10)");
         EngineHost.Step();
         Assert.Equal("50\t900\ttrue\t10", Lua("scroller.NumberOfCells, scroller.ScrollSize, scroller.StartDataIndex <= 10, scroller.StartDataIndex"));
+        int made = scroller.ScrollRect.content.childCount;
+        Assert.InRange(made, 5, 10);
+        Lua("scroller:JumpToDataIndex(40)");
+        EngineHost.Step();
+        Assert.Equal("40\t40", Lua("scroller.StartDataIndex, scroller:GetCellViewIndexAtPosition(scroller.ScrollPosition)"));
+        Assert.Equal(made, scroller.ScrollRect.content.childCount);
+        L["prefab"] = prefab;
+        Assert.Equal("cell", Lua("scroller:GetCellView(prefab).cellIdentifier"));
     }
 
     [Fact]
