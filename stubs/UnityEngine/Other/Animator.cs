@@ -374,9 +374,13 @@ namespace UnityEngine
                 if (ps.Length == 0) { m.Invoke(b, null); return; }
                 if (ps.Length != 1) continue;
                 var t = ps[0].ParameterType;
-                object arg = t == typeof(AnimationEvent) ? e : t == typeof(string) ? e.stringParameter : t == typeof(float) ? e.floatParameter
-                    : t == typeof(int) ? (object)e.intParameter : typeof(Object).IsAssignableFrom(t) ? e.objectReferenceParameter : null;
-                if (arg != null || typeof(Object).IsAssignableFrom(t)) { m.Invoke(b, new[] { arg }); return; }
+                if (t == typeof(AnimationEvent)) m.Invoke(b, new object[] { e });
+                else if (t == typeof(string)) m.Invoke(b, new object[] { e.stringParameter });
+                else if (t == typeof(float)) m.Invoke(b, new object[] { e.floatParameter });
+                else if (t == typeof(int)) m.Invoke(b, new object[] { e.intParameter });
+                else if (typeof(Object).IsAssignableFrom(t)) m.Invoke(b, new object[] { e.objectReferenceParameter });
+                else continue;
+                return;
             }
         }
 
