@@ -7,6 +7,7 @@ namespace UnityEngine
     public static partial class Debug
     {
         public static bool isDebugBuild => EngineHost.IsDebugBuild;
+        public static ILogger unityLogger { get; } = new Logger();
 
         public static void Log(object message) { Write(LogType.Log, message); }
         public static void Log(object message, Object context) { Write(LogType.Log, message); }
@@ -35,6 +36,7 @@ namespace UnityEngine
 
         static void Write(LogType type, object message)
         {
+            if (!unityLogger.IsLogTypeAllowed(type)) return;
             var st = new StackTrace(2, false).ToString();
             Emit(type, message == null ? "Null" : message.ToString(), st);
         }

@@ -45,6 +45,7 @@ namespace UnityEngine
             public int maxParticles { get { return m_ps.m_maxParticles; } set { m_ps.m_maxParticles = value; } }
             public bool playOnAwake { get { return m_ps.m_playOnAwake; } set { m_ps.m_playOnAwake = value; } }
             public float simulationSpeed { get { return m_ps.m_simulationSpeed; } set { m_ps.m_simulationSpeed = value; } }
+            public bool useUnscaledTime { get { return m_ps.m_useUnscaledTime; } set { m_ps.m_useUnscaledTime = value; } }
         }
 
         public partial struct EmissionModule
@@ -67,7 +68,7 @@ namespace UnityEngine
         }
 
         float m_duration = 5f, m_simulationSpeed = 1f;
-        bool m_loop = true, m_playOnAwake = true, m_emissionEnabled = true, m_sizeEnabled;
+        bool m_loop = true, m_playOnAwake = true, m_emissionEnabled = true, m_sizeEnabled, m_useUnscaledTime;
         MinMaxCurve m_startDelay = 0f, m_startLifetime = 5f, m_startSpeed = 5f, m_startSize = 1f, m_rateOverTime = 10f, m_size = 1f;
         int m_maxParticles = 1000;
         readonly List<Burst> m_bursts = new List<Burst>();
