@@ -17,7 +17,6 @@ public class CameraFollow : MonoBehaviour
     public bool IsChangeAngle;
     public bool AllowXRotation = true;
     public bool AllowYRotation = true;
-    public Vector2 OriginAngle = new Vector2(30f, 0f);
     public Vector2 RotationSensitivity = Vector2.one;
     public float MinPitchAngle = -10f;
     public float MaxPitchAngle = 80f;
@@ -37,6 +36,7 @@ public class CameraFollow : MonoBehaviour
     public bool AutoRotation;
     public AudioListener AudioListener;
 
+    private Vector2 originAngle = new Vector2(30f, 0f);
     private float distance = 10f;
     private float fieldOfView = 60f;
     private Vector2 angle, targetAngle;
@@ -47,6 +47,19 @@ public class CameraFollow : MonoBehaviour
     private Transform focalPoint;
     private bool ownFocalPoint;
     private Action distanceChanged;
+
+    /// <summary>
+    /// The angles (pitch, yaw) the camera starts from; setting them turns the camera there.
+    /// </summary>
+    public Vector2 OriginAngle
+    {
+        get { return originAngle; }
+        set
+        {
+            originAngle = value;
+            targetAngle = value;
+        }
+    }
 
     public float Distance
     {
@@ -82,7 +95,7 @@ public class CameraFollow : MonoBehaviour
 
     protected virtual void Awake()
     {
-        angle = targetAngle = OriginAngle;
+        angle = targetAngle = originAngle;
         currentDistance = distance;
         Camera cam = GetComponent<Camera>();
         if (cam != null)

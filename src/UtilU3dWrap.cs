@@ -321,7 +321,7 @@ public class UtilU3dWrap
 			else if (count == 3 && TypeChecker.CheckTypes<System.String, System.Action<System.Boolean, System.String>, System.Int32>(L, 1))
 			{
 				System.String arg0 = ToLua.ToString(L, 1);
-				System.Action<System.Boolean,System.String> arg1 = (System.Action<System.Boolean,System.String>)ToLua.ToObject(L, 2);
+				System.Action<System.Boolean,System.String> arg1 = ToLua.CheckDelegate<System.Action<System.Boolean,System.String>>(L, 2);
 				System.Int32 arg2 = (int)LuaDLL.lua_tonumber(L, 3);
 				UtilU3d.Screenshot(arg0, arg1, arg2);
 				ToLuaProfile.AddProfileEndSample();
@@ -329,7 +329,7 @@ public class UtilU3dWrap
 			}
 			else if (count == 3 && TypeChecker.CheckTypes<System.Action<UnityEngine.Texture2D>, System.Int32, System.Boolean>(L, 1))
 			{
-				System.Action<UnityEngine.Texture2D> arg0 = (System.Action<UnityEngine.Texture2D>)ToLua.ToObject(L, 1);
+				System.Action<UnityEngine.Texture2D> arg0 = ToLua.CheckDelegate<System.Action<UnityEngine.Texture2D>>(L, 1);
 				System.Int32 arg1 = (int)LuaDLL.lua_tonumber(L, 2);
 				System.Boolean arg2 = LuaDLL.lua_toboolean(L, 3);
 				UtilU3d.Screenshot(arg0, arg1, arg2);

@@ -1,0 +1,451 @@
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading.Tasks;
+using EnhancedUI.EnhancedScroller;
+using LuaInterface;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Xunit;
+
+public class GameClassTests2 : HostTest
+{
+    private LuaState Bind(params System.Action<LuaState>[] registers)
+    {
+        StartGame();
+        var L = GameRoot.Instance.LuaState;
+        L.BeginModule(null);
+        foreach (var register in registers)
+        {
+            register(L);
+        }
+        L.EndModule();
+        return L;
+    }
+
+    private static void Steps(int n, float dt = 0.1f)
+    {
+        for (int i = 0; i < n; i++) EngineHost.Step(dt);
+    }
+
+    private static bool Near(Vector3 a, Vector3 b, float eps = 1e-3f)
+    {
+        return Vector3.Distance(a, b) < eps;
+    }
+
+    [Fact]
+    public void UtilU3dCachesDataAndOnlyDropsTheEntryStillHeld()
+    {
+        Bind(UtilU3dWrap.Register);
+        Assert.Equal("b\tnil\tb", Player.Lua("(function() UtilU3d.CacheData('k', 'a') UtilU3d.CacheData('k', 'b') UtilU3d.DelCacheData('k', 'a') " +
+            "local kept = UtilU3d.GetCacheData('k') UtilU3d.DelCacheData('k', 'b') return kept, UtilU3d.GetCacheData('k'), 'b' end)()"));
+    }
+
+    [Fact]
+    public void UtilU3dMeasuresFilesCopiesToTheClipboardAndSetsLayers()
+    {
+        var L = Bind(UtilU3dWrap.Register);
+        Directory.CreateDirectory(Persistent);
+        string path = Path.Combine(Persistent, "f.bin");
+        File.WriteAllBytes(path, new byte[10]);
+        L["path"] = path;
+        Assert.Equal("10\t1\t0\t-1", Player.Lua("UtilU3d.GetFileInfoLength(path), UtilU3d.IsFileInfoLimit(path, 5), UtilU3d.IsFileInfoLimit(path, 10), UtilU3d.IsFileInfoLimit(path .. 'x', 5)"));
+        L.DoString("UtilU3d.DeleteFile(path) UtilU3d.CopyToClipboard('copied')");
+        Assert.False(File.Exists(path));
+        Assert.Equal("copied", GUIUtility.systemCopyBuffer);
+
+        var root = new GameObject("root");
+        var child = new GameObject("child");
+        child.transform.SetParent(root.transform);
+        var drawn = new GameObject("drawn");
+        drawn.transform.SetParent(root.transform);
+        drawn.AddComponent<MeshRenderer>();
+        L["root"] = root;
+        L.DoString("UtilU3d.SetRendererLayer(root, 5)");
+        Assert.Equal(new[] { 0, 0, 5 }, new[] { root.layer, child.layer, drawn.layer });
+        L.DoString("UtilU3d.SetLayer(root, 8)");
+        Assert.Equal(new[] { 8, 8, 8 }, new[] { root.layer, child.layer, drawn.layer });
+    }
+
+    [Fact]
+    public void UtilU3dTimesAFunctionAndFiltersLogs()
+    {
+        var L = Bind(UtilU3dWrap.Register);
+        var logs = new System.Collections.Generic.List<string>();
+        Application.logMessageReceived += (text, stack, type) => logs.Add(type + ":" + text);
+        try
+        {
+            Assert.Equal("true\ttrue", Player.Lua("(function() local ran = false local ms = UtilU3d.WatchFunRunTime(function() ran = true end, 0, 'x') return ran, ms >= 0 end)()"));
+            L.DoString("UtilU3d.SetFilterLogType(0)");
+            Debug.Log("hidden");
+            Debug.LogError("shown");
+            Assert.DoesNotContain("Log:hidden", logs);
+            Assert.Contains("Error:shown", logs);
+        }
+        finally
+        {
+            Debug.unityLogger.filterLogType = LogType.Log;
+        }
+    }
+
+    [Fact]
+    public void UtilU3dUploadsAFileAndCallsBackWithTheAnswer()
+    {
+        var L = Bind(UtilU3dWrap.Register);
+        var listener = new HttpListener();
+        int port = 20000 + new System.Random().Next(20000);
+        listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+        listener.Start();
+        var served = Task.Run(() =>
+        {
+            var ctx = listener.GetContext();
+            string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
+            byte[] answer = Encoding.UTF8.GetBytes("got " + body);
+            ctx.Response.OutputStream.Write(answer, 0, answer.Length);
+            ctx.Response.Close();
+        });
+        try
+        {
+            Directory.CreateDirectory(Persistent);
+            string path = Path.Combine(Persistent, "up.txt");
+            File.WriteAllText(path, "hello");
+            L["path"] = path;
+            L["url"] = "http://127.0.0.1:" + port + "/up";
+            Assert.Equal("true\tfalse", Player.Lua("UtilU3d.Upload(url, path, function(ok, text) result = tostring(ok) .. ' ' .. text end), UtilU3d.Upload(url, path .. 'x', nil)"));
+            for (int i = 0; i < 200 && Player.Lua("result") == "nil"; i++)
+            {
+                EngineHost.Step(0.01f);
+                System.Threading.Thread.Sleep(10);
+            }
+            Assert.Equal("true got hello", Player.Lua("result"));
+            served.Wait(5000);
+        }
+        finally
+        {
+            listener.Stop();
+        }
+    }
+
+    [Fact]
+    public void UtilU3dSavesAScreenshotToAFile()
+    {
+        var L = Bind(UtilU3dWrap.Register);
+        string path = Path.Combine(Persistent, "shots", "shot.png");
+        L["path"] = path;
+        L.DoString("UtilU3d.Screenshot(path, function(ok, p) shot = ok end, 1)");
+        Steps(2);
+        Assert.Equal("true", Player.Lua("shot"));
+        Assert.True(new FileInfo(path).Length > 0);
+    }
+
+    [Fact]
+    public void WriteHandleStopsTheWriteItHolds()
+    {
+        var L = Bind(l => { l.BeginModule("RuntimeAssetHelper"); RuntimeAssetHelper_WriteHandleWrap.Register(l); l.EndModule(); });
+        string path = Path.Combine(Persistent, "late.txt");
+        Directory.CreateDirectory(Persistent);
+        L["co"] = GameRoot.Instance.StartCoroutine(WriteLater(path));
+        L.DoString("RuntimeAssetHelper.WriteHandle.New(co):Stop()");
+        Steps(3);
+        Assert.False(File.Exists(path));
+    }
+
+    private static System.Collections.IEnumerator WriteLater(string path)
+    {
+        yield return null;
+        File.WriteAllText(path, "x");
+    }
+
+    [Fact]
+    public void MoveableObjectMovesToItsPointAndCallsBack()
+    {
+        var L = Bind(MoveableObjectWrap.Register);
+        var mover = new GameObject("mover").AddComponent<MoveableObject>();
+        L["mover"] = mover;
+        L.DoString("done = nil mover:SetMoveCallback(function(r) done = r end) mover:SetOffset({ x = 0, y = 1, z = 0 }) mover:MoveTo(4, 0, 0, 1)");
+        Steps(5);
+        Assert.True(Near(new Vector3(2, 1, 0), mover.transform.position));
+        Assert.Equal("nil", Player.Lua("done"));
+        Steps(6);
+        Assert.True(Near(new Vector3(4, 1, 0), mover.transform.position));
+        Assert.Equal("1", Player.Lua("done"));
+
+        L.DoString("done = nil mover:SetRotateCallback(function(r) turned = r end) mover:RotateTo({ x = 0, y = 90, z = 0 }, 0.5)");
+        Assert.Equal("true", Player.Lua("mover:GetIsRotating()"));
+        Steps(6);
+        Assert.Equal("1\tfalse", Player.Lua("turned, mover:GetIsRotating()"));
+        Assert.True(Quaternion.Angle(Quaternion.Euler(0, 90, 0), mover.transform.rotation) < 0.1f);
+    }
+
+    [Fact]
+    public void MoveableObjectStopsAtABlockedCellAndStandsOnTheGrid()
+    {
+        var L = Bind(MoveableObjectWrap.Register);
+        // 4x1 cells over x 0..4: way, way (height 0.5), obstacle, way.
+        var grid = new GridFindWay(4, 1, new[] { GridCellType.Way, GridCellType.Way, GridCellType.Obstacle, GridCellType.Way }, new[] { 0f, 0.5f, 0f, 0f });
+        var mover = new GameObject("mover").AddComponent<MoveableObject>();
+        L["grid"] = grid;
+        L["mover"] = mover;
+        L.DoString("MoveableObject.SetGridFindWay(grid) MoveableObject.SetLogicMap(0, 0, 4, 1) mover:SetIsKeepGroundH(true) " +
+            "mover:SetPosition(0.5, 3, 0.5) mover:SetMoveCallback(function(r) done = r end) mover:MoveTo(3.5, 0, 0.5, 1)");
+        Assert.Equal(0f, mover.transform.position.y, 3);
+        Assert.Equal("0.5", Player.Lua("mover:FixToGround({ x = 1.5, y = 9, z = 0.5 }).y"));
+        Steps(12);
+        Assert.Equal("2", Player.Lua("done"));
+        Assert.True(mover.transform.position.x < 2f);
+        Assert.Equal(0.5f, mover.transform.position.y, 3);
+        L.DoString("mover.isWalkFree = true mover:MoveTo(3.5, 0, 0.5, 0.2)");
+        Steps(3);
+        Assert.Equal("1", Player.Lua("done"));
+    }
+
+    [Fact]
+    public void MoveableObjectJumpsAlongItsCurvesAndLands()
+    {
+        var L = Bind(MoveableObjectWrap.Register, ActorQingGongObjectWrap.Register, QingGongStateWrap.Register);
+        var data = ScriptableObject.CreateInstance<ActorQingGongObject>();
+        data.VerticalCurve = new AnimationCurve(new Keyframe(0, 0), new Keyframe(0.5f, 2), new Keyframe(1, 0));
+        data.Time = 1f;
+        var mover = new GameObject("mover").AddComponent<MoveableObject>();
+        L["mover"] = mover;
+        L["data"] = data;
+        L.DoString("states = {} mover:SetStateChangeCallBack(function(s) states[#states + 1] = tostring(s) end) mover:SetQingGongTarget({ x = 0, y = 0, z = 6 }) mover:Jump(data)");
+        Assert.Equal("false", Player.Lua("mover.IsOnGround"));
+        Steps(5);
+        Assert.True(mover.transform.position.y > 1.5f);
+        Steps(6);
+        Assert.True(Near(new Vector3(0, 0, 6), mover.transform.position));
+        // Up, Down, OnGround
+        Assert.Equal("true\t1 2 4", Player.Lua("mover.IsOnGround, table.concat(states, ' ')"));
+    }
+
+    [Fact]
+    public void CameraFollowFollowsAndZoomsOnItsTargetOverFrames()
+    {
+        var L = Bind(CameraFollowWrap.Register);
+        var cam = new GameObject("cam").AddComponent<Camera>();
+        var target = new GameObject("target").transform;
+        L["camGo"] = cam.gameObject;
+        L["target"] = target;
+        L.DoString("follow = CameraFollow.Bind(camGo) follow.Target = target follow.OriginAngle = { x = 0, y = 0 } " +
+            "follow.MinDistance = 2 follow.MaxDistance = 20 follow.Distance = 10 follow.ZoomSmoothing = 5 follow:SyncImmediate() " +
+            "zoomed = 0 follow:SetDistanceChangeCallback(function() zoomed = zoomed + 1 end)");
+        Assert.True(Near(new Vector3(0, 0, -10), cam.transform.position));
+        target.position = new Vector3(5, 0, 0);
+        L.DoString("follow:Pinch(6)");
+        Steps(1);
+        float afterOne = cam.transform.position.z;
+        Assert.True(afterOne > -10f && afterOne < -4f);
+        Steps(30);
+        Assert.True(Near(new Vector3(5, 0, -4), cam.transform.position, 0.01f));
+        Assert.Equal("1\t4", Player.Lua("zoomed, follow.Distance"));
+        L.DoString("follow:Pinch(100)");
+        Assert.Equal("2", Player.Lua("follow.Distance"));
+
+        L.DoString("follow.RotationSensitivity = { x = 1, y = 1 } follow:Swipe(90, 0) follow:SyncRotation()");
+        Assert.True(Near(new Vector3(1, 0, 0), cam.transform.forward, 0.01f));
+        L.DoString("follow:DOFieldOfView(30, 0.5)");
+        Steps(6);
+        Assert.Equal(30f, cam.fieldOfView, 2);
+    }
+
+    [Fact]
+    public void CameraFollowTurnsBackBehindItsTargetWhenLeftAlone()
+    {
+        var L = Bind(CameraFollow2Wrap.Register, CameraFollowWrap.Register);
+        var cam = new GameObject("cam").AddComponent<Camera>();
+        var target = new GameObject("target").transform;
+        target.rotation = Quaternion.Euler(0, 90, 0);
+        L["camGo"] = cam.gameObject;
+        L["target"] = target;
+        L.DoString("follow = CameraFollow.Bind(camGo) follow.Target = target follow.OriginAngle = { x = 30, y = 0 } follow.bestRotationX = 30 " +
+            "follow.AutoRotation = true follow.autoRotationCD = 0.5 follow.autoRotationSpeedY = 90 follow.RotationSmoothing = 0 follow:SyncImmediate()");
+        Steps(4);
+        Assert.Equal(0f, Mathf.DeltaAngle(cam.transform.eulerAngles.y, 0), 1);
+        Steps(20);
+        Assert.Equal(0f, Mathf.DeltaAngle(cam.transform.eulerAngles.y, 90), 1);
+        L["other"] = new GameObject("cam2");
+        Assert.Equal("true", Player.Lua("CameraFollow2.Bind(other) == CameraFollow2.Bind(other)"));
+    }
+
+    [Fact]
+    public void CameraShakeShakesTheCameraAndPutsItBack()
+    {
+        var L = Bind(CameraShakeWrap.Register);
+        var cam = new GameObject("cam").AddComponent<Camera>();
+        cam.transform.position = new Vector3(1, 2, 3);
+        cam.gameObject.AddComponent<CameraShake>();
+        L.DoString("started, finished, moved = 0, 0, 0 local s = CameraShake.instance " +
+            "s.cameraShakeStarted = s.cameraShakeStarted + function() started = started + 1 end " +
+            "s.allCameraShakesCompleted = s.allCameraShakesCompleted + function() finished = finished + 1 end " +
+            "CameraShake.Shake(3, { x = 1, y = 1, z = 1 }, { x = 0, y = 0, z = 0 }, 0.5, 20, 0.2, 1, true, function() done = true end)");
+        Assert.Equal("true\t1", Player.Lua("CameraShake.isShaking, started"));
+        bool moved = false;
+        for (int i = 0; i < 30; i++)
+        {
+            EngineHost.Step(0.05f);
+            moved |= !Near(new Vector3(1, 2, 3), cam.transform.position);
+        }
+        Assert.True(moved);
+        Assert.Equal("false\t1\ttrue", Player.Lua("CameraShake.isShaking, finished, done"));
+        Assert.True(Near(new Vector3(1, 2, 3), cam.transform.position, 1e-4f));
+
+        L.DoString("CameraShake.Shake(100, { x = 1, y = 1, z = 1 }, { x = 0, y = 0, z = 0 }, 0.5, 20, 0, 1, true) CameraShake.CancelShake(0.2)");
+        Assert.Equal("true", Player.Lua("CameraShake.isCancelling"));
+        Steps(4, 0.1f);
+        Assert.Equal("false\tfalse\t2", Player.Lua("CameraShake.isShaking, CameraShake.isCancelling, finished"));
+        Assert.True(Near(new Vector3(1, 2, 3), cam.transform.position, 1e-4f));
+    }
+
+    private static Canvas MakeCanvas(int order)
+    {
+        var canvas = new GameObject("canvas", typeof(RectTransform)).AddComponent<Canvas>();
+        canvas.sortingOrder = order;
+        return canvas;
+    }
+
+    private static GameObject Effect(Transform parent, string name, params int[] orders)
+    {
+        var go = new GameObject(name, typeof(RectTransform));
+        go.transform.SetParent(parent, false);
+        go.AddComponent<UIEffect>();
+        foreach (int order in orders)
+        {
+            var part = new GameObject("part");
+            part.transform.SetParent(go.transform, false);
+            part.AddComponent<MeshRenderer>().sortingOrder = order;
+        }
+        return go;
+    }
+
+    [Fact]
+    public void OverrideOrderGroupMgrOrdersTheEffectsAboveTheirCanvas()
+    {
+        var L = Bind(OverrideOrderGroupMgrWrap.Register, Nirvana_Singleton_OverrideOrderGroupMgrWrap.Register);
+        L.DoString("mgr = Singleton_OverrideOrderGroupMgr.Instance mgr:OnGameStartup() mgr:SetGroupCanvasOrderInterval(10)");
+        var canvas = MakeCanvas(100);
+        var first = Effect(canvas.transform, "first", 5, 3, 5);
+        var second = Effect(canvas.transform, "second", 0);
+        L.DoString("mgr:Update()");
+        Assert.Equal(new[] { 102, 101, 102 }, System.Array.ConvertAll(first.GetComponentsInChildren<MeshRenderer>(), r => r.sortingOrder));
+        Assert.Equal(103, second.GetComponentInChildren<MeshRenderer>().sortingOrder);
+        Assert.Equal("10", Player.Lua("mgr.GroupCanvasOrderInterval"));
+
+        first.GetComponent<UIEffect>().orderOffset = 7;
+        L["canvas"] = canvas;
+        L.DoString("mgr:SetGroupCanvasDirty(canvas) mgr:Update()");
+        Assert.Equal(new[] { 109, 108, 109 }, System.Array.ConvertAll(first.GetComponentsInChildren<MeshRenderer>(), r => r.sortingOrder));
+        Assert.Equal(103, second.GetComponentInChildren<MeshRenderer>().sortingOrder);
+        first.SetActive(false);
+        L.DoString("mgr:Update()");
+        Assert.Equal(101, second.GetComponentInChildren<MeshRenderer>().sortingOrder);
+    }
+
+    private static EnhancedScroller MakeScroller(out ListViewCell prefab)
+    {
+        var go = new GameObject("list", typeof(RectTransform));
+        ((RectTransform)go.transform).sizeDelta = new Vector2(100, 100);
+        go.AddComponent<ScrollRect>();
+        var scroller = go.AddComponent<EnhancedScroller>();
+        prefab = new GameObject("cell", typeof(RectTransform)).AddComponent<ListViewCell>();
+        prefab.gameObject.AddComponent<Text>();
+        return scroller;
+    }
+
+    [Fact]
+    public void ListViewSimpleDelegateFillsTheScrollersCellsFromLua()
+    {
+        var L = Bind(ListViewSimpleDelegateWrap.Register);
+        ListViewCell prefab;
+        var scroller = MakeScroller(out prefab);
+        var source = scroller.gameObject.AddComponent<ListViewSimpleDelegate>();
+        L["source"] = source;
+        L["prefab"] = prefab;
+        L.DoString("items = { 'a', 'b', 'c', 'd', 'e' } shown = {} source.CellPrefab = prefab " +
+            "source.NumberOfCellsDel = ListViewSimpleDelegate.NumberOfCellsDelegate(function() return #items end) " +
+            "source.CellSizeDel = ListViewSimpleDelegate.CellSizeDelegate(function(i) return 40 end) " +
+            "source.CellRefreshDel = ListViewSimpleDelegate.CellRefreshDelegate(function(cell, i) shown[#shown + 1] = items[i + 1] end)");
+        scroller.Delegate = source;
+        scroller.ReloadData();
+        Assert.Equal("abc", Player.Lua("table.concat(shown)"));
+        Assert.Equal(3, scroller.GetComponentsInChildren<ListViewCell>().Length);
+        L.DoString("shown = {} items[2] = 'B'");
+        scroller.RefreshActiveCellViews();
+        Assert.Equal("aBc", Player.Lua("table.concat(shown)"));
+        Assert.Equal("true", Player.Lua("source:CreateCell() ~= prefab"));
+    }
+
+    [Fact]
+    public void ListViewDelegateHandsTheScrollerLuasCellViews()
+    {
+        var L = Bind(ListViewDelegateWrap.Register);
+        ListViewCell prefab;
+        var scroller = MakeScroller(out prefab);
+        var cells = new ListViewCell[10];
+        for (int i = 0; i < cells.Length; i++)
+        {
+            cells[i] = Object.Instantiate(prefab);
+            cells[i].name = "row" + i;
+            cells[i].refreshCell = () => { };
+        }
+        L["cells"] = cells;
+        L.DoString("source = ListViewDelegate.New() " +
+            "source.numberOfCellsDel = ListViewDelegate.NumberOfCellsDelegate(function() return 10 end) " +
+            "source.cellViewSizeDel = ListViewDelegate.CellViewSizeDelegate(function(i) return 30 end) " +
+            "source.cellViewDel = ListViewDelegate.CellViewDelegate(function(s, i, c) return cells[i] end)");
+        var source = (ListViewDelegate)L["source"];
+        scroller.Delegate = source;
+        scroller.ReloadData();
+        Assert.Equal(4, scroller.GetComponentsInChildren<ListViewCell>().Length);
+        Assert.Equal("row0", scroller.GetComponentsInChildren<ListViewCell>()[0].name);
+        Assert.Equal("10\t30", Player.Lua("source:GetNumberOfCells(nil), source:GetCellViewSize(nil, 3)"));
+        Assert.Equal(300f, scroller.ScrollSize + scroller.ScrollRectSize, 1);
+    }
+
+    [Fact]
+    public void ListViewPageScrollTurnsPagesOnDragsAndJumps()
+    {
+        var L = Bind(ListViewPageScrollWrap.Register);
+        ListViewCell prefab;
+        var scroller = MakeScroller(out prefab);
+        prefab.refreshCell = () => { };
+        var source = new ListViewDelegate { numberOfCellsDel = () => 10, cellViewSizeDel = i => 50, cellViewDel = (s, i, c) => s.GetCellView(prefab) };
+        scroller.Delegate = source;
+        scroller.ReloadData();
+        var pager = scroller.gameObject.AddComponent<ListViewPageScroll>();
+        L["pager"] = pager;
+        L.DoString("jumps = 0 pager.JumpToPageEvent = pager.JumpToPageEvent + function() jumps = jumps + 1 end " +
+            "pager:SetPageCellNumBer(2) pager:SetPageCount(5) pager:JumpToPageImmidate(2)");
+        Assert.Equal(200f, scroller.ScrollPosition, 1);
+        Assert.Equal("2\t1", Player.Lua("pager:GetNowPage(), jumps"));
+        L.DoString("pager:OnBeginDrag(nil)");
+        scroller.ScrollPosition = 240;
+        L.DoString("pager:OnEndDrag(nil)");
+        Steps(5);
+        Assert.Equal("3", Player.Lua("pager:GetNowPage()"));
+        Assert.Equal(300f, scroller.ScrollPosition, 1);
+        L.DoString("pager:SetChangeAction(function(moved) return false end) pager:OnBeginDrag(nil)");
+        scroller.ScrollPosition = 380;
+        L.DoString("pager:OnEndDrag(nil)");
+        Steps(5);
+        Assert.Equal("3\t3", Player.Lua("pager:GetNowPage(), jumps"));
+    }
+
+    [Fact]
+    public void PageViewSimpleDelegateCarriesLuasPageCallbacks()
+    {
+        var L = Bind(PageViewSimpleDelegateWrap.Register);
+        var source = new GameObject("pages").AddComponent<PageViewSimpleDelegate>();
+        L["source"] = source;
+        L.DoString("source.NumberOfCellsDel = PageViewSimpleDelegate.NumberOfCellsDelegate(function() return 3 end) " +
+            "source.CellRefreshDel = PageViewSimpleDelegate.CellRefreshDelegate(function(i, go) refreshed = go end) " +
+            "source.CellRecycleDel = PageViewSimpleDelegate.CellRecycleDelegate(function(i, go) recycled = i end)");
+        var page = new GameObject("p");
+        Assert.Equal(3, source.NumberOfCellsDel());
+        source.CellRefreshDel(2, page);
+        source.CellRecycleDel(2, page);
+        Assert.Same(page, L["refreshed"]);
+        Assert.Equal("2", Player.Lua("recycled"));
+    }
+}
