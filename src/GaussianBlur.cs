@@ -36,7 +36,8 @@ public class GaussianBlur : MonoBehaviour
             return;
         }
 
-        int width = Mathf.Max(1, source.width >> downSample), height = Mathf.Max(1, source.height >> downSample);
+        int width = Mathf.Max(1, (source != null ? source.width : Screen.width) >> downSample);
+        int height = Mathf.Max(1, (source != null ? source.height : Screen.height) >> downSample);
         RenderTexture buffer = RenderTexture.GetTemporary(width, height, 0);
         Graphics.Blit(source, buffer);
         for (int i = 0; i < iteration; i++)

@@ -448,4 +448,216 @@ public class GameClassTests2 : HostTest
         Assert.Same(page, L["refreshed"]);
         Assert.Equal("2", Player.Lua("recycled"));
     }
+
+    private static GameObject Body(string name, Material material)
+    {
+        var go = new GameObject(name);
+        go.AddComponent<MeshRenderer>().sharedMaterial = material;
+        return go;
+    }
+
+    [Fact]
+    public void ActorBlinkerRaisesAndLowersTheRimLight()
+    {
+        var L = Bind(ActorBlinkerWrap.Register);
+        var body = Body("actor", new Material(Shader.Find("Actor")));
+        L["blinker"] = body.AddComponent<ActorBlinker>();
+        L.DoString("blinker:Blink(0.2, 0.2, 0.4)");
+        var mat = body.GetComponent<MeshRenderer>().material;
+        Assert.Equal("0.2 0.2 0.4", Player.Lua("string.format('%.1f %.1f %.1f', blinker.FadeIn, blinker.FadeHold, blinker.FadeOut)"));
+        Steps(1);
+        Assert.Equal(5f, mat.GetFloat("_RimIntensity"), 2);
+        Assert.True(mat.IsKeywordEnabled("ENABLE_RIM"));
+        Steps(2);
+        Assert.Equal(10f, mat.GetFloat("_RimIntensity"), 2);
+        Steps(2);
+        Assert.Equal(7.5f, mat.GetFloat("_RimIntensity"), 2);
+        Steps(3);
+        Assert.False(mat.IsKeywordEnabled("ENABLE_RIM"));
+    }
+
+    [Fact]
+    public void ActorFadeoutFadesItsMaterialsAndRemovesTheActor()
+    {
+        var L = Bind(ActorFadeoutWrap.Register);
+        var body = Body("actor", new Material(Shader.Find("Actor")) { color = Color.white });
+        var fade = body.AddComponent<ActorFadeout>();
+        fade.fadeTime = 0.4f;
+        L["fade"] = fade;
+        EngineHost.Step(0.1f);
+        Assert.Equal("1", Player.Lua("fade:GetListSize()"));
+        EngineHost.Step(0.1f);
+        Assert.Equal(0.5f, body.GetComponent<MeshRenderer>().material.color.a, 2);
+        Steps(3);
+        Assert.True(body == null);
+    }
+
+    [Fact]
+    public void AttachObjectFollowsTheAttachedTransformUntilCleaned()
+    {
+        var L = Bind(AttachObjectWrap.Register);
+        var target = new GameObject("mount").transform;
+        target.position = new Vector3(1, 2, 3);
+        target.rotation = Quaternion.Euler(0, 45, 0);
+        var attach = new GameObject("hat").AddComponent<AttachObject>();
+        L["attach"] = attach;
+        L["target"] = target;
+        L.DoString("attach:SetTransform(1) attach:SetAttached(target)");
+        Assert.True(Near(target.position, attach.transform.position));
+        Assert.Equal(Quaternion.identity, attach.transform.rotation);
+        L.DoString("attach:SetTransform(3)");
+        target.position = new Vector3(4, 0, 0);
+        EngineHost.Step();
+        Assert.True(Near(target.position, attach.transform.position));
+        Assert.True(Quaternion.Angle(target.rotation, attach.transform.rotation) < 0.01f);
+        L.DoString("attach:CleanAttached()");
+        target.position = Vector3.zero;
+        EngineHost.Step();
+        Assert.True(Near(new Vector3(4, 0, 0), attach.transform.position));
+    }
+
+    [Fact]
+    public void CgControllerPlaysToTheEndOrSkipsAndCallsBack()
+    {
+        var L = Bind(CGControllerWrap.Register);
+        var cg = new GameObject("cg").AddComponent<CGController>();
+        cg.tracks = new[] { "hero", "boss" };
+        cg.duration = 0.5f;
+        var button = new GameObject("choice").AddComponent<Button>();
+        button.transform.SetParent(cg.transform);
+        var hero = new GameObject("hero");
+        L["cg"] = cg;
+        L["hero"] = hero;
+        Assert.Equal("true\tfalse", Player.Lua("cg:AddActor(hero, 'hero'), cg:AddActor(hero, 'nobody')"));
+        L.DoString("ended = 0 cg:SetPlayEndCallback(function() ended = ended + 1 end) cg:SetOperaBtnCallback(0, function(i) chose = i end) cg:SetTrackMute('hero', true) cg:Play()");
+        Assert.Null(cg.GetBinding("hero"));
+        Assert.Equal(UnityEngine.Playables.PlayState.Playing, cg.GetPlayableDirector().state);
+        button.onClick.Invoke();
+        Steps(3);
+        Assert.Equal("0\t0", Player.Lua("ended, chose"));
+        Steps(3);
+        Assert.Equal("1", Player.Lua("ended"));
+        Assert.Equal(UnityEngine.Playables.PlayState.Paused, cg.GetPlayableDirector().state);
+        L.DoString("cg:SetTrackMute('hero', false) cg:Play() cg:Skip() cg:Play() cg:Stop() cg:SetPlayEndCallback(nil)");
+        Assert.Same(hero, cg.GetBinding("hero"));
+        Steps(6);
+        Assert.Equal("2", Player.Lua("ended"));
+    }
+
+    [Fact]
+    public void CameraCullingDistanceGivesTheCameraItsLayerDistances()
+    {
+        var L = Bind(CameraCullingDistanceWrap.Register);
+        var cam = new GameObject("cam").AddComponent<Camera>();
+        L["cull"] = cam.gameObject.AddComponent<CameraCullingDistance>();
+        L.DoString("cull:SetDistance(9, 120)");
+        Assert.Equal(120f, cam.layerCullDistances[9]);
+        Assert.Equal(0f, cam.layerCullDistances[8]);
+    }
+
+    [Fact]
+    public void CameraFadeInAndOutDarkensAndClearsOverItsTime()
+    {
+        var L = Bind(CameraFadeInAndOutWrap.Register);
+        var cam = new GameObject("cam").AddComponent<Camera>();
+        cam.gameObject.AddComponent<CameraFadeInAndOut>();
+        L["fadeShader"] = Shader.Find("Fade");
+        L.DoString("fade = CameraFadeInAndOut.Instance fade.shader = fadeShader fade.time = 1 fade:SetCameraDepth(5) fade:TriggerFade()");
+        Assert.Equal(5f, cam.depth);
+        Steps(5);
+        Assert.Equal("1.0", Player.Lua("string.format('%.1f', fade.fadeProcess)"));
+        Assert.Contains(Graphics.Calls, c => c.Contains(" with "));
+        Steps(6);
+        Assert.Equal("0", Player.Lua("fade.fadeProcess"));
+        L.DoString("fade:TriggerFade()");
+        Steps(2);
+        L.DoString("fade:KillFadeTween()");
+        Steps(2);
+        Assert.Equal("0", Player.Lua("fade.fadeProcess"));
+    }
+
+    [Fact]
+    public void DropdownExSwapsItsObjectsWhileTheListIsOpen()
+    {
+        var L = Bind(DropdownExWrap.Register);
+        var go = new GameObject("dropdown", typeof(RectTransform));
+        var template = new GameObject("Template", typeof(RectTransform));
+        template.transform.SetParent(go.transform, false);
+        var dropdown = go.AddComponent<DropdownEx>();
+        dropdown.template = (RectTransform)template.transform;
+        var shown = new GameObject("arrowUp");
+        var hidden = new GameObject("arrowDown");
+        L["dropdown"] = dropdown;
+        L["objs"] = new[] { shown, hidden };
+        L.DoString("seen = {} dropdown.activeGameObject = { objs[0] } dropdown.inactiveGameObject = { objs[1] } " +
+            "dropdown:AddListChangeListener(function(open) seen[#seen + 1] = tostring(open) end)");
+        dropdown.activeGameObject = new[] { shown };
+        dropdown.inactiveGameObject = new[] { hidden };
+        dropdown.Show();
+        Assert.Equal("true", Player.Lua("dropdown.ListShowStatus"));
+        Assert.True(shown.activeSelf);
+        Assert.False(hidden.activeSelf);
+        dropdown.Hide();
+        Assert.False(shown.activeSelf);
+        Assert.True(hidden.activeSelf);
+        Assert.Equal("true false\tfalse", Player.Lua("table.concat(seen, ' '), dropdown.ListShowStatus"));
+    }
+
+    [Fact]
+    public void UiDragMovesWithThePointerAndHandsItselfToTheDropTarget()
+    {
+        var L = Bind(UIDragWrap.Register);
+        var item = new GameObject("item", typeof(RectTransform)).AddComponent<UIDrag>();
+        var slot = new GameObject("slot", typeof(RectTransform)).AddComponent<UIDrag>();
+        L["item"] = item;
+        L["slot"] = slot;
+        L["drag"] = new PointerEventData(null) { delta = new Vector2(10, 5), pointerDrag = item.gameObject };
+        L.DoString("item:SetDragData('sword') began, ended = 0, 0 item:ListenBeginDragCallback(function() began = began + 1 end) " +
+            "item:ListenEndDragCallback(function() ended = ended + 1 end) " +
+            "slot:ListenDropCallback(UIDrag.DropCallBackAction(function(from) dropped = from:GetDragData() end)) " +
+            "item:OnBeginDrag(drag) item:OnDrag(drag) item:OnDrag(drag) slot:OnDrop(drag) item:OnEndDrag(drag)");
+        Assert.True(Near(new Vector3(20, 10, 0), item.transform.position));
+        Assert.Equal("1\t1\tsword", Player.Lua("began, ended, dropped"));
+        L.DoString("item:Resume() dropped = nil slot:SetIsCanDrop(false) slot:OnDrop(drag) item:SetIsCanDrag(false) item:OnBeginDrag(drag) item:OnDrag(drag)");
+        Assert.True(Near(Vector3.zero, item.transform.position));
+        Assert.Equal("1\tnil", Player.Lua("began, dropped"));
+    }
+
+    private class CountingText : Text
+    {
+        public int dirtied;
+
+        public override void SetAllDirty()
+        {
+            dirtied++;
+            base.SetAllDirty();
+        }
+    }
+
+    [Fact]
+    public void FontTextureReBuildRedrawsTextsOfARebuiltFontWhenAllowed()
+    {
+        var L = Bind(FontTextureReBuildWrap.Register);
+        var canvas = MakeCanvas(0);
+        var text = new GameObject("label", typeof(RectTransform)).AddComponent<CountingText>();
+        text.transform.SetParent(canvas.transform, false);
+        text.font = new Font("f");
+        var other = new GameObject("other", typeof(RectTransform)).AddComponent<CountingText>();
+        other.transform.SetParent(canvas.transform, false);
+        other.font = new Font("g");
+        EngineHost.Step();
+        L.DoString("rebuild = FontTextureReBuild.New() rebuild:SetIsOpen(true) rebuild:SetCanRefresh(false)");
+        text.dirtied = other.dirtied = 0;
+        text.font.RequestCharactersInTexture("xyz");
+        int byEngine = text.dirtied;
+        L.DoString("rebuild:Update()");
+        Assert.Equal(byEngine, text.dirtied);
+        L.DoString("rebuild:SetCanRefresh(true) rebuild:Update() rebuild:Update()");
+        Assert.Equal(byEngine + 1, text.dirtied);
+        Assert.Equal(0, other.dirtied);
+        L.DoString("rebuild:OnGameStop()");
+        text.font.RequestCharactersInTexture("uvw");
+        L.DoString("rebuild:Update()");
+        Assert.Equal(2 * byEngine + 1, text.dirtied);
+    }
 }

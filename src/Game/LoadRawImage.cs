@@ -40,7 +40,7 @@ namespace Game
         {
             RawImage image = GetComponent<RawImage>();
             image.texture = texture;
-            if (texture == null)
+            if (texture == null || texture.width <= 0)
             {
                 return;
             }
