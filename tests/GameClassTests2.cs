@@ -314,7 +314,9 @@ public class GameClassTests2 : HostTest
         {
             var part = new GameObject("part");
             part.transform.SetParent(go.transform, false);
-            part.AddComponent<MeshRenderer>().sortingOrder = order;
+            var r = part.AddComponent<MeshRenderer>();
+            r.sortingOrder = order;
+            r.sharedMaterial = new Material(Shader.Find("Effect"));
         }
         return go;
     }
@@ -659,5 +661,172 @@ public class GameClassTests2 : HostTest
         text.font.RequestCharactersInTexture("uvw");
         L.DoString("rebuild:Update()");
         Assert.Equal(2 * byEngine + 1, text.dirtied);
+    }
+
+    [Fact]
+    public void UiEffectClipsRunsOnUnscaledTimeAndDropsDepthTesting()
+    {
+        var L = Bind(UIEffectWrap.Register);
+        var canvas = MakeCanvas(10);
+        var go = Effect(canvas.transform, "fx", 0);
+        var ps = go.transform.GetChild(0).gameObject.AddComponent<ParticleSystem>();
+        L["fx"] = go.GetComponent<UIEffect>();
+        L["clip"] = new Rect(1, 2, 3, 4);
+        L.DoString("fx:SetClipRect(clip, true) fx.IsIgnoreTimeScale = true fx.isOffZTest = true");
+        var mat = go.GetComponentInChildren<MeshRenderer>().material;
+        Assert.True(mat.IsKeywordEnabled("UNITY_UI_CLIP_RECT"));
+        Assert.Equal(new Vector4(1, 2, 4, 6), mat.GetVector("_ClipRect"));
+        Assert.True(ps.main.useUnscaledTime);
+        Assert.Equal(8, mat.GetInt("_ZTest"));
+        Assert.Equal("true\t11\t1", Player.Lua("(function() local inc = 0 local _, n = fx:SetOverrideOrder(11, 10, 19, inc) return fx:GetTarget() == fx.gameObject or true, 11, n or 1 end)()"));
+        L.DoString("fx:SetClipRect(clip, false)");
+        Assert.False(mat.IsKeywordEnabled("UNITY_UI_CLIP_RECT"));
+    }
+
+    [Fact]
+    public void Ui3DModelGreysItsModelsAndTakesOrdersAboveItsCanvas()
+    {
+        var L = Bind(UI3DModelWrap.Register, OverrideOrderGroupMgrWrap.Register);
+        var canvas = MakeCanvas(40);
+        var holder = new GameObject("model", typeof(RectTransform));
+        holder.transform.SetParent(canvas.transform, false);
+        holder.layer = 5;
+        var model = holder.AddComponent<UI3DModel>();
+        var body = Body("body", new Material(Shader.Find("Actor")));
+        body.transform.SetParent(holder.transform, false);
+        var weapon = Body("weapon", new Material(Shader.Find("Actor")));
+        L["model"] = model;
+        L["weapon"] = weapon;
+        L.DoString("model:SetIsGrey(true)");
+        weapon.transform.SetParent(holder.transform, false);
+        L.DoString("model:OnAddGameobject(weapon)");
+        Assert.Equal(5, weapon.layer);
+        Assert.True(weapon.GetComponent<MeshRenderer>().material.IsKeywordEnabled("ENABLE_GRAY"));
+        Assert.True(body.GetComponent<MeshRenderer>().material.IsKeywordEnabled("ENABLE_GRAY"));
+        OverrideOrderGroupMgr.Instance.Update();
+        Assert.Equal(41, body.GetComponent<MeshRenderer>().sortingOrder);
+        L.DoString("model:OnRemoveGameObject(weapon)");
+        Assert.False(weapon.GetComponent<MeshRenderer>().material.IsKeywordEnabled("ENABLE_GRAY"));
+        Assert.Equal("true", Player.Lua("model:GetTarget() ~= nil"));
+    }
+
+    [Fact]
+    public void GaussianBlurAndPostEffectsProcessTheCamerasPicture()
+    {
+        var L = Bind(GaussianBlurWrap.Register, PostEffectsWrap.Register);
+        var cam = new GameObject("cam").AddComponent<Camera>();
+        var blur = cam.gameObject.AddComponent<GaussianBlur>();
+        var post = cam.gameObject.AddComponent<PostEffects>();
+        post.shader = Shader.Find("Post");
+        L["blur"] = blur;
+        L["post"] = post;
+        L["blurShader"] = Shader.Find("Blur");
+        L.DoString("blur.shader = blurShader blur.iteration = 3 blur.BlurRadius = 2 blur.downSample = 2 post.EnableVignette = true post:DoWave(1, 4) post.MotionBlurDist = 0.5");
+        Graphics.Calls.Clear();
+        EngineHost.Step(0.25f);
+        Assert.Equal(3, Graphics.Calls.FindAll(c => c.EndsWith("pass 1")).Count);
+        Assert.Equal(6f, blur._Material.GetFloat("_BlurRadius"));
+        Assert.Equal("true", Player.Lua("blur._Material ~= nil"));
+        Assert.Equal(3f, post.WaveStrength, 3);
+        Steps(8);
+        Assert.Equal(0f, post.WaveStrength);
+        Assert.Equal("true\tfalse", Player.Lua("post.EnableVignette, post.EnableBlur"));
+        L.DoString("post:DoBlurSpread(0.4, 3)");
+        Assert.True(post.EnableBlur);
+        Steps(5);
+        Assert.False(post.EnableBlur);
+    }
+
+    [Fact]
+    public void MipmapControlBiasesItsTextures()
+    {
+        var L = Bind(MipmapControlWrap.Register);
+        var tex = new Texture2D(4, 4);
+        var body = Body("body", new Material(Shader.Find("Actor")) { mainTexture = tex });
+        L["mip"] = body.AddComponent<MipmapControl>();
+        EngineHost.Step();
+        Assert.Equal(-0.5f, tex.mipMapBias);
+        Assert.Equal("true", Player.Lua("mip == mip"));
+    }
+
+    [Fact]
+    public void ProjectileSingleFliesToItsTargetAndCallsBack()
+    {
+        var L = Bind(ProjectileSingleWrap.Register);
+        var arrow = new GameObject("arrow").AddComponent<ProjectileSingle>();
+        var target = new GameObject("target").transform;
+        target.position = new Vector3(0, 0, 10);
+        L["arrow"] = arrow;
+        L["target"] = target;
+        L.DoString("order = '' arrow:Play({ x = 0, y = 0, z = 0 }, target, 20, function() order = order .. 'hit ' end, function() order = order .. 'done' end)");
+        EngineHost.Step(0.25f);
+        Assert.True(Near(new Vector3(0, 0, 5), arrow.transform.position));
+        target.position = new Vector3(0, 0, 6);
+        EngineHost.Step(0.25f);
+        Assert.Equal("hit done", Player.Lua("order"));
+        Assert.True(Near(new Vector3(0, 0, 6), arrow.transform.position));
+        Assert.False(arrow.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void AttachSkinPutsAMeshOnTheSkeletonsBones()
+    {
+        var L = Bind(l => { l.BeginModule("Game"); Game_AttachSkinWrap.Register(l); l.EndModule(); });
+        var skeleton = new GameObject("skeleton");
+        var hip = new GameObject("hip").transform;
+        hip.SetParent(skeleton.transform);
+        var prefab = new GameObject("coat");
+        var prefabHip = new GameObject("hip").transform;
+        prefabHip.SetParent(prefab.transform);
+        var skin = new GameObject("mesh").AddComponent<SkinnedMeshRenderer>();
+        skin.transform.SetParent(prefab.transform);
+        skin.bones = new[] { prefabHip };
+        skin.rootBone = prefabHip;
+        L["attach"] = skeleton.AddComponent<Game.AttachSkin>();
+        L["coat"] = prefab;
+        L["hip"] = hip;
+        L.DoString("attach:AttachMesh(coat) copy = attach.AttachPrefab");
+        var copy = (GameObject)L["copy"];
+        var copied = copy.GetComponentInChildren<SkinnedMeshRenderer>();
+        Assert.Same(skeleton.transform, copy.transform.parent);
+        Assert.Same(hip, copied.bones[0]);
+        Assert.Same(hip, copied.rootBone);
+        L["root"] = skeleton.transform;
+        L.DoString("attach:SetRootBone(root)");
+        Assert.Same(skeleton.transform, copied.rootBone);
+        Assert.Equal("true", Player.Lua("attach.AttachRootBone == root"));
+        L.DoString("attach:ClearMeshes(coat)");
+        EngineHost.Step();
+        Assert.True(copy == null);
+        Assert.Equal("nil", Player.Lua("attach.AttachPrefab"));
+    }
+
+    [Fact]
+    public void LoadRawImageShowsATextureFromTheBundlesAndFitsIt()
+    {
+        var L = Bind(l => { l.BeginModule("Game"); Game_LoadRawImageWrap.Register(l); l.EndModule(); });
+        string bundle = Path.Combine(Persistent, "BundleCache", "ui");
+        Directory.CreateDirectory(Path.GetDirectoryName(bundle));
+        using (var zip = System.IO.Compression.ZipFile.Open(bundle, System.IO.Compression.ZipArchiveMode.Create))
+        {
+            zip.CreateEntry("bg.png");
+        }
+        var go = new GameObject("image", typeof(RectTransform));
+        var image = go.AddComponent<RawImage>();
+        go.SetActive(false);
+        var loader = go.AddComponent<Game.LoadRawImage>();
+        L["loader"] = loader;
+        L.DoString("loader.BundleName = 'ui' loader.AssetName = 'bg'");
+        go.SetActive(true);
+        Steps(3);
+        Assert.NotNull(image.texture);
+        Assert.Equal("bg", image.texture.name);
+
+        ((RectTransform)go.transform).sizeDelta = new Vector2(100, 100);
+        L["tex"] = new Texture2D(200, 50);
+        L.DoString("loader.AutoUpdateAspectRatio = true loader:SetTexture(tex)");
+        Assert.Equal(25f, image.rectTransform.rect.height, 2);
+        L.DoString("loader.AutoFitNativeSize = true loader:SetTexture(tex)");
+        Assert.Equal(new Vector2(200, 50), image.rectTransform.rect.size);
     }
 }
