@@ -15,7 +15,7 @@ using System.Collections.Generic;
 namespace Nirvana
 {
     [AddComponentMenu("Nirvana/Layout/Flow Layout Group")]
-    public sealed class FlowLayoutGroup2 : LayoutGroup
+    public class FlowLayoutGroup2 : LayoutGroup
     {
         public enum RowAnchor
         {

@@ -17,7 +17,7 @@ namespace Nirvana
 {
     [AddComponentMenu("Nirvana/UI/Layout/Rich Text Group2")]
     [RequireComponent(typeof(FlowLayoutGroup2))]
-    public sealed class RichTextGroup2 : MonoBehaviour
+    public class RichTextGroup2 : MonoBehaviour
     {
         /// <summary>
         /// Template for every text piece; its font, size and style are also used to measure

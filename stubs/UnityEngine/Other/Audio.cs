@@ -11,6 +11,25 @@ namespace UnityEngine
         public int channels { get; internal set; } = 1;
         public int frequency { get; internal set; } = 44100;
         public float length => frequency > 0 ? (float)samples / frequency : 0f;
+        float[] m_Data;
+        public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream)
+        {
+            return new AudioClip { name = name, samples = lengthSamples, channels = channels, frequency = frequency, m_Data = new float[lengthSamples * channels] };
+        }
+        public bool GetData(float[] data, int offsetSamples)
+        {
+            if (m_Data == null) return false;
+            int start = offsetSamples * channels;
+            Array.Copy(m_Data, start, data, 0, Math.Max(0, Math.Min(data.Length, m_Data.Length - start)));
+            return true;
+        }
+        public bool SetData(float[] data, int offsetSamples)
+        {
+            if (m_Data == null) return false;
+            int start = offsetSamples * channels;
+            Array.Copy(data, 0, m_Data, start, Math.Max(0, Math.Min(data.Length, m_Data.Length - start)));
+            return true;
+        }
     }
 
     public partial class AudioSource : Behaviour
