@@ -16,7 +16,7 @@ namespace Nirvana
         protected override void Awake()
         {
             base.Awake();
-            onValueChanged.AddListener(isOn => Refresh());
+            onValueChanged.AddListener(on => Refresh());
             Refresh();
         }
 

@@ -1,4 +1,4 @@
-// Stand-in for Unity's audio types (engine API): clips and sources keep their settings and play state; no sound is made.
+// Stand-in for Unity's audio types (engine API): clips keep their settings (and samples when created), sources their settings and play state; no sound is made.
 using System;
 
 namespace UnityEngine
@@ -21,13 +21,6 @@ namespace UnityEngine
             if (m_Data == null) return false;
             int start = offsetSamples * channels;
             Array.Copy(m_Data, start, data, 0, Math.Max(0, Math.Min(data.Length, m_Data.Length - start)));
-            return true;
-        }
-        public bool SetData(float[] data, int offsetSamples)
-        {
-            if (m_Data == null) return false;
-            int start = offsetSamples * channels;
-            Array.Copy(data, 0, m_Data, start, Math.Max(0, Math.Min(data.Length, m_Data.Length - start)));
             return true;
         }
     }

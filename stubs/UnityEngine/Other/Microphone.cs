@@ -17,8 +17,6 @@ namespace UnityEngine
             return s_Clip;
         }
 
-        public static bool IsRecording(string deviceName) { return s_Clip != null && (s_Loop || Elapsed() < s_Clip.samples); }
-
         public static int GetPosition(string deviceName)
         {
             if (s_Clip == null) return 0;
