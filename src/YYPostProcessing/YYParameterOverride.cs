@@ -1,5 +1,6 @@
 /*
- * Base of an effect parameter: whether it overrides the value beneath it.
+ * Base of an effect parameter: whether it overrides the value beneath it, blending towards another
+ * parameter of its type and a hash of its state.
  */
 using System;
 
@@ -7,5 +8,11 @@ namespace YYPostProcessing {
     [Serializable]
     public abstract class YYParameterOverride {
         public bool overrideState;
+
+        internal abstract void Interp(YYParameterOverride from, YYParameterOverride to, float t);
+
+        internal abstract void SetValue(YYParameterOverride parameter);
+
+        public abstract int GetHash();
     }
 }

@@ -1,0 +1,11 @@
+/*
+ * Blur kernel sizes of the depth of field.
+ */
+namespace YYPostProcessing {
+    public enum KernelSize {
+        Small,
+        Medium,
+        Large,
+        VeryLarge
+    }
+}
