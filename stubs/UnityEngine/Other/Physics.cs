@@ -1,4 +1,4 @@
-// Stand-in for Unity's physics components (engine API): colliders and bodies keep their settings; nothing is simulated.
+// Stand-in for Unity's physics (engine API): colliders and bodies keep their settings; raycasts hit box and sphere colliders; nothing is simulated.
 namespace UnityEngine
 {
     public partial struct RaycastHit
