@@ -110,11 +110,20 @@ public static class Player
                     Console.WriteLine("{0} [{1}]{2}", c.Kind, c.Text, c.Value == null ? "" : " = " + c.Value);
                 }
                 return true;
+            case "debuggui":
+                Nirvana.Singleton<RuntimeGUIMgr>.Instance.ForceOpenGUI();
+                Steps(1);
+                return true;
+            case "memory":
+                RuntimeGUIMgr.isShowMemoryGui = true;
+                GameRoot.Instance.gameObject.AddComponent<pss>();
+                Steps(1);
+                return true;
             case "lua":
                 Console.WriteLine(Lua(arg));
                 return true;
             default:
-                Console.WriteLine("unknown command: " + cmd + " (step [n], click TEXT, type TARGET = VALUE, key KEY, controls, lua CODE, quit)");
+                Console.WriteLine("unknown command: " + cmd + " (step [n], click TEXT, type TARGET = VALUE, key KEY, controls, lua CODE, debuggui, memory, quit)");
                 return true;
         }
     }

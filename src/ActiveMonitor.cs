@@ -35,6 +35,7 @@ public class ActiveMonitor
     /// <param name="reason"></param>
     public static void OnEnableObj(GameObject gameobj, string reason)
     {
+        Record(gameobj, true, reason);
     }
 
     /// <summary>
@@ -44,6 +45,7 @@ public class ActiveMonitor
     /// <param name="reason"></param>
     public static void OnDisableObj(GameObject gameobj, string reason)
     {
+        Record(gameobj, false, reason);
     }
 
     /// <summary>

@@ -26,7 +26,7 @@ public class GameRoot : MonoBehaviour
 
     public static string LuaPath
     {
-        get { return string.Format("{0}/../../../../Assets/Game/Lua", Application.streamingAssetsPath); }
+        get { return Nirvana.Singleton<RuntimeGUIMgr>.Instance.GetDataPath() + "/Game/Lua"; }
     }
 
     private void Awake()
@@ -49,6 +49,7 @@ public class GameRoot : MonoBehaviour
         luaState.Start();
         luaState.Require("main");
         CallLua("Main");
+        Nirvana.Singleton<RuntimeGUIMgr>.Instance.Init();
     }
 
     private void StopLua()
@@ -59,6 +60,7 @@ public class GameRoot : MonoBehaviour
         }
 
         CallLua("OnGameStop");
+        Nirvana.Singleton<RuntimeGUIMgr>.Instance.OnGameStop();
         luaState.Dispose();
         luaState = null;
     }
@@ -66,6 +68,17 @@ public class GameRoot : MonoBehaviour
     private void Update()
     {
         Nirvana.Scheduler.Update();
+        Nirvana.Singleton<RuntimeGUIMgr>.Instance.Update();
+    }
+
+    private void OnGUI()
+    {
+        Nirvana.Singleton<RuntimeGUIMgr>.Instance.OnGUI();
+    }
+
+    private void OnApplicationQuit()
+    {
+        Nirvana.Singleton<RuntimeGUIMgr>.Instance.OnApplicationQuit();
     }
 
     private void OnDestroy()
@@ -122,9 +135,16 @@ public class GameRoot : MonoBehaviour
         CallLua("ExecuteGm", cmd);
     }
 
+    /// <summary>
+    /// Runs a Lua console line; what the Lua function gives back is the console's output.
+    /// </summary>
     public void LuaConsoleGm(string cmd)
     {
-        CallLua("LuaConsoleGm", cmd);
+        string output = CallLua("LuaConsoleGm", string.Empty, cmd);
+        if (!string.IsNullOrEmpty(output))
+        {
+            LuaConsole.szContent += "\n" + output;
+        }
     }
 
     public int GetMainRoleLevel()
@@ -135,6 +155,43 @@ public class GameRoot : MonoBehaviour
     public string GetDebugTrackback()
     {
         return CallLua("GetDebugTrackback", Environment.StackTrace);
+    }
+
+    public int[] GetAllResources()
+    {
+        return CallLuaArray<int>("GetAllResources") ?? new int[0];
+    }
+
+    public int[] GetAllGameObject()
+    {
+        return CallLuaArray<int>("GetAllGameObject") ?? new int[0];
+    }
+
+    public string GetResTraceBack(int instanceId)
+    {
+        return CallLua("GetResTraceBack", string.Empty, instanceId);
+    }
+
+    /// <summary>
+    /// [0] the bundle leak, [1] its detail, [2] the resource pool leak; null when Lua gives none.
+    /// </summary>
+    public string[] GetAssetBundleLeak()
+    {
+        return CallLuaArray<string>("GetAssetBundleLeak");
+    }
+
+    private T[] CallLuaArray<T>(string funcName)
+    {
+        object[] result = CallLua(funcName);
+        LuaTable table = result != null && result.Length > 0 ? result[0] as LuaTable : null;
+        if (table == null)
+        {
+            return null;
+        }
+
+        object[] items = table.ToArray();
+        table.Dispose();
+        return Array.ConvertAll(items, item => (T)Convert.ChangeType(item, typeof(T)));
     }
 
     public static void AddLuaWarning(string msg, string level)

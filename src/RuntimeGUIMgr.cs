@@ -6,6 +6,9 @@ public class RuntimeGUIMgr : Singleton<RuntimeGUIMgr> {
 
     public static bool isShowGMGui = true;
     private bool isForceOpenGui;                          //强制开启GUI
+    public static bool isShowMemoryGui;
+    private bool isInited;
+    private bool isLuaMonitorStarted;
 
     private RuntimeLoginView loginView = new RuntimeLoginView();
     private RuntimeToolView toolView = new RuntimeToolView();
@@ -32,11 +35,21 @@ public class RuntimeGUIMgr : Singleton<RuntimeGUIMgr> {
     }
 
     public void Init() {
+        isInited = true;
         debugRuntimeGUI.Init();
         guiBlockRuntimeGUI.Init();
+        if (IsGUIOpening() && !isLuaMonitorStarted) {
+            isLuaMonitorStarted = true;
+            LuaMonitor.Start();
+        }
     }
 
     public void OnGameStop() {
+        isInited = false;
+        if (isLuaMonitorStarted) {
+            isLuaMonitorStarted = false;
+            LuaMonitor.Stop();
+        }
         debugRuntimeGUI.Destroy();
         RuntimeViewMgr.Instance.OnGameStop();
     }
@@ -49,6 +62,11 @@ public class RuntimeGUIMgr : Singleton<RuntimeGUIMgr> {
         if (isForceOpenGui == false) {
             isForceOpenGui = true;
             RuntimeGUIStyle.Init();
+            // The debug windows and the block are set up at Init only when the GUI is open.
+            if (isInited) {
+                debugRuntimeGUI.Destroy();
+                Init();
+            }
         }
     }
 
@@ -127,6 +145,10 @@ public class RuntimeGUIMgr : Singleton<RuntimeGUIMgr> {
 
         gameRuntimeGUI.OnGUI();
         debugRuntimeGUI.OnGUI();
+        resourceRecorderRumtimeGUI.OnGUI();
+        if (isShowMemoryGui) {
+            TextureWindow.OnGUI();
+        }
 
         RuntimeViewMgr.Instance.OnGUI();
     }
@@ -139,6 +161,9 @@ public class RuntimeGUIMgr : Singleton<RuntimeGUIMgr> {
 
         loginView.Update();
         debugRuntimeGUI.Update();
+        if (isShowMemoryGui) {
+            TextureWindow.Update();
+        }
     }
     
     private void HideLoadingView() {

@@ -4,20 +4,23 @@
 function Main()
 end
 
--- Runs a line typed in the Lua console and prints what it returns.
+-- Runs a line typed in the Lua console and returns what it gives back (or its error) as the
+-- console's output text.
 function LuaConsoleGm(cmd)
-	local chunk, err = loadstring(cmd)
+	local chunk, err = loadstring("return " .. cmd)
 	if not chunk then
-		chunk, err = loadstring("return " .. cmd)
+		chunk, err = loadstring(cmd)
 	end
 	if not chunk then
-		print(err)
-		return
+		return err
 	end
 	local result = { pcall(chunk) }
 	if not result[1] then
-		print(result[2])
-	elseif #result > 1 then
-		print(unpack(result, 2))
+		return tostring(result[2])
 	end
+	local out = {}
+	for i = 2, table.maxn(result) do
+		out[#out + 1] = tostring(result[i])
+	end
+	return table.concat(out, "\t")
 end

@@ -1,0 +1,4 @@
+public class ChannelHelper
+{
+    public static bool GetChannelIsShowDebugView() { return false; }
+}
