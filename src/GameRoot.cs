@@ -132,7 +132,7 @@ public class GameRoot : MonoBehaviour
 
     public void ExecuteGm(string cmd)
     {
-        CallLua("ExecuteGm", cmd);
+        CallLua("ExecuteGm", new object[] { cmd });
     }
 
     /// <summary>
@@ -198,7 +198,7 @@ public class GameRoot : MonoBehaviour
     {
         if (Instance != null)
         {
-            Instance.CallLua("AddLuaWarning", msg, level);
+            Instance.CallLua("AddLuaWarning", new object[] { msg, level });
         }
     }
 }
