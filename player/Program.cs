@@ -114,6 +114,10 @@ public static class Player
                 Nirvana.Singleton<RuntimeGUIMgr>.Instance.ForceOpenGUI();
                 Steps(1);
                 return true;
+            case "login":
+                Nirvana.Singleton<RuntimeGUIMgr>.Instance.ShowLoginWindow(() => GameRoot.Instance.Restart());
+                Steps(1);
+                return true;
             case "memory":
                 RuntimeGUIMgr.isShowMemoryGui = true;
                 GameRoot.Instance.gameObject.AddComponent<pss>();
@@ -123,7 +127,7 @@ public static class Player
                 Console.WriteLine(Lua(arg));
                 return true;
             default:
-                Console.WriteLine("unknown command: " + cmd + " (step [n], click TEXT, type TARGET = VALUE, key KEY, controls, lua CODE, debuggui, memory, quit)");
+                Console.WriteLine("unknown command: " + cmd + " (step [n], click TEXT, type TARGET = VALUE, key KEY, controls, lua CODE, debuggui, login, memory, quit)");
                 return true;
         }
     }

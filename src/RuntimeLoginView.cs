@@ -107,6 +107,8 @@ public class RuntimeLoginView : RuntimeBaseView
         PlayerPrefs.SetInt("is_local_windows_debug_exe_lua_ab", this.isDebugLuaAB ? 1 : 0);
         PlayerPrefs.SetInt("is_local_windows_debug_check", this.isOpenCheck ? 1 : 0);
         PlayerPrefs.SetInt("is_local_windows_debug_exe_lua_profiler", this.isLuaProfiler ? 1 : 0);
+        PlayerPrefs.SetString("quick_login_user_name", this.user_name);
+        PlayerPrefs.SetString("quick_login_server_id", this.server_id);
     }
 
     public bool IsUseLocalLuaFile()
@@ -124,6 +126,7 @@ public class RuntimeLoginView : RuntimeBaseView
         md5Dic.Clear();
         waitDownloadQueue.Clear();
         this.remainDownloadCount = 0;
+        this.donwloadState = DownloadState.WAIT;
     }
 
     private void RequestQueryUrl()
@@ -264,7 +267,8 @@ public class RuntimeLoginView : RuntimeBaseView
         {
             this.UpdateDownload();
             if(this.remainDownloadCount <= 0) {
-                if(this.donwloadState != DownloadState.FINISH) {
+                // Finished only once the md5 list has queued the Lua downloads.
+                if(this.donwloadState == DownloadState.ING) {
                     Debug.LogFormat("all download finish!");
                     this.donwloadState = DownloadState.FINISH;
                 }

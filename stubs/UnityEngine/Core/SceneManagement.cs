@@ -41,6 +41,8 @@ namespace UnityEngine.SceneManagement
     public partial class SceneManager
     {
         internal static readonly List<SceneData> s_scenes = new List<SceneData>();
+        // Scenes asked for and not loaded yet: found by name (valid, not loaded) as in Unity until the load at the next frame.
+        static readonly List<SceneData> s_loading = new List<SceneData>();
         internal static SceneData s_active, s_dontDestroy;
 
         public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
@@ -50,16 +52,12 @@ namespace UnityEngine.SceneManagement
         internal static void Reset(string firstScene)
         {
             sceneLoaded = null; sceneUnloaded = null; activeSceneChanged = null;
-            s_scenes.Clear();
+            s_scenes.Clear(); s_loading.Clear();
             s_dontDestroy = new SceneData { name = "DontDestroyOnLoad", buildIndex = -1 };
             s_active = NewScene(firstScene);
         }
-        static SceneData NewScene(string name)
-        {
-            var d = new SceneData { name = name, buildIndex = EngineHost.BuildScenes.IndexOf(name) };
-            s_scenes.Add(d);
-            return d;
-        }
+        static SceneData NewScene(string name) { return AddScene(new SceneData { name = name, buildIndex = EngineHost.BuildScenes.IndexOf(name) }); }
+        static SceneData AddScene(SceneData d) { d.isLoaded = true; s_scenes.Add(d); return d; }
         static SceneData Active { get { if (s_active == null) Reset(EngineHost.FirstScene); return s_active; } }
 
         internal static void AttachRoot(GameObject go, Transform parent)
@@ -106,6 +104,7 @@ namespace UnityEngine.SceneManagement
         public static Scene GetSceneByName(string name)
         {
             foreach (var s in s_scenes) if (s.name == name) return new Scene(s);
+            foreach (var s in s_loading) if (s.name == name) return new Scene(s);
             return default(Scene);
         }
         public static Scene GetSceneByBuildIndex(int buildIndex)
@@ -132,7 +131,9 @@ namespace UnityEngine.SceneManagement
         public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
         {
             var op = new AsyncOperation { m_progress = 0.9f };
-            EngineHost.QueueSceneLoad(op, () => DoLoad(sceneName, mode));
+            var data = new SceneData { name = sceneName, buildIndex = EngineHost.BuildScenes.IndexOf(sceneName), isLoaded = false };
+            s_loading.Add(data);
+            EngineHost.QueueSceneLoad(op, () => { s_loading.Remove(data); DoLoad(data, mode); });
             return op;
         }
         public static AsyncOperation UnloadSceneAsync(string sceneName) { return UnloadSceneAsync(GetSceneByName(sceneName)); }
@@ -151,17 +152,17 @@ namespace UnityEngine.SceneManagement
             d.isLoaded = false; s_scenes.Remove(d);
             sceneUnloaded?.Invoke(new Scene(d));
         }
-        static void DoLoad(string name, LoadSceneMode mode)
+        static void DoLoad(SceneData data, LoadSceneMode mode)
         {
             if (mode == LoadSceneMode.Single)
             {
                 foreach (var s in s_scenes.ToArray()) Unload(s);
                 var old = new Scene(s_active);
-                s_active = NewScene(name);
+                s_active = AddScene(data);
                 Time.s_levelLoadTime = Time.time;
                 activeSceneChanged?.Invoke(old, new Scene(s_active));
             }
-            else NewScene(name);
+            else AddScene(data);
             var loaded = mode == LoadSceneMode.Single ? s_active : s_scenes[s_scenes.Count - 1];
             sceneLoaded?.Invoke(new Scene(loaded), mode);
             if (mode == LoadSceneMode.Single) EngineHost.Broadcast("OnLevelWasLoaded", loaded.buildIndex);
