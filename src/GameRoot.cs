@@ -60,6 +60,7 @@ public class GameRoot : MonoBehaviour
         }
 
         CallLua("OnGameStop");
+        GPUInstancingOrderGroup.OnGameStop();
         Nirvana.Singleton<RuntimeGUIMgr>.Instance.OnGameStop();
         luaState.Dispose();
         luaState = null;
@@ -68,11 +69,17 @@ public class GameRoot : MonoBehaviour
     private void Update()
     {
         Nirvana.Scheduler.Update();
+        DownloadBufferMgr.Update();
         Nirvana.Singleton<RuntimeGUIMgr>.Instance.Update();
     }
 
     private void OnGUI()
     {
+        if (DownloadBufferMgr.IsDebug)
+        {
+            DownloadBufferMgr.OnGUI();
+        }
+
         Nirvana.Singleton<RuntimeGUIMgr>.Instance.OnGUI();
     }
 

@@ -12,6 +12,17 @@ public abstract class DebugGuiTest : HostTest
 {
     protected DebugGuiTest()
     {
+        ResetSingletons();
+    }
+
+    public override void Dispose()
+    {
+        base.Dispose();
+        ResetSingletons();
+    }
+
+    static void ResetSingletons()
+    {
         foreach (var t in new[] { typeof(Nirvana.Singleton<RuntimeGUIMgr>), typeof(Nirvana.Singleton<RuntimeViewMgr>),
             typeof(Nirvana.Singleton<RuntimeGUIResMgr>), typeof(Nirvana.Singleton<RuntimeReconnect>) })
             t.GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);

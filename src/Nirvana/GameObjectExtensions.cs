@@ -1,5 +1,5 @@
 /*
- * GameObject helpers: GetOrAddComponent gives the component of that type, adding one if missing.
+ * Extensions of GameObject used across the game.
  */
 using UnityEngine;
 
@@ -7,10 +7,18 @@ namespace Nirvana
 {
     public static class GameObjectExtensions
     {
+        /// <summary>
+        /// Returns the component of type T on the object, adding one when it has none.
+        /// </summary>
         public static T GetOrAddComponent<T>(this GameObject go) where T : Component
         {
             T component = go.GetComponent<T>();
-            return component != null ? component : go.AddComponent<T>();
+            if (component == null)
+            {
+                component = go.AddComponent<T>();
+            }
+
+            return component;
         }
     }
 }

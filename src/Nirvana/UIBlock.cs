@@ -1,14 +1,12 @@
 /*
- * A UI raycast blocker: an invisible graphic over its rect that takes the pointer so that the UI
- * under it gets no touches.
+ * An invisible raycast target: it draws nothing but takes the pointer over its rect, so clicks do
+ * not reach the UI beneath it.
  */
-using UnityEngine;
 using UnityEngine.UI;
 
 namespace Nirvana
 {
-    [RequireComponent(typeof(RectTransform))]
-    public class UIBlock : Graphic
+    public sealed class UIBlock : Graphic
     {
         protected override void OnPopulateMesh(VertexHelper vh)
         {
