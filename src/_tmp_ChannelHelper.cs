@@ -1,4 +1,0 @@
-public class ChannelHelper
-{
-    public static bool GetChannelIsShowDebugView() { return false; }
-}
