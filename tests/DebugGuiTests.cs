@@ -2,7 +2,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using LuaInterface;
 using UnityEngine;
@@ -12,20 +11,6 @@ public abstract class DebugGuiTest : HostTest
 {
     protected DebugGuiTest()
     {
-        ResetSingletons();
-    }
-
-    public override void Dispose()
-    {
-        base.Dispose();
-        ResetSingletons();
-    }
-
-    static void ResetSingletons()
-    {
-        foreach (var t in new[] { typeof(Nirvana.Singleton<RuntimeGUIMgr>), typeof(Nirvana.Singleton<RuntimeViewMgr>),
-            typeof(Nirvana.Singleton<RuntimeGUIResMgr>), typeof(Nirvana.Singleton<RuntimeReconnect>) })
-            t.GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         RuntimeGUIMgr.isShowMemoryGui = false;
     }
 
