@@ -377,4 +377,16 @@ public class DebugGuiTests : DebugGuiTest
         Lua.DoString<LuaFunction>("return function(go) EffectOrderGroup.RefreshRenderOrder(go) end").Call(effect);
         Assert.Equal(4, r.sortingOrder);
     }
+
+    [Fact]
+    public void RuntimeGUIMgrSingletonWrapGivesTheManagerToLua()
+    {
+        StartGame();
+        Lua.BeginModule(null);
+        Lua.BeginModule("Nirvana");
+        Nirvana_Singleton_RuntimeGUIMgrWrap.Register(Lua);
+        Lua.EndModule();
+        Lua.EndModule();
+        Assert.Same(Gui, Lua.DoString<object>("return Nirvana.Singleton_RuntimeGUIMgr.Instance"));
+    }
 }
