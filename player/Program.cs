@@ -120,7 +120,7 @@ public static class Player
                 return true;
             case "memory":
                 RuntimeGUIMgr.isShowMemoryGui = true;
-                GameRoot.Instance.gameObject.AddComponent<pss>();
+                Nirvana.GameObjectExtensions.GetOrAddComponent<pss>(GameRoot.Instance.gameObject);
                 Steps(1);
                 return true;
             case "lua":
