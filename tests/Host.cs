@@ -13,6 +13,7 @@ public abstract class HostTest : IDisposable
     protected HostTest()
     {
         EngineHost.Reset();
+        ResetSingletons();
         Persistent = Path.Combine(Path.GetTempPath(), "gametest-" + Guid.NewGuid().ToString("N"));
         Player.SetPaths(Persistent);
         GUIHost.Install();
@@ -28,9 +29,18 @@ public abstract class HostTest : IDisposable
     public virtual void Dispose()
     {
         EngineHost.Reset();
+        ResetSingletons();
         if (Directory.Exists(Persistent))
         {
             Directory.Delete(Persistent, true);
         }
+    }
+
+    // The game's managers (Nirvana.Singleton<T>) start afresh with each test, as in a new program run.
+    static void ResetSingletons()
+    {
+        foreach (var t in typeof(GameRoot).Assembly.GetTypes())
+            if (t.BaseType != null && t.BaseType.IsGenericType && t.BaseType.GetGenericTypeDefinition() == typeof(Nirvana.Singleton<>))
+                t.BaseType.GetField("instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
     }
 }
