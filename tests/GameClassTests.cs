@@ -4,19 +4,6 @@ using Xunit;
 
 public class GameClassTests : HostTest
 {
-    private LuaState Bind(params System.Action<LuaState>[] registers)
-    {
-        StartGame();
-        var L = GameRoot.Instance.LuaState;
-        L.BeginModule(null);
-        foreach (var register in registers)
-        {
-            register(L);
-        }
-        L.EndModule();
-        return L;
-    }
-
     [Fact]
     public void StringUtilCountsAndCutsByCharacters()
     {

@@ -11,19 +11,6 @@ using Xunit;
 
 public class GameClassTests2 : HostTest
 {
-    private LuaState Bind(params System.Action<LuaState>[] registers)
-    {
-        StartGame();
-        var L = GameRoot.Instance.LuaState;
-        L.BeginModule(null);
-        foreach (var register in registers)
-        {
-            register(L);
-        }
-        L.EndModule();
-        return L;
-    }
-
     private static void Steps(int n, float dt = 0.1f)
     {
         for (int i = 0; i < n; i++) EngineHost.Step(dt);

@@ -26,6 +26,20 @@ public abstract class HostTest : IDisposable
         return root;
     }
 
+    /// <summary>Starts the game and registers the given wraps on GameRoot's LuaState.</summary>
+    protected LuaInterface.LuaState Bind(params Action<LuaInterface.LuaState>[] registers)
+    {
+        StartGame();
+        var L = GameRoot.Instance.LuaState;
+        L.BeginModule(null);
+        foreach (var register in registers)
+        {
+            register(L);
+        }
+        L.EndModule();
+        return L;
+    }
+
     public virtual void Dispose()
     {
         EngineHost.Reset();

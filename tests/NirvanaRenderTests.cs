@@ -23,19 +23,6 @@ public class EnvProbe : MonoBehaviour
 
 public class NirvanaRenderTests : HostTest
 {
-    private LuaState Bind(params Action<LuaState>[] registers)
-    {
-        StartGame();
-        var L = GameRoot.Instance.LuaState;
-        L.BeginModule(null);
-        foreach (var register in registers)
-        {
-            register(L);
-        }
-        L.EndModule();
-        return L;
-    }
-
     private LuaState BindPost()
     {
         return Bind(L =>

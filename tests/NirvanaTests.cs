@@ -11,19 +11,6 @@ using Xunit;
 
 public class NirvanaTests : HostTest
 {
-    private LuaState Bind(params Action<LuaState>[] registers)
-    {
-        StartGame();
-        var L = GameRoot.Instance.LuaState;
-        L.BeginModule(null);
-        foreach (var register in registers)
-        {
-            register(L);
-        }
-        L.EndModule();
-        return L;
-    }
-
     /// <summary>An MO catalog: (msgid, translation) pairs, sorted, with the header entry first.</summary>
     private static byte[] Mo(params string[] pairs)
     {
