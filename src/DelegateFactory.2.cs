@@ -26,9 +26,13 @@ public partial class DelegateFactory {
 		dict.Add (typeof(System.Action<System.String,UnityEngine.AnimatorStateInfo>), new DelegateFactory.DelegateCreate(factory.System_Action_string_UnityEngine_AnimatorStateInfo));
 		dict.Add (typeof(System.Action<System.Boolean,System.String>), new DelegateFactory.DelegateCreate(factory.System_Action_bool_string));
 		dict.Add (typeof(DG.Tweening.TweenCallback), new DelegateFactory.DelegateCreate(factory.DG_Tweening_TweenCallback));
+#if LUA_UNBOUND_TYPES
 		dict.Add (typeof(NetClientExtensions.ReceiveMessageDelegate), new DelegateFactory.DelegateCreate(factory.NetClientExtensions_ReceiveMessageDelegate));
+#endif
 		dict.Add (typeof(DG.Tweening.EaseFunction), new DelegateFactory.DelegateCreate(factory.DG_Tweening_EaseFunction));
+#if LUA_UNBOUND_TYPES
 		dict.Add (typeof(UnityEngine.RectTransform.ReapplyDrivenProperties), new DelegateFactory.DelegateCreate(factory.UnityEngine_RectTransform_ReapplyDrivenProperties));
+#endif
 		dict.Add (typeof(UnityEngine.Canvas.WillRenderCanvases), new DelegateFactory.DelegateCreate(factory.UnityEngine_Canvas_WillRenderCanvases));
 		dict.Add (typeof(UnityEngine.Events.UnityAction<System.Boolean>), new DelegateFactory.DelegateCreate(factory.UnityEngine_Events_UnityAction_bool));
 		dict.Add (typeof(UnityEngine.Events.UnityAction<UnityEngine.Vector2>), new DelegateFactory.DelegateCreate(factory.UnityEngine_Events_UnityAction_UnityEngine_Vector2));
@@ -43,15 +47,19 @@ public partial class DelegateFactory {
 		dict.Add (typeof(System.Action<UnityEngine.AsyncOperation>), new DelegateFactory.DelegateCreate(factory.System_Action_UnityEngine_AsyncOperation));
 		dict.Add (typeof(System.Action<UnityEngine.Texture2D>), new DelegateFactory.DelegateCreate(factory.System_Action_UnityEngine_Texture2D));
 		dict.Add (typeof(System.Action<QingGongState>), new DelegateFactory.DelegateCreate(factory.System_Action_QingGongState));
+#if LUA_UNBOUND_TYPES
 		dict.Add (typeof(ClickManager.ClickGroundDelegate), new DelegateFactory.DelegateCreate(factory.ClickManager_ClickGroundDelegate));
+#endif
 		dict.Add (typeof(System.Action<System.Single,System.Single>), new DelegateFactory.DelegateCreate(factory.System_Action_float_float));
 		dict.Add (typeof(System.Action<System.Boolean,System.Int32>), new DelegateFactory.DelegateCreate(factory.System_Action_bool_int));
 		dict.Add (typeof(System.Action<UnityEngine.GameObject>), new DelegateFactory.DelegateCreate(factory.System_Action_UnityEngine_GameObject));
 		dict.Add (typeof(System.Action<UnityEngine.Camera,UnityEngine.Vector3,UnityEngine.Quaternion>), new DelegateFactory.DelegateCreate(factory.System_Action_UnityEngine_Camera_UnityEngine_Vector3_UnityEngine_Quaternion));
+#if LUA_UNBOUND_TYPES
 		dict.Add (typeof(Nirvana.SignalDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_SignalDelegate));
 		dict.Add (typeof(Nirvana.EventTriggerListener.PointerEventDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_EventTriggerListener_PointerEventDelegate));
 		dict.Add (typeof(Nirvana.EventTriggerListener.BaseEventDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_EventTriggerListener_BaseEventDelegate));
 		dict.Add (typeof(Nirvana.EventTriggerListener.AxisEventDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_EventTriggerListener_AxisEventDelegate));
+#endif
 		dict.Add (typeof(System.Action<UnityEngine.Texture>), new DelegateFactory.DelegateCreate(factory.System_Action_UnityEngine_Texture));
 		dict.Add (typeof(System.Action<System.Int32,System.String>), new DelegateFactory.DelegateCreate(factory.System_Action_int_string));
 		dict.Add (typeof(System.Action<System.Boolean,System.Int32,System.String>), new DelegateFactory.DelegateCreate(factory.System_Action_bool_int_string));
@@ -61,6 +69,7 @@ public partial class DelegateFactory {
 		dict.Add (typeof(Nirvana.NetClient.ReceiveDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_NetClient_ReceiveDelegate));
 		dict.Add (typeof(Nirvana.NetClient.ConnectDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_NetClient_ConnectDelegate));
 		dict.Add (typeof(Nirvana.NetClient.SendDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_NetClient_SendDelegate));
+#if LUA_UNBOUND_TYPES
 		dict.Add (typeof(Nirvana.ListView.GetCellDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_ListView_GetCellDelegate));
 		dict.Add (typeof(Nirvana.ListView.CellCountDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_ListView_CellCountDelegate));
 		dict.Add (typeof(Nirvana.ListView.GetCellSizeDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_ListView_GetCellSizeDelegate));
@@ -69,6 +78,7 @@ public partial class DelegateFactory {
 		dict.Add (typeof(ListViewDelegate.NumberOfCellsDelegate), new DelegateFactory.DelegateCreate(factory.ListViewDelegate_NumberOfCellsDelegate));
 		dict.Add (typeof(ListViewDelegate.CellViewSizeDelegate), new DelegateFactory.DelegateCreate(factory.ListViewDelegate_CellViewSizeDelegate));
 		dict.Add (typeof(ListViewDelegate.CellViewDelegate), new DelegateFactory.DelegateCreate(factory.ListViewDelegate_CellViewDelegate));
+#endif
 		dict.Add (typeof(ListViewCell.RefreshCell), new DelegateFactory.DelegateCreate(factory.ListViewCell_RefreshCell));
 		dict.Add (typeof(System.Func<System.Single,System.Boolean>), new DelegateFactory.DelegateCreate(factory.System_Func_float_bool));
 		dict.Add (typeof(EnhancedUI.EnhancedScroller.CellViewVisibilityChangedDelegate), new DelegateFactory.DelegateCreate(factory.EnhancedUI_EnhancedScroller_CellViewVisibilityChangedDelegate));
@@ -79,12 +89,14 @@ public partial class DelegateFactory {
 		dict.Add (typeof(EnhancedUI.EnhancedScroller.ScrollerTweeningChangedDelegate), new DelegateFactory.DelegateCreate(factory.EnhancedUI_EnhancedScroller_ScrollerTweeningChangedDelegate));
 		dict.Add (typeof(EnhancedUI.EnhancedScroller.ScrollerScrollingEndDelegate), new DelegateFactory.DelegateCreate(factory.EnhancedUI_EnhancedScroller_ScrollerScrollingEndDelegate));
 		dict.Add (typeof(EnhancedUI.EnhancedScroller.ScrollerSnapJumpToCenterDelegate), new DelegateFactory.DelegateCreate(factory.EnhancedUI_EnhancedScroller_ScrollerSnapJumpToCenterDelegate));
+#if LUA_UNBOUND_TYPES
 		dict.Add (typeof(ListViewSimpleDelegate.NumberOfCellsDelegate), new DelegateFactory.DelegateCreate(factory.ListViewSimpleDelegate_NumberOfCellsDelegate));
 		dict.Add (typeof(ListViewSimpleDelegate.CellSizeDelegate), new DelegateFactory.DelegateCreate(factory.ListViewSimpleDelegate_CellSizeDelegate));
 		dict.Add (typeof(ListViewSimpleDelegate.CellRefreshDelegate), new DelegateFactory.DelegateCreate(factory.ListViewSimpleDelegate_CellRefreshDelegate));
 		dict.Add (typeof(PageViewSimpleDelegate.NumberOfCellsDelegate), new DelegateFactory.DelegateCreate(factory.PageViewSimpleDelegate_NumberOfCellsDelegate));
 		dict.Add (typeof(PageViewSimpleDelegate.CellRefreshDelegate), new DelegateFactory.DelegateCreate(factory.PageViewSimpleDelegate_CellRefreshDelegate));
 		dict.Add (typeof(PageViewSimpleDelegate.CellRecycleDelegate), new DelegateFactory.DelegateCreate(factory.PageViewSimpleDelegate_CellRecycleDelegate));
+#endif
 		dict.Add (typeof(System.Action<UnityEngine.GameObject,System.Int32>), new DelegateFactory.DelegateCreate(factory.System_Action_UnityEngine_GameObject_int));
 		dict.Add (typeof(ListenTrigger.TriggerEnterDelegate), new DelegateFactory.DelegateCreate(factory.ListenTrigger_TriggerEnterDelegate));
 		dict.Add (typeof(HedgehogTeam.EasyTouch.EasyTouch.TouchCancelHandler), new DelegateFactory.DelegateCreate(factory.HedgehogTeam_EasyTouch_EasyTouch_TouchCancelHandler));
@@ -187,9 +199,13 @@ public partial class DelegateFactory {
 		LuaInterface.DelegateTraits<System.Action<System.String,UnityEngine.AnimatorStateInfo>>.Init(dict[typeof(System.Action<System.String,UnityEngine.AnimatorStateInfo>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<System.Action<System.Boolean,System.String>>.Init(dict[typeof(System.Action<System.Boolean,System.String>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<DG.Tweening.TweenCallback>.Init(dict[typeof(DG.Tweening.TweenCallback)] as DelegateFactory.DelegateCreate);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.DelegateTraits<NetClientExtensions.ReceiveMessageDelegate>.Init(dict[typeof(NetClientExtensions.ReceiveMessageDelegate)] as DelegateFactory.DelegateCreate);
+#endif
 		LuaInterface.DelegateTraits<DG.Tweening.EaseFunction>.Init(dict[typeof(DG.Tweening.EaseFunction)] as DelegateFactory.DelegateCreate);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.DelegateTraits<UnityEngine.RectTransform.ReapplyDrivenProperties>.Init(dict[typeof(UnityEngine.RectTransform.ReapplyDrivenProperties)] as DelegateFactory.DelegateCreate);
+#endif
 		LuaInterface.DelegateTraits<UnityEngine.Canvas.WillRenderCanvases>.Init(dict[typeof(UnityEngine.Canvas.WillRenderCanvases)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<UnityEngine.Events.UnityAction<System.Boolean>>.Init(dict[typeof(UnityEngine.Events.UnityAction<System.Boolean>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<UnityEngine.Events.UnityAction<UnityEngine.Vector2>>.Init(dict[typeof(UnityEngine.Events.UnityAction<UnityEngine.Vector2>)] as DelegateFactory.DelegateCreate);
@@ -204,15 +220,19 @@ public partial class DelegateFactory {
 		LuaInterface.DelegateTraits<System.Action<UnityEngine.AsyncOperation>>.Init(dict[typeof(System.Action<UnityEngine.AsyncOperation>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<System.Action<UnityEngine.Texture2D>>.Init(dict[typeof(System.Action<UnityEngine.Texture2D>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<System.Action<QingGongState>>.Init(dict[typeof(System.Action<QingGongState>)] as DelegateFactory.DelegateCreate);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.DelegateTraits<ClickManager.ClickGroundDelegate>.Init(dict[typeof(ClickManager.ClickGroundDelegate)] as DelegateFactory.DelegateCreate);
+#endif
 		LuaInterface.DelegateTraits<System.Action<System.Single,System.Single>>.Init(dict[typeof(System.Action<System.Single,System.Single>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<System.Action<System.Boolean,System.Int32>>.Init(dict[typeof(System.Action<System.Boolean,System.Int32>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<System.Action<UnityEngine.GameObject>>.Init(dict[typeof(System.Action<UnityEngine.GameObject>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<System.Action<UnityEngine.Camera,UnityEngine.Vector3,UnityEngine.Quaternion>>.Init(dict[typeof(System.Action<UnityEngine.Camera,UnityEngine.Vector3,UnityEngine.Quaternion>)] as DelegateFactory.DelegateCreate);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.DelegateTraits<Nirvana.SignalDelegate>.Init(dict[typeof(Nirvana.SignalDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<Nirvana.EventTriggerListener.PointerEventDelegate>.Init(dict[typeof(Nirvana.EventTriggerListener.PointerEventDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<Nirvana.EventTriggerListener.BaseEventDelegate>.Init(dict[typeof(Nirvana.EventTriggerListener.BaseEventDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<Nirvana.EventTriggerListener.AxisEventDelegate>.Init(dict[typeof(Nirvana.EventTriggerListener.AxisEventDelegate)] as DelegateFactory.DelegateCreate);
+#endif
 		LuaInterface.DelegateTraits<System.Action<UnityEngine.Texture>>.Init(dict[typeof(System.Action<UnityEngine.Texture>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<System.Action<System.Int32,System.String>>.Init(dict[typeof(System.Action<System.Int32,System.String>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<System.Action<System.Boolean,System.Int32,System.String>>.Init(dict[typeof(System.Action<System.Boolean,System.Int32,System.String>)] as DelegateFactory.DelegateCreate);
@@ -222,6 +242,7 @@ public partial class DelegateFactory {
 		LuaInterface.DelegateTraits<Nirvana.NetClient.ReceiveDelegate>.Init(dict[typeof(Nirvana.NetClient.ReceiveDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<Nirvana.NetClient.ConnectDelegate>.Init(dict[typeof(Nirvana.NetClient.ConnectDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<Nirvana.NetClient.SendDelegate>.Init(dict[typeof(Nirvana.NetClient.SendDelegate)] as DelegateFactory.DelegateCreate);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.DelegateTraits<Nirvana.ListView.GetCellDelegate>.Init(dict[typeof(Nirvana.ListView.GetCellDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<Nirvana.ListView.CellCountDelegate>.Init(dict[typeof(Nirvana.ListView.CellCountDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<Nirvana.ListView.GetCellSizeDelegate>.Init(dict[typeof(Nirvana.ListView.GetCellSizeDelegate)] as DelegateFactory.DelegateCreate);
@@ -230,6 +251,7 @@ public partial class DelegateFactory {
 		LuaInterface.DelegateTraits<ListViewDelegate.NumberOfCellsDelegate>.Init(dict[typeof(ListViewDelegate.NumberOfCellsDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<ListViewDelegate.CellViewSizeDelegate>.Init(dict[typeof(ListViewDelegate.CellViewSizeDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<ListViewDelegate.CellViewDelegate>.Init(dict[typeof(ListViewDelegate.CellViewDelegate)] as DelegateFactory.DelegateCreate);
+#endif
 		LuaInterface.DelegateTraits<ListViewCell.RefreshCell>.Init(dict[typeof(ListViewCell.RefreshCell)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<System.Func<System.Single,System.Boolean>>.Init(dict[typeof(System.Func<System.Single,System.Boolean>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<EnhancedUI.EnhancedScroller.CellViewVisibilityChangedDelegate>.Init(dict[typeof(EnhancedUI.EnhancedScroller.CellViewVisibilityChangedDelegate)] as DelegateFactory.DelegateCreate);
@@ -240,12 +262,14 @@ public partial class DelegateFactory {
 		LuaInterface.DelegateTraits<EnhancedUI.EnhancedScroller.ScrollerTweeningChangedDelegate>.Init(dict[typeof(EnhancedUI.EnhancedScroller.ScrollerTweeningChangedDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<EnhancedUI.EnhancedScroller.ScrollerScrollingEndDelegate>.Init(dict[typeof(EnhancedUI.EnhancedScroller.ScrollerScrollingEndDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<EnhancedUI.EnhancedScroller.ScrollerSnapJumpToCenterDelegate>.Init(dict[typeof(EnhancedUI.EnhancedScroller.ScrollerSnapJumpToCenterDelegate)] as DelegateFactory.DelegateCreate);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.DelegateTraits<ListViewSimpleDelegate.NumberOfCellsDelegate>.Init(dict[typeof(ListViewSimpleDelegate.NumberOfCellsDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<ListViewSimpleDelegate.CellSizeDelegate>.Init(dict[typeof(ListViewSimpleDelegate.CellSizeDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<ListViewSimpleDelegate.CellRefreshDelegate>.Init(dict[typeof(ListViewSimpleDelegate.CellRefreshDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<PageViewSimpleDelegate.NumberOfCellsDelegate>.Init(dict[typeof(PageViewSimpleDelegate.NumberOfCellsDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<PageViewSimpleDelegate.CellRefreshDelegate>.Init(dict[typeof(PageViewSimpleDelegate.CellRefreshDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<PageViewSimpleDelegate.CellRecycleDelegate>.Init(dict[typeof(PageViewSimpleDelegate.CellRecycleDelegate)] as DelegateFactory.DelegateCreate);
+#endif
 		LuaInterface.DelegateTraits<System.Action<UnityEngine.GameObject,System.Int32>>.Init(dict[typeof(System.Action<UnityEngine.GameObject,System.Int32>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<ListenTrigger.TriggerEnterDelegate>.Init(dict[typeof(ListenTrigger.TriggerEnterDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<HedgehogTeam.EasyTouch.EasyTouch.TouchCancelHandler>.Init(dict[typeof(HedgehogTeam.EasyTouch.EasyTouch.TouchCancelHandler)] as DelegateFactory.DelegateCreate);
@@ -348,9 +372,13 @@ public partial class DelegateFactory {
 		LuaInterface.TypeTraits<System.Action<System.String,UnityEngine.AnimatorStateInfo>>.Init(factory.Check_System_Action_string_UnityEngine_AnimatorStateInfo);
 		LuaInterface.TypeTraits<System.Action<System.Boolean,System.String>>.Init(factory.Check_System_Action_bool_string);
 		LuaInterface.TypeTraits<DG.Tweening.TweenCallback>.Init(factory.Check_DG_Tweening_TweenCallback);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.TypeTraits<NetClientExtensions.ReceiveMessageDelegate>.Init(factory.Check_NetClientExtensions_ReceiveMessageDelegate);
+#endif
 		LuaInterface.TypeTraits<DG.Tweening.EaseFunction>.Init(factory.Check_DG_Tweening_EaseFunction);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.TypeTraits<UnityEngine.RectTransform.ReapplyDrivenProperties>.Init(factory.Check_UnityEngine_RectTransform_ReapplyDrivenProperties);
+#endif
 		LuaInterface.TypeTraits<UnityEngine.Canvas.WillRenderCanvases>.Init(factory.Check_UnityEngine_Canvas_WillRenderCanvases);
 		LuaInterface.TypeTraits<UnityEngine.Events.UnityAction<System.Boolean>>.Init(factory.Check_UnityEngine_Events_UnityAction_bool);
 		LuaInterface.TypeTraits<UnityEngine.Events.UnityAction<UnityEngine.Vector2>>.Init(factory.Check_UnityEngine_Events_UnityAction_UnityEngine_Vector2);
@@ -365,15 +393,19 @@ public partial class DelegateFactory {
 		LuaInterface.TypeTraits<System.Action<UnityEngine.AsyncOperation>>.Init(factory.Check_System_Action_UnityEngine_AsyncOperation);
 		LuaInterface.TypeTraits<System.Action<UnityEngine.Texture2D>>.Init(factory.Check_System_Action_UnityEngine_Texture2D);
 		LuaInterface.TypeTraits<System.Action<QingGongState>>.Init(factory.Check_System_Action_QingGongState);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.TypeTraits<ClickManager.ClickGroundDelegate>.Init(factory.Check_ClickManager_ClickGroundDelegate);
+#endif
 		LuaInterface.TypeTraits<System.Action<System.Single,System.Single>>.Init(factory.Check_System_Action_float_float);
 		LuaInterface.TypeTraits<System.Action<System.Boolean,System.Int32>>.Init(factory.Check_System_Action_bool_int);
 		LuaInterface.TypeTraits<System.Action<UnityEngine.GameObject>>.Init(factory.Check_System_Action_UnityEngine_GameObject);
 		LuaInterface.TypeTraits<System.Action<UnityEngine.Camera,UnityEngine.Vector3,UnityEngine.Quaternion>>.Init(factory.Check_System_Action_UnityEngine_Camera_UnityEngine_Vector3_UnityEngine_Quaternion);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.TypeTraits<Nirvana.SignalDelegate>.Init(factory.Check_Nirvana_SignalDelegate);
 		LuaInterface.TypeTraits<Nirvana.EventTriggerListener.PointerEventDelegate>.Init(factory.Check_Nirvana_EventTriggerListener_PointerEventDelegate);
 		LuaInterface.TypeTraits<Nirvana.EventTriggerListener.BaseEventDelegate>.Init(factory.Check_Nirvana_EventTriggerListener_BaseEventDelegate);
 		LuaInterface.TypeTraits<Nirvana.EventTriggerListener.AxisEventDelegate>.Init(factory.Check_Nirvana_EventTriggerListener_AxisEventDelegate);
+#endif
 		LuaInterface.TypeTraits<System.Action<UnityEngine.Texture>>.Init(factory.Check_System_Action_UnityEngine_Texture);
 		LuaInterface.TypeTraits<System.Action<System.Int32,System.String>>.Init(factory.Check_System_Action_int_string);
 		LuaInterface.TypeTraits<System.Action<System.Boolean,System.Int32,System.String>>.Init(factory.Check_System_Action_bool_int_string);
@@ -383,6 +415,7 @@ public partial class DelegateFactory {
 		LuaInterface.TypeTraits<Nirvana.NetClient.ReceiveDelegate>.Init(factory.Check_Nirvana_NetClient_ReceiveDelegate);
 		LuaInterface.TypeTraits<Nirvana.NetClient.ConnectDelegate>.Init(factory.Check_Nirvana_NetClient_ConnectDelegate);
 		LuaInterface.TypeTraits<Nirvana.NetClient.SendDelegate>.Init(factory.Check_Nirvana_NetClient_SendDelegate);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.TypeTraits<Nirvana.ListView.GetCellDelegate>.Init(factory.Check_Nirvana_ListView_GetCellDelegate);
 		LuaInterface.TypeTraits<Nirvana.ListView.CellCountDelegate>.Init(factory.Check_Nirvana_ListView_CellCountDelegate);
 		LuaInterface.TypeTraits<Nirvana.ListView.GetCellSizeDelegate>.Init(factory.Check_Nirvana_ListView_GetCellSizeDelegate);
@@ -391,6 +424,7 @@ public partial class DelegateFactory {
 		LuaInterface.TypeTraits<ListViewDelegate.NumberOfCellsDelegate>.Init(factory.Check_ListViewDelegate_NumberOfCellsDelegate);
 		LuaInterface.TypeTraits<ListViewDelegate.CellViewSizeDelegate>.Init(factory.Check_ListViewDelegate_CellViewSizeDelegate);
 		LuaInterface.TypeTraits<ListViewDelegate.CellViewDelegate>.Init(factory.Check_ListViewDelegate_CellViewDelegate);
+#endif
 		LuaInterface.TypeTraits<ListViewCell.RefreshCell>.Init(factory.Check_ListViewCell_RefreshCell);
 		LuaInterface.TypeTraits<System.Func<System.Single,System.Boolean>>.Init(factory.Check_System_Func_float_bool);
 		LuaInterface.TypeTraits<EnhancedUI.EnhancedScroller.CellViewVisibilityChangedDelegate>.Init(factory.Check_EnhancedUI_EnhancedScroller_CellViewVisibilityChangedDelegate);
@@ -401,12 +435,14 @@ public partial class DelegateFactory {
 		LuaInterface.TypeTraits<EnhancedUI.EnhancedScroller.ScrollerTweeningChangedDelegate>.Init(factory.Check_EnhancedUI_EnhancedScroller_ScrollerTweeningChangedDelegate);
 		LuaInterface.TypeTraits<EnhancedUI.EnhancedScroller.ScrollerScrollingEndDelegate>.Init(factory.Check_EnhancedUI_EnhancedScroller_ScrollerScrollingEndDelegate);
 		LuaInterface.TypeTraits<EnhancedUI.EnhancedScroller.ScrollerSnapJumpToCenterDelegate>.Init(factory.Check_EnhancedUI_EnhancedScroller_ScrollerSnapJumpToCenterDelegate);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.TypeTraits<ListViewSimpleDelegate.NumberOfCellsDelegate>.Init(factory.Check_ListViewSimpleDelegate_NumberOfCellsDelegate);
 		LuaInterface.TypeTraits<ListViewSimpleDelegate.CellSizeDelegate>.Init(factory.Check_ListViewSimpleDelegate_CellSizeDelegate);
 		LuaInterface.TypeTraits<ListViewSimpleDelegate.CellRefreshDelegate>.Init(factory.Check_ListViewSimpleDelegate_CellRefreshDelegate);
 		LuaInterface.TypeTraits<PageViewSimpleDelegate.NumberOfCellsDelegate>.Init(factory.Check_PageViewSimpleDelegate_NumberOfCellsDelegate);
 		LuaInterface.TypeTraits<PageViewSimpleDelegate.CellRefreshDelegate>.Init(factory.Check_PageViewSimpleDelegate_CellRefreshDelegate);
 		LuaInterface.TypeTraits<PageViewSimpleDelegate.CellRecycleDelegate>.Init(factory.Check_PageViewSimpleDelegate_CellRecycleDelegate);
+#endif
 		LuaInterface.TypeTraits<System.Action<UnityEngine.GameObject,System.Int32>>.Init(factory.Check_System_Action_UnityEngine_GameObject_int);
 		LuaInterface.TypeTraits<ListenTrigger.TriggerEnterDelegate>.Init(factory.Check_ListenTrigger_TriggerEnterDelegate);
 		LuaInterface.TypeTraits<HedgehogTeam.EasyTouch.EasyTouch.TouchCancelHandler>.Init(factory.Check_HedgehogTeam_EasyTouch_EasyTouch_TouchCancelHandler);
@@ -509,9 +545,13 @@ public partial class DelegateFactory {
 		LuaInterface.StackTraits<System.Action<System.String,UnityEngine.AnimatorStateInfo>>.Push = factory.Push_System_Action_string_UnityEngine_AnimatorStateInfo;
 		LuaInterface.StackTraits<System.Action<System.Boolean,System.String>>.Push = factory.Push_System_Action_bool_string;
 		LuaInterface.StackTraits<DG.Tweening.TweenCallback>.Push = factory.Push_DG_Tweening_TweenCallback;
+#if LUA_UNBOUND_TYPES
 		LuaInterface.StackTraits<NetClientExtensions.ReceiveMessageDelegate>.Push = factory.Push_NetClientExtensions_ReceiveMessageDelegate;
+#endif
 		LuaInterface.StackTraits<DG.Tweening.EaseFunction>.Push = factory.Push_DG_Tweening_EaseFunction;
+#if LUA_UNBOUND_TYPES
 		LuaInterface.StackTraits<UnityEngine.RectTransform.ReapplyDrivenProperties>.Push = factory.Push_UnityEngine_RectTransform_ReapplyDrivenProperties;
+#endif
 		LuaInterface.StackTraits<UnityEngine.Canvas.WillRenderCanvases>.Push = factory.Push_UnityEngine_Canvas_WillRenderCanvases;
 		LuaInterface.StackTraits<UnityEngine.Events.UnityAction<System.Boolean>>.Push = factory.Push_UnityEngine_Events_UnityAction_bool;
 		LuaInterface.StackTraits<UnityEngine.Events.UnityAction<UnityEngine.Vector2>>.Push = factory.Push_UnityEngine_Events_UnityAction_UnityEngine_Vector2;
@@ -526,15 +566,19 @@ public partial class DelegateFactory {
 		LuaInterface.StackTraits<System.Action<UnityEngine.AsyncOperation>>.Push = factory.Push_System_Action_UnityEngine_AsyncOperation;
 		LuaInterface.StackTraits<System.Action<UnityEngine.Texture2D>>.Push = factory.Push_System_Action_UnityEngine_Texture2D;
 		LuaInterface.StackTraits<System.Action<QingGongState>>.Push = factory.Push_System_Action_QingGongState;
+#if LUA_UNBOUND_TYPES
 		LuaInterface.StackTraits<ClickManager.ClickGroundDelegate>.Push = factory.Push_ClickManager_ClickGroundDelegate;
+#endif
 		LuaInterface.StackTraits<System.Action<System.Single,System.Single>>.Push = factory.Push_System_Action_float_float;
 		LuaInterface.StackTraits<System.Action<System.Boolean,System.Int32>>.Push = factory.Push_System_Action_bool_int;
 		LuaInterface.StackTraits<System.Action<UnityEngine.GameObject>>.Push = factory.Push_System_Action_UnityEngine_GameObject;
 		LuaInterface.StackTraits<System.Action<UnityEngine.Camera,UnityEngine.Vector3,UnityEngine.Quaternion>>.Push = factory.Push_System_Action_UnityEngine_Camera_UnityEngine_Vector3_UnityEngine_Quaternion;
+#if LUA_UNBOUND_TYPES
 		LuaInterface.StackTraits<Nirvana.SignalDelegate>.Push = factory.Push_Nirvana_SignalDelegate;
 		LuaInterface.StackTraits<Nirvana.EventTriggerListener.PointerEventDelegate>.Push = factory.Push_Nirvana_EventTriggerListener_PointerEventDelegate;
 		LuaInterface.StackTraits<Nirvana.EventTriggerListener.BaseEventDelegate>.Push = factory.Push_Nirvana_EventTriggerListener_BaseEventDelegate;
 		LuaInterface.StackTraits<Nirvana.EventTriggerListener.AxisEventDelegate>.Push = factory.Push_Nirvana_EventTriggerListener_AxisEventDelegate;
+#endif
 		LuaInterface.StackTraits<System.Action<UnityEngine.Texture>>.Push = factory.Push_System_Action_UnityEngine_Texture;
 		LuaInterface.StackTraits<System.Action<System.Int32,System.String>>.Push = factory.Push_System_Action_int_string;
 		LuaInterface.StackTraits<System.Action<System.Boolean,System.Int32,System.String>>.Push = factory.Push_System_Action_bool_int_string;
@@ -544,6 +588,7 @@ public partial class DelegateFactory {
 		LuaInterface.StackTraits<Nirvana.NetClient.ReceiveDelegate>.Push = factory.Push_Nirvana_NetClient_ReceiveDelegate;
 		LuaInterface.StackTraits<Nirvana.NetClient.ConnectDelegate>.Push = factory.Push_Nirvana_NetClient_ConnectDelegate;
 		LuaInterface.StackTraits<Nirvana.NetClient.SendDelegate>.Push = factory.Push_Nirvana_NetClient_SendDelegate;
+#if LUA_UNBOUND_TYPES
 		LuaInterface.StackTraits<Nirvana.ListView.GetCellDelegate>.Push = factory.Push_Nirvana_ListView_GetCellDelegate;
 		LuaInterface.StackTraits<Nirvana.ListView.CellCountDelegate>.Push = factory.Push_Nirvana_ListView_CellCountDelegate;
 		LuaInterface.StackTraits<Nirvana.ListView.GetCellSizeDelegate>.Push = factory.Push_Nirvana_ListView_GetCellSizeDelegate;
@@ -552,6 +597,7 @@ public partial class DelegateFactory {
 		LuaInterface.StackTraits<ListViewDelegate.NumberOfCellsDelegate>.Push = factory.Push_ListViewDelegate_NumberOfCellsDelegate;
 		LuaInterface.StackTraits<ListViewDelegate.CellViewSizeDelegate>.Push = factory.Push_ListViewDelegate_CellViewSizeDelegate;
 		LuaInterface.StackTraits<ListViewDelegate.CellViewDelegate>.Push = factory.Push_ListViewDelegate_CellViewDelegate;
+#endif
 		LuaInterface.StackTraits<ListViewCell.RefreshCell>.Push = factory.Push_ListViewCell_RefreshCell;
 		LuaInterface.StackTraits<System.Func<System.Single,System.Boolean>>.Push = factory.Push_System_Func_float_bool;
 		LuaInterface.StackTraits<EnhancedUI.EnhancedScroller.CellViewVisibilityChangedDelegate>.Push = factory.Push_EnhancedUI_EnhancedScroller_CellViewVisibilityChangedDelegate;
@@ -562,12 +608,14 @@ public partial class DelegateFactory {
 		LuaInterface.StackTraits<EnhancedUI.EnhancedScroller.ScrollerTweeningChangedDelegate>.Push = factory.Push_EnhancedUI_EnhancedScroller_ScrollerTweeningChangedDelegate;
 		LuaInterface.StackTraits<EnhancedUI.EnhancedScroller.ScrollerScrollingEndDelegate>.Push = factory.Push_EnhancedUI_EnhancedScroller_ScrollerScrollingEndDelegate;
 		LuaInterface.StackTraits<EnhancedUI.EnhancedScroller.ScrollerSnapJumpToCenterDelegate>.Push = factory.Push_EnhancedUI_EnhancedScroller_ScrollerSnapJumpToCenterDelegate;
+#if LUA_UNBOUND_TYPES
 		LuaInterface.StackTraits<ListViewSimpleDelegate.NumberOfCellsDelegate>.Push = factory.Push_ListViewSimpleDelegate_NumberOfCellsDelegate;
 		LuaInterface.StackTraits<ListViewSimpleDelegate.CellSizeDelegate>.Push = factory.Push_ListViewSimpleDelegate_CellSizeDelegate;
 		LuaInterface.StackTraits<ListViewSimpleDelegate.CellRefreshDelegate>.Push = factory.Push_ListViewSimpleDelegate_CellRefreshDelegate;
 		LuaInterface.StackTraits<PageViewSimpleDelegate.NumberOfCellsDelegate>.Push = factory.Push_PageViewSimpleDelegate_NumberOfCellsDelegate;
 		LuaInterface.StackTraits<PageViewSimpleDelegate.CellRefreshDelegate>.Push = factory.Push_PageViewSimpleDelegate_CellRefreshDelegate;
 		LuaInterface.StackTraits<PageViewSimpleDelegate.CellRecycleDelegate>.Push = factory.Push_PageViewSimpleDelegate_CellRecycleDelegate;
+#endif
 		LuaInterface.StackTraits<System.Action<UnityEngine.GameObject,System.Int32>>.Push = factory.Push_System_Action_UnityEngine_GameObject_int;
 		LuaInterface.StackTraits<ListenTrigger.TriggerEnterDelegate>.Push = factory.Push_ListenTrigger_TriggerEnterDelegate;
 		LuaInterface.StackTraits<HedgehogTeam.EasyTouch.EasyTouch.TouchCancelHandler>.Push = factory.Push_HedgehogTeam_EasyTouch_EasyTouch_TouchCancelHandler;

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using System.Reflection;
 using LuaInterface;
 using DG.Tweening;
 using Object = UnityEngine.Object;
@@ -367,6 +368,7 @@ public partial class DelegateFactory
 		ToLua.Push(L, o);
     }
 	
+#if LUA_UNBOUND_TYPES
     public ClickManager.ClickGroundDelegate ClickManager_ClickGroundDelegate(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag)
 	{
 		if(func == null)
@@ -402,6 +404,7 @@ public partial class DelegateFactory
 	{
 		ToLua.Push(L, o);
     }
+#endif
 	
     public System.Action<System.Single, System.Single> System_Action_float_float(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag)
 	{
@@ -549,6 +552,7 @@ public partial class DelegateFactory
 	
     //Nirvana 
 
+#if LUA_UNBOUND_TYPES
     public Nirvana.SignalDelegate Nirvana_SignalDelegate(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag)
 	{
 		if(func == null)
@@ -646,5 +650,6 @@ public partial class DelegateFactory
 			return d;
 		}
     }
+#endif
 
 }

@@ -45,6 +45,8 @@ public class GameRoot : MonoBehaviour
     private void StartLua()
     {
         luaState = new LuaState();
+        LuaBinder.Bind(luaState);
+        DelegateFactory.Init();
         luaState.AddSearchPath(LuaPath);
         luaState.Start();
         luaState.Require("main");

@@ -32,92 +32,137 @@ public static partial class LuaBinder
         // here only the root is open. To expose another type at global scope, add its Register
         // call in this run, before the UnityEngine module opens. Placed after that BeginModule,
         // the same call would nest the type under UnityEngine.
+#if LUA_UNBOUND_TYPES
         LuaConsoleWrap.Register(L);
+#endif
         LuaInterface_DebuggerWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         ProjectileWrap.Register(L);
         ProjectileSingleWrap.Register(L);
         DropdownExWrap.Register(L);
         UtilU3dWrap.Register(L);
         MoveableObjectWrap.Register(L);
+#endif
         LockRotationWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         CameraFollowWrap.Register(L);
+#endif
         GuideMaskWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         ClickManagerWrap.Register(L);
+#endif
         ClickableObjectWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         ActorControllerWrap.Register(L);
         ActorBlinkerWrap.Register(L);
         ActorAttachmentWrap.Register(L);
         AttachObjectWrap.Register(L);
+#endif
         FollowTargetWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         CGControllerWrap.Register(L);
         CameraFollow2Wrap.Register(L);
+#endif
         FazhenWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         MipmapControlWrap.Register(L);
         LimitSceneEffectsWrap.Register(L);
         UIJoystickWrap.Register(L);
+#endif
         FPSSamplerWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         ActorFadeoutWrap.Register(L);
+#endif
         ActorAttachEffectWrap.Register(L);
         UIPrefabLoaderWrap.Register(L);
         UIPrefabLoaderAsyncWrap.Register(L);
         GameLayersWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         QualityBudgetWrap.Register(L);
         CameraShakeWrap.Register(L);
         ZipUtilsWrap.Register(L);
+#endif
         QingGongStateWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         ActorQingGongObjectWrap.Register(L);
+#endif
         RoleTypeWrap.Register(L);
         DynamicBoneWrap.Register(L);
         DynamicBoneColliderWrap.Register(L);
         // These Nirvana_ prefixed wrappers run while only the root module is open, not inside the
         // Nirvana module opened further down. The table each of them writes into is decided by its
         // own Register code, relative to the open module, which here is the root.
+#if LUA_UNBOUND_TYPES
         Nirvana_NirvanaRendererWrap.Register(L);
+#endif
         Nirvana_AssetIDWrap.Register(L);
         Nirvana_I18NWrap.Register(L);
         Nirvana_SchedulerWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_UINameTableWrap.Register(L);
         Nirvana_UIEventTableWrap.Register(L);
+#endif
         Nirvana_SignalHandleWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_UIVariableTableWrap.Register(L);
+#endif
         Nirvana_UIVariableWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_AccordionElementWrap.Register(L);
         Nirvana_UI3DDisplayWrap.Register(L);
         Nirvana_UIFollowTargetWrap.Register(L);
+#endif
         Nirvana_AssetBundleFileInfoWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_EventTriggerListenerWrap.Register(L);
         Nirvana_UIGrayscaleWrap.Register(L);
         Nirvana_MinimapCameraWrap.Register(L);
         Nirvana_SortingOrderOverriderWrap.Register(L);
         Nirvana_RichTextGroupWrap.Register(L);
+#endif
         Nirvana_RichTextGroup2Wrap.Register(L);
         NodePrefabListWrap.Register(L);
         NodePrefabElementWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         FontTextureReBuildWrap.Register(L);
+#endif
         SceneOptimizeMgrWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         OverrideOrderGroupMgrWrap.Register(L);
+#endif
         TrailRendererControllerWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         LuaUInt64Wrap.Register(L);
         Nirvana_CircleRawImageWrap.Register(L);
         Nirvana_TexturePoolWrap.Register(L);
         Nirvana_InstantiateQueueWrap.Register(L);
+#endif
         Nirvana_EffectControlWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_DeviceToolWrap.Register(L);
+#endif
         Nirvana_NetWorkStateWrap.Register(L);
         Nirvana_WebViewWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_AudioRecorderWrap.Register(L);
         Nirvana_AudioGVoiceWrap.Register(L);
         Nirvana_AudioPlayerWrap.Register(L);
         Nirvana_ImagePickerWrap.Register(L);
+#endif
         Nirvana_NetClientWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_PageViewWrap.Register(L);
         Nirvana_QualityConfigWrap.Register(L);
         Nirvana_QualityControlActiveWrap.Register(L);
         Nirvana_ChannelAgentWrap.Register(L);
+#endif
         Nirvana_ChannelUserInfoWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_DialogManagerWrap.Register(L);
+#endif
         Nirvana_LocalNotificationWrap.Register(L);
         Nirvana_LocalNotification_CalendarUnitWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_UIVariableBindSliderWrap.Register(L);
         Nirvana_SimpleShadowWrap.Register(L);
         Nirvana_FlowLayoutGroupWrap.Register(L);
@@ -128,24 +173,33 @@ public static partial class LuaBinder
         Nirvana_AudioSingleControllerWrap.Register(L);
         Nirvana_AudioSequenceControllerWrap.Register(L);
         Nirvana_UIImageMirrorWrap.Register(L);
+#endif
         Nirvana_ClipboardToolWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_ImageToolWrap.Register(L);
         PostEffectsWrap.Register(L);
+#endif
         MD5Wrap.Register(L);
         MD52Wrap.Register(L);
         StringUtilWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UIDragWrap.Register(L);
         CurveMoveWrap.Register(L);
         ListViewDelegateWrap.Register(L);
+#endif
         ListViewCellWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         ListViewPageScrollWrap.Register(L);
         ListViewPageScroll2Wrap.Register(L);
         ListViewSimpleDelegateWrap.Register(L);
         PageViewSimpleDelegateWrap.Register(L);
+#endif
         LoopScrollViewWrap.Register(L);
         ListenTriggerWrap.Register(L);
         GameRootWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         GridFindWayWrap.Register(L);
+#endif
         // The two EasyTouch wrappers also run at root level. The HedgehogTeam module opened
         // further down only receives the finger type and the handler delegate factories.
         HedgehogTeam_EasyTouch_EasyTouchWrap.Register(L);
@@ -155,47 +209,71 @@ public static partial class LuaBinder
         OcclusionObjectWrap.Register(L);
         RuntimeAssetHelperWrap.Register(L);
         DownloadHandlerBundleWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         EditorResourceMgrWrap.Register(L);
         CharacterGhostWrap.Register(L);
         Nirvana_StreamingAssetsWrap.Register(L);
         UIEffectWrap.Register(L);
         UiParticles_UiParticlesWrap.Register(L);
         EffectOrderGroupWrap.Register(L);
+#endif
         ActorRenderWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UIOverrideOrderWrap.Register(L);
         UI3DModelWrap.Register(L);
+#endif
         MeshSpriteWrap.Register(L);
         BackgroundDomeWrap.Register(L);
         EmojiTextWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UIGreyWrap.Register(L);
         EncryptMgrWrap.Register(L);
         RuntimeGUIMgrWrap.Register(L);
+#endif
         YYAndroidHardwareTrackManagerWrap.Register(L);
         ShadowProjectorWrap.Register(L);
         CameraSnapshotWrap.Register(L);
         UI3DShadowWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         RuntimeAssetHelper_WriteHandleWrap.Register(L);
+#endif
         UnityEngine_AnimatorCullingModeWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         SafeAreaAdpaterWrap.Register(L);
+#endif
         FloatTweenWrap.Register(L);
         DownloadBufferMgrWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Game_AttachSkinWrap.Register(L);
+#endif
         Game_AttachSkinObjectWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         CameraCullingDistanceWrap.Register(L);
+#endif
         ShowFPSWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         GaussianBlurWrap.Register(L);
+#endif
         ChangeSkinWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         SkinActorRenderWrap.Register(L);
+#endif
         MaterialMgrWrap.Register(L);
         YYGrassWrap.Register(L);
         YYCelestialObjectWrap.Register(L);
         HightFogEffectWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         CameraFadeInAndOutWrap.Register(L);
+#endif
         AttachTransformWrap.Register(L);
         UIAttachNameWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UIFollowTargetWrap.Register(L);
+#endif
         YYWaveEffectWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UIFollowDistanceWrap.Register(L);
+#endif
         ChannelAgentPCMgrWrap.Register(L);
         ChannelUserInfoPCWrap.Register(L);
         ChannelAgentEventPCWrap.Register(L);
@@ -223,20 +301,28 @@ public static partial class LuaBinder
         UnityEngine_RuntimePlatformWrap.Register(L);
         UnityEngine_RectTransformUtilityWrap.Register(L);
         UnityEngine_ScriptableObjectWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UnityEngine_ShaderVariantCollectionWrap.Register(L);
+#endif
         UnityEngine_DebugWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UnityEngine_PrimitiveTypeWrap.Register(L);
+#endif
         UnityEngine_PlayerPrefsWrap.Register(L);
         UnityEngine_SystemInfoWrap.Register(L);
         UnityEngine_StaticBatchingUtilityWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UnityEngine_TextMeshWrap.Register(L);
+#endif
         UnityEngine_AssetBundleCreateRequestWrap.Register(L);
         UnityEngine_AssetBundleRequestWrap.Register(L);
         UnityEngine_AssetBundleWrap.Register(L);
         UnityEngine_RectOffsetWrap.Register(L);
         UnityEngine_SpriteWrap.Register(L);
         UnityEngine_LODGroupWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UnityEngine_SpriteRendererWrap.Register(L);
+#endif
         UnityEngine_ReflectionProbeWrap.Register(L);
         UnityEngine_ComponentWrap.Register(L);
         UnityEngine_TransformWrap.Register(L);
@@ -268,7 +354,9 @@ public static partial class LuaBinder
         UnityEngine_ParticleSystemWrap.Register(L);
         UnityEngine_AsyncOperationWrap.Register(L);
         UnityEngine_LightTypeWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UnityEngine_SleepTimeoutWrap.Register(L);
+#endif
         UnityEngine_AnimatorWrap.Register(L);
         UnityEngine_RuntimeAnimatorControllerWrap.Register(L);
         UnityEngine_InputWrap.Register(L);
@@ -279,7 +367,9 @@ public static partial class LuaBinder
         UnityEngine_QueueModeWrap.Register(L);
         UnityEngine_PlayModeWrap.Register(L);
         UnityEngine_WrapModeWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UnityEngine_QualitySettingsWrap.Register(L);
+#endif
         UnityEngine_RenderSettingsWrap.Register(L);
         UnityEngine_ResourcesWrap.Register(L);
         // A module named after a class registered above holds that class's nested types. Edge is
@@ -292,7 +382,9 @@ public static partial class LuaBinder
         // name is the delegate type's simple name, so
         // UnityEngine.RectTransform.ReapplyDrivenProperties is the entry point scripts use for
         // that delegate type.
+#if LUA_UNBOUND_TYPES
         L.RegFunction("ReapplyDrivenProperties", UnityEngine_RectTransform_ReapplyDrivenProperties);
+#endif
         L.EndModule();
         // UI stays open until every nested class module under it, from Selectable through Slider,
         // has been closed. That is why their event types appear as
@@ -466,6 +558,7 @@ public static partial class LuaBinder
         // under the root rather than UnityEngine.Nirvana.
         L.EndModule();
         L.BeginModule("Nirvana");
+#if LUA_UNBOUND_TYPES
         Nirvana_CircleImageWrap.Register(L);
         Nirvana_ListViewWrap.Register(L);
         Nirvana_CameraEnvLightingWrap.Register(L);
@@ -475,14 +568,19 @@ public static partial class LuaBinder
         Nirvana_Singleton_Nirvana_TexturePoolWrap.Register(L);
         Nirvana_UIVariableBindWrap.Register(L);
         Nirvana_Singleton_RuntimeGUIMgrWrap.Register(L);
+#endif
         Nirvana_Singleton_MaterialMgrWrap.Register(L);
         // SignalDelegate is registered straight into the Nirvana module, not inside a class
         // module, so scripts reach it as Nirvana.SignalDelegate.
+#if LUA_UNBOUND_TYPES
         L.RegFunction("SignalDelegate", Nirvana_SignalDelegate);
+#endif
         L.BeginModule("EventTriggerListener");
+#if LUA_UNBOUND_TYPES
         L.RegFunction("PointerEventDelegate", Nirvana_EventTriggerListener_PointerEventDelegate);
         L.RegFunction("BaseEventDelegate", Nirvana_EventTriggerListener_BaseEventDelegate);
         L.RegFunction("AxisEventDelegate", Nirvana_EventTriggerListener_AxisEventDelegate);
+#endif
         L.EndModule();
         // The NetClient module holds the four connection-lifecycle delegate entries: disconnect,
         // receive, connect and send. Scripts reach them as Nirvana.NetClient.ConnectDelegate and
@@ -494,16 +592,20 @@ public static partial class LuaBinder
         L.RegFunction("SendDelegate", Nirvana_NetClient_SendDelegate);
         L.EndModule();
         L.BeginModule("ListView");
+#if LUA_UNBOUND_TYPES
         L.RegFunction("GetCellDelegate", Nirvana_ListView_GetCellDelegate);
         L.RegFunction("CellCountDelegate", Nirvana_ListView_CellCountDelegate);
         L.RegFunction("GetCellSizeDelegate", Nirvana_ListView_GetCellSizeDelegate);
         L.RegFunction("RecycleCellDelegate", Nirvana_ListView_RecycleCellDelegate);
+#endif
         L.EndModule();
         // Closes Nirvana, which returns to the root for UIJoystick and the library namespaces that
         // follow.
         L.EndModule();
         L.BeginModule("UIJoystick");
+#if LUA_UNBOUND_TYPES
         UIJoystick_JoystickModeWrap.Register(L);
+#endif
         L.EndModule();
         // The module path repeats the name EnhancedScroller. The delegate entries registered first
         // sit at EnhancedUI.EnhancedScroller, while the inner BeginModule("EnhancedScroller") puts
@@ -653,7 +755,9 @@ public static partial class LuaBinder
         Spine_AnimationStateWrap.Register(L);
         Spine_TrackEntryWrap.Register(L);
         L.BeginModule("Unity");
+#if LUA_UNBOUND_TYPES
         Spine_Unity_SkeletonGraphicWrap.Register(L);
+#endif
         L.RegFunction("UpdateBonesDelegate", Spine_Unity_UpdateBonesDelegate);
         L.RegFunction("MeshGeneratorDelegate", Spine_Unity_MeshGeneratorDelegate);
         L.EndModule();
@@ -672,9 +776,11 @@ public static partial class LuaBinder
         DG_Tweening_SequenceWrap.Register(L);
         DG_Tweening_TweenerWrap.Register(L);
         DG_Tweening_LoopTypeWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         DG_Tweening_PathModeWrap.Register(L);
         DG_Tweening_PathTypeWrap.Register(L);
         DG_Tweening_RotateModeWrap.Register(L);
+#endif
         DG_Tweening_EaseWrap.Register(L);
         L.RegFunction("TweenCallback", DG_Tweening_TweenCallback);
         L.RegFunction("EaseFunction", DG_Tweening_EaseFunction);
@@ -684,7 +790,9 @@ public static partial class LuaBinder
         // Rect and RectOffset. A DOTween tween of one type takes the getter and setter with the
         // same suffix, so the pairs should be added or removed together.
         L.BeginModule("Core");
+#if LUA_UNBOUND_TYPES
         DG_Tweening_Core_TweenerCore_float_float_DG_Tweening_Plugins_Options_FloatOptionsWrap.Register(L);
+#endif
         L.RegFunction("DOGetter_float", DG_Tweening_Core_DOGetter_float);
         L.RegFunction("DOSetter_float", DG_Tweening_Core_DOSetter_float);
         L.RegFunction("DOGetter_double", DG_Tweening_Core_DOGetter_double);
@@ -719,21 +827,27 @@ public static partial class LuaBinder
         // Game and YYPostProcessing are plain namespace modules at root level, holding class
         // wrappers only and no nested class modules.
         L.BeginModule("Game");
+#if LUA_UNBOUND_TYPES
         Game_LoadRawImageWrap.Register(L);
+#endif
         Game_GameObjectAttachWrap.Register(L);
         L.EndModule();
         L.BeginModule("YYPostProcessing");
+#if LUA_UNBOUND_TYPES
         YYPostProcessing_WGPostProcessVolumeWrap.Register(L);
         YYPostProcessing_YYDepthOfFieldWrap.Register(L);
         YYPostProcessing_YYPostProcessProfileWrap.Register(L);
         YYPostProcessing_YYWaveWrap.Register(L);
+#endif
         YYPostProcessing_WGBloomWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         YYPostProcessing_YYColorGradingWrap.Register(L);
         YYPostProcessing_YYFloatParameterWrap.Register(L);
         YYPostProcessing_WGPostProcessLayerWrap.Register(L);
         YYPostProcessing_YYPostProcessEffectSettingsWrap.Register(L);
         YYPostProcessing_YYParameterOverride_floatWrap.Register(L);
         YYPostProcessing_YYParameterOverrideWrap.Register(L);
+#endif
         L.EndModule();
         // The browser class sits at ZenFulcrum.EmbeddedBrowser, and its JSCallback delegate sits
         // in a Browser class module one level deeper. The three EndModule calls return to the
@@ -750,34 +864,46 @@ public static partial class LuaBinder
         // registered in the first block and holds only that class's nested delegate types, for
         // example ClickManager.ClickGroundDelegate.
         L.BeginModule("NetClientExtensions");
+#if LUA_UNBOUND_TYPES
         L.RegFunction("ReceiveMessageDelegate", NetClientExtensions_ReceiveMessageDelegate);
+#endif
         L.EndModule();
         L.BeginModule("ClickManager");
+#if LUA_UNBOUND_TYPES
         L.RegFunction("ClickGroundDelegate", ClickManager_ClickGroundDelegate);
+#endif
         L.EndModule();
         L.BeginModule("UIDrag");
+#if LUA_UNBOUND_TYPES
         L.RegFunction("DropCallBackAction", UIDrag_DropCallBackAction);
+#endif
         L.EndModule();
         L.BeginModule("ListViewDelegate");
         // NumberOfCellsDelegate is registered in the ListViewDelegate, ListViewSimpleDelegate and
         // PageViewSimpleDelegate modules. Each is a key in a different table, so they do not
         // clash. Registered into one shared module, they would compete for a single key.
+#if LUA_UNBOUND_TYPES
         L.RegFunction("NumberOfCellsDelegate", ListViewDelegate_NumberOfCellsDelegate);
         L.RegFunction("CellViewSizeDelegate", ListViewDelegate_CellViewSizeDelegate);
         L.RegFunction("CellViewDelegate", ListViewDelegate_CellViewDelegate);
+#endif
         L.EndModule();
         L.BeginModule("ListViewCell");
         L.RegFunction("RefreshCell", ListViewCell_RefreshCell);
         L.EndModule();
         L.BeginModule("ListViewSimpleDelegate");
+#if LUA_UNBOUND_TYPES
         L.RegFunction("NumberOfCellsDelegate", ListViewSimpleDelegate_NumberOfCellsDelegate);
         L.RegFunction("CellSizeDelegate", ListViewSimpleDelegate_CellSizeDelegate);
         L.RegFunction("CellRefreshDelegate", ListViewSimpleDelegate_CellRefreshDelegate);
+#endif
         L.EndModule();
         L.BeginModule("PageViewSimpleDelegate");
+#if LUA_UNBOUND_TYPES
         L.RegFunction("NumberOfCellsDelegate", PageViewSimpleDelegate_NumberOfCellsDelegate);
         L.RegFunction("CellRefreshDelegate", PageViewSimpleDelegate_CellRefreshDelegate);
         L.RegFunction("CellRecycleDelegate", PageViewSimpleDelegate_CellRecycleDelegate);
+#endif
         L.EndModule();
         L.BeginModule("ListenTrigger");
         L.RegFunction("TriggerEnterDelegate", ListenTrigger_TriggerEnterDelegate);

@@ -867,6 +867,7 @@ public static partial class LuaBinder
 		}
 	}
 	
+#if LUA_UNBOUND_TYPES
 	/// <summary>
 	/// Builds a NetClientExtensions.ReceiveMessageDelegate. When this constructor returns, the Lua
 	/// function has only been wrapped; it runs later, whenever the C# side invokes the delegate.
@@ -1035,5 +1036,6 @@ public static partial class LuaBinder
 			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
+#endif
 	
 }

@@ -1,4 +1,5 @@
 public static partial class LuaBinder {
+#if LUA_UNBOUND_TYPES
     /// <summary>
     /// The delegate factories down to ChannelHelper_WNDENUMPROC share one scheme: Lua passes a
     /// function and an optional table, and gets back a C# delegate of the named type that forwards
@@ -41,6 +42,7 @@ public static partial class LuaBinder {
             return LuaInterface.LuaDLL.toluaL_exception(L, e);
         }
     }
+#endif
 
     /// <summary>
     /// This factory produces ListViewCell.RefreshCell delegates and uses the same argument rules as
@@ -73,6 +75,7 @@ public static partial class LuaBinder {
         }
     }
 
+#if LUA_UNBOUND_TYPES
     /// <summary>
     /// This factory builds ListViewSimpleDelegate.NumberOfCellsDelegate delegates and is one of the
     /// three factories for the ListViewSimpleDelegate types.
@@ -257,6 +260,7 @@ public static partial class LuaBinder {
             return LuaInterface.LuaDLL.toluaL_exception(L, e);
         }
     }
+#endif
 
     /// <summary>
     /// This factory builds ListenTrigger.TriggerEnterDelegate delegates from a Lua function and an

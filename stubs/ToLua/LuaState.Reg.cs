@@ -7,6 +7,8 @@ namespace LuaInterface
     public partial class LuaState
     {
         const int REG = LuaDLL.LUA_REGISTRYINDEX;
+        // The open module or class, innermost last: RegFunction and RegConstant land in it (a module takes Bind's delegate constructors).
+        readonly Stack<int> scopes = new Stack<int>();
 
         public static LuaState Get(IntPtr ptr)
         {
@@ -33,6 +35,7 @@ namespace LuaInterface
                 LuaDLL.lua_pushvalue(L, LuaDLL.LUA_GLOBALSINDEX);
                 modules.Push(LuaDLL.luaL_ref(L, REG));
                 moduleNames.Push(null);
+                scopes.Push(modules.Peek());
                 return;
             }
             string parent = moduleNames.Count > 0 ? moduleNames.Peek() : null;
@@ -44,10 +47,12 @@ namespace LuaInterface
             LuaDLL.lua_call(L, 3, 1);
             modules.Push(LuaDLL.luaL_ref(L, REG));
             moduleNames.Push(full);
+            scopes.Push(modules.Peek());
         }
 
         public void EndModule()
         {
+            scopes.Pop();
             LuaDLL.luaL_unref(L, REG, modules.Pop());
             moduleNames.Pop();
         }
@@ -91,6 +96,7 @@ namespace LuaInterface
             LuaDLL.lua_pushboolean(L, isClass);
             LuaDLL.lua_call(L, 5, 1);
             classes.Push(LuaDLL.luaL_ref(L, REG));
+            scopes.Push(classes.Peek());
         }
 
         public void BeginClass(Type t, Type baseType, string name = null)
@@ -102,7 +108,7 @@ namespace LuaInterface
             pushRefs.Clear();
         }
 
-        public void EndClass() { LuaDLL.luaL_unref(L, REG, classes.Pop()); }
+        public void EndClass() { scopes.Pop(); LuaDLL.luaL_unref(L, REG, classes.Pop()); }
 
         public void BeginEnum(Type t)
         {
@@ -119,7 +125,7 @@ namespace LuaInterface
 
         public void RegFunction(string name, LuaCSFunction func)
         {
-            PushTop(classes);
+            PushTop(scopes);
             LuaDLL.lua_pushstring(L, name);
             LuaDLL.tolua_pushcfunction(L, func);
             LuaDLL.lua_rawset(L, -3);
@@ -146,7 +152,7 @@ namespace LuaInterface
 
         public void RegConstant(string name, double d)
         {
-            PushTop(classes);
+            PushTop(scopes);
             LuaDLL.lua_pushstring(L, name);
             LuaDLL.lua_pushnumber(L, d);
             LuaDLL.lua_rawset(L, -3);
@@ -158,6 +164,7 @@ namespace LuaInterface
             LuaDLL.lua_getglobal(L, "package");
             LuaDLL.lua_getfield(L, -1, "preload");
             classes.Push(LuaDLL.luaL_ref(L, REG));
+            scopes.Push(classes.Peek());
             LuaDLL.lua_pop(L, 1);
         }
 

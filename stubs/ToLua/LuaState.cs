@@ -144,6 +144,7 @@ reg.tolua_traceback = function(msg) return debug.traceback(tostring(msg), 2) end
             LuaDLL.lua_newtable(L);
             modules.Push(LuaDLL.luaL_ref(L, LuaDLL.LUA_REGISTRYINDEX));
             moduleNames.Push(null);
+            scopes.Push(modules.Peek());
             BeginClass(typeof(object), null, "object");
             EndClass();
             objectMeta = metaRefs[typeof(object)];

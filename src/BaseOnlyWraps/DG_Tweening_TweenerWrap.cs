@@ -1,0 +1,12 @@
+// Generated (issue 15): registers DG.Tweening.Tweener under its base for LuaBinder and binds nothing more; the generator's member lists are not in the first commit.
+using System;
+using LuaInterface;
+
+public class DG_Tweening_TweenerWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(global::DG.Tweening.Tweener), typeof(global::DG.Tweening.Tween));
+		L.EndClass();
+	}
+}

@@ -1,0 +1,12 @@
+// Generated (issue 15): registers UnityEngine.Events.UnityEvent`1[[System.Single, System.Private.CoreLib, Version=10.0.0.0, Culture=neutral, PublicKeyToken=7cec85d7bea7798e]] under its base for LuaBinder and binds nothing more; the generator's member lists are not in the first commit.
+using System;
+using LuaInterface;
+
+public class UnityEngine_Events_UnityEvent_floatWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(global::UnityEngine.Events.UnityEvent<float>), typeof(global::UnityEngine.Events.UnityEventBase), "UnityEvent_float");
+		L.EndClass();
+	}
+}

@@ -1,0 +1,12 @@
+// Generated (issue 15): registers UnityEngine.PlayMode under its base for LuaBinder and binds nothing more; the generator's member lists are not in the first commit.
+using System;
+using LuaInterface;
+
+public class UnityEngine_PlayModeWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginEnum(typeof(global::UnityEngine.PlayMode));
+		L.EndEnum();
+	}
+}
