@@ -28,7 +28,9 @@ public partial class DelegateFactory {
 		dict.Add (typeof(DG.Tweening.TweenCallback), new DelegateFactory.DelegateCreate(factory.DG_Tweening_TweenCallback));
 		dict.Add (typeof(NetClientExtensions.ReceiveMessageDelegate), new DelegateFactory.DelegateCreate(factory.NetClientExtensions_ReceiveMessageDelegate));
 		dict.Add (typeof(DG.Tweening.EaseFunction), new DelegateFactory.DelegateCreate(factory.DG_Tweening_EaseFunction));
+#if LUA_UNBOUND_TYPES
 		dict.Add (typeof(UnityEngine.RectTransform.ReapplyDrivenProperties), new DelegateFactory.DelegateCreate(factory.UnityEngine_RectTransform_ReapplyDrivenProperties));
+#endif
 		dict.Add (typeof(UnityEngine.Canvas.WillRenderCanvases), new DelegateFactory.DelegateCreate(factory.UnityEngine_Canvas_WillRenderCanvases));
 		dict.Add (typeof(UnityEngine.Events.UnityAction<System.Boolean>), new DelegateFactory.DelegateCreate(factory.UnityEngine_Events_UnityAction_bool));
 		dict.Add (typeof(UnityEngine.Events.UnityAction<UnityEngine.Vector2>), new DelegateFactory.DelegateCreate(factory.UnityEngine_Events_UnityAction_UnityEngine_Vector2));
@@ -43,12 +45,16 @@ public partial class DelegateFactory {
 		dict.Add (typeof(System.Action<UnityEngine.AsyncOperation>), new DelegateFactory.DelegateCreate(factory.System_Action_UnityEngine_AsyncOperation));
 		dict.Add (typeof(System.Action<UnityEngine.Texture2D>), new DelegateFactory.DelegateCreate(factory.System_Action_UnityEngine_Texture2D));
 		dict.Add (typeof(System.Action<QingGongState>), new DelegateFactory.DelegateCreate(factory.System_Action_QingGongState));
+#if LUA_UNBOUND_TYPES
 		dict.Add (typeof(ClickManager.ClickGroundDelegate), new DelegateFactory.DelegateCreate(factory.ClickManager_ClickGroundDelegate));
+#endif
 		dict.Add (typeof(System.Action<System.Single,System.Single>), new DelegateFactory.DelegateCreate(factory.System_Action_float_float));
 		dict.Add (typeof(System.Action<System.Boolean,System.Int32>), new DelegateFactory.DelegateCreate(factory.System_Action_bool_int));
 		dict.Add (typeof(System.Action<UnityEngine.GameObject>), new DelegateFactory.DelegateCreate(factory.System_Action_UnityEngine_GameObject));
 		dict.Add (typeof(System.Action<UnityEngine.Camera,UnityEngine.Vector3,UnityEngine.Quaternion>), new DelegateFactory.DelegateCreate(factory.System_Action_UnityEngine_Camera_UnityEngine_Vector3_UnityEngine_Quaternion));
+#if LUA_UNBOUND_TYPES
 		dict.Add (typeof(Nirvana.SignalDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_SignalDelegate));
+#endif
 		dict.Add (typeof(Nirvana.EventTriggerListener.PointerEventDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_EventTriggerListener_PointerEventDelegate));
 		dict.Add (typeof(Nirvana.EventTriggerListener.BaseEventDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_EventTriggerListener_BaseEventDelegate));
 		dict.Add (typeof(Nirvana.EventTriggerListener.AxisEventDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_EventTriggerListener_AxisEventDelegate));
@@ -61,10 +67,12 @@ public partial class DelegateFactory {
 		dict.Add (typeof(Nirvana.NetClient.ReceiveDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_NetClient_ReceiveDelegate));
 		dict.Add (typeof(Nirvana.NetClient.ConnectDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_NetClient_ConnectDelegate));
 		dict.Add (typeof(Nirvana.NetClient.SendDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_NetClient_SendDelegate));
+#if LUA_UNBOUND_TYPES
 		dict.Add (typeof(Nirvana.ListView.GetCellDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_ListView_GetCellDelegate));
 		dict.Add (typeof(Nirvana.ListView.CellCountDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_ListView_CellCountDelegate));
 		dict.Add (typeof(Nirvana.ListView.GetCellSizeDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_ListView_GetCellSizeDelegate));
 		dict.Add (typeof(Nirvana.ListView.RecycleCellDelegate), new DelegateFactory.DelegateCreate(factory.Nirvana_ListView_RecycleCellDelegate));
+#endif
 		dict.Add (typeof(UIDrag.DropCallBackAction), new DelegateFactory.DelegateCreate(factory.UIDrag_DropCallBackAction));
 		dict.Add (typeof(ListViewDelegate.NumberOfCellsDelegate), new DelegateFactory.DelegateCreate(factory.ListViewDelegate_NumberOfCellsDelegate));
 		dict.Add (typeof(ListViewDelegate.CellViewSizeDelegate), new DelegateFactory.DelegateCreate(factory.ListViewDelegate_CellViewSizeDelegate));
@@ -189,7 +197,9 @@ public partial class DelegateFactory {
 		LuaInterface.DelegateTraits<DG.Tweening.TweenCallback>.Init(dict[typeof(DG.Tweening.TweenCallback)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<NetClientExtensions.ReceiveMessageDelegate>.Init(dict[typeof(NetClientExtensions.ReceiveMessageDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<DG.Tweening.EaseFunction>.Init(dict[typeof(DG.Tweening.EaseFunction)] as DelegateFactory.DelegateCreate);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.DelegateTraits<UnityEngine.RectTransform.ReapplyDrivenProperties>.Init(dict[typeof(UnityEngine.RectTransform.ReapplyDrivenProperties)] as DelegateFactory.DelegateCreate);
+#endif
 		LuaInterface.DelegateTraits<UnityEngine.Canvas.WillRenderCanvases>.Init(dict[typeof(UnityEngine.Canvas.WillRenderCanvases)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<UnityEngine.Events.UnityAction<System.Boolean>>.Init(dict[typeof(UnityEngine.Events.UnityAction<System.Boolean>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<UnityEngine.Events.UnityAction<UnityEngine.Vector2>>.Init(dict[typeof(UnityEngine.Events.UnityAction<UnityEngine.Vector2>)] as DelegateFactory.DelegateCreate);
@@ -204,12 +214,16 @@ public partial class DelegateFactory {
 		LuaInterface.DelegateTraits<System.Action<UnityEngine.AsyncOperation>>.Init(dict[typeof(System.Action<UnityEngine.AsyncOperation>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<System.Action<UnityEngine.Texture2D>>.Init(dict[typeof(System.Action<UnityEngine.Texture2D>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<System.Action<QingGongState>>.Init(dict[typeof(System.Action<QingGongState>)] as DelegateFactory.DelegateCreate);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.DelegateTraits<ClickManager.ClickGroundDelegate>.Init(dict[typeof(ClickManager.ClickGroundDelegate)] as DelegateFactory.DelegateCreate);
+#endif
 		LuaInterface.DelegateTraits<System.Action<System.Single,System.Single>>.Init(dict[typeof(System.Action<System.Single,System.Single>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<System.Action<System.Boolean,System.Int32>>.Init(dict[typeof(System.Action<System.Boolean,System.Int32>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<System.Action<UnityEngine.GameObject>>.Init(dict[typeof(System.Action<UnityEngine.GameObject>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<System.Action<UnityEngine.Camera,UnityEngine.Vector3,UnityEngine.Quaternion>>.Init(dict[typeof(System.Action<UnityEngine.Camera,UnityEngine.Vector3,UnityEngine.Quaternion>)] as DelegateFactory.DelegateCreate);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.DelegateTraits<Nirvana.SignalDelegate>.Init(dict[typeof(Nirvana.SignalDelegate)] as DelegateFactory.DelegateCreate);
+#endif
 		LuaInterface.DelegateTraits<Nirvana.EventTriggerListener.PointerEventDelegate>.Init(dict[typeof(Nirvana.EventTriggerListener.PointerEventDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<Nirvana.EventTriggerListener.BaseEventDelegate>.Init(dict[typeof(Nirvana.EventTriggerListener.BaseEventDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<Nirvana.EventTriggerListener.AxisEventDelegate>.Init(dict[typeof(Nirvana.EventTriggerListener.AxisEventDelegate)] as DelegateFactory.DelegateCreate);
@@ -222,10 +236,12 @@ public partial class DelegateFactory {
 		LuaInterface.DelegateTraits<Nirvana.NetClient.ReceiveDelegate>.Init(dict[typeof(Nirvana.NetClient.ReceiveDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<Nirvana.NetClient.ConnectDelegate>.Init(dict[typeof(Nirvana.NetClient.ConnectDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<Nirvana.NetClient.SendDelegate>.Init(dict[typeof(Nirvana.NetClient.SendDelegate)] as DelegateFactory.DelegateCreate);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.DelegateTraits<Nirvana.ListView.GetCellDelegate>.Init(dict[typeof(Nirvana.ListView.GetCellDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<Nirvana.ListView.CellCountDelegate>.Init(dict[typeof(Nirvana.ListView.CellCountDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<Nirvana.ListView.GetCellSizeDelegate>.Init(dict[typeof(Nirvana.ListView.GetCellSizeDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<Nirvana.ListView.RecycleCellDelegate>.Init(dict[typeof(Nirvana.ListView.RecycleCellDelegate)] as DelegateFactory.DelegateCreate);
+#endif
 		LuaInterface.DelegateTraits<UIDrag.DropCallBackAction>.Init(dict[typeof(UIDrag.DropCallBackAction)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<ListViewDelegate.NumberOfCellsDelegate>.Init(dict[typeof(ListViewDelegate.NumberOfCellsDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<ListViewDelegate.CellViewSizeDelegate>.Init(dict[typeof(ListViewDelegate.CellViewSizeDelegate)] as DelegateFactory.DelegateCreate);
@@ -350,7 +366,9 @@ public partial class DelegateFactory {
 		LuaInterface.TypeTraits<DG.Tweening.TweenCallback>.Init(factory.Check_DG_Tweening_TweenCallback);
 		LuaInterface.TypeTraits<NetClientExtensions.ReceiveMessageDelegate>.Init(factory.Check_NetClientExtensions_ReceiveMessageDelegate);
 		LuaInterface.TypeTraits<DG.Tweening.EaseFunction>.Init(factory.Check_DG_Tweening_EaseFunction);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.TypeTraits<UnityEngine.RectTransform.ReapplyDrivenProperties>.Init(factory.Check_UnityEngine_RectTransform_ReapplyDrivenProperties);
+#endif
 		LuaInterface.TypeTraits<UnityEngine.Canvas.WillRenderCanvases>.Init(factory.Check_UnityEngine_Canvas_WillRenderCanvases);
 		LuaInterface.TypeTraits<UnityEngine.Events.UnityAction<System.Boolean>>.Init(factory.Check_UnityEngine_Events_UnityAction_bool);
 		LuaInterface.TypeTraits<UnityEngine.Events.UnityAction<UnityEngine.Vector2>>.Init(factory.Check_UnityEngine_Events_UnityAction_UnityEngine_Vector2);
@@ -365,12 +383,16 @@ public partial class DelegateFactory {
 		LuaInterface.TypeTraits<System.Action<UnityEngine.AsyncOperation>>.Init(factory.Check_System_Action_UnityEngine_AsyncOperation);
 		LuaInterface.TypeTraits<System.Action<UnityEngine.Texture2D>>.Init(factory.Check_System_Action_UnityEngine_Texture2D);
 		LuaInterface.TypeTraits<System.Action<QingGongState>>.Init(factory.Check_System_Action_QingGongState);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.TypeTraits<ClickManager.ClickGroundDelegate>.Init(factory.Check_ClickManager_ClickGroundDelegate);
+#endif
 		LuaInterface.TypeTraits<System.Action<System.Single,System.Single>>.Init(factory.Check_System_Action_float_float);
 		LuaInterface.TypeTraits<System.Action<System.Boolean,System.Int32>>.Init(factory.Check_System_Action_bool_int);
 		LuaInterface.TypeTraits<System.Action<UnityEngine.GameObject>>.Init(factory.Check_System_Action_UnityEngine_GameObject);
 		LuaInterface.TypeTraits<System.Action<UnityEngine.Camera,UnityEngine.Vector3,UnityEngine.Quaternion>>.Init(factory.Check_System_Action_UnityEngine_Camera_UnityEngine_Vector3_UnityEngine_Quaternion);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.TypeTraits<Nirvana.SignalDelegate>.Init(factory.Check_Nirvana_SignalDelegate);
+#endif
 		LuaInterface.TypeTraits<Nirvana.EventTriggerListener.PointerEventDelegate>.Init(factory.Check_Nirvana_EventTriggerListener_PointerEventDelegate);
 		LuaInterface.TypeTraits<Nirvana.EventTriggerListener.BaseEventDelegate>.Init(factory.Check_Nirvana_EventTriggerListener_BaseEventDelegate);
 		LuaInterface.TypeTraits<Nirvana.EventTriggerListener.AxisEventDelegate>.Init(factory.Check_Nirvana_EventTriggerListener_AxisEventDelegate);
@@ -383,10 +405,12 @@ public partial class DelegateFactory {
 		LuaInterface.TypeTraits<Nirvana.NetClient.ReceiveDelegate>.Init(factory.Check_Nirvana_NetClient_ReceiveDelegate);
 		LuaInterface.TypeTraits<Nirvana.NetClient.ConnectDelegate>.Init(factory.Check_Nirvana_NetClient_ConnectDelegate);
 		LuaInterface.TypeTraits<Nirvana.NetClient.SendDelegate>.Init(factory.Check_Nirvana_NetClient_SendDelegate);
+#if LUA_UNBOUND_TYPES
 		LuaInterface.TypeTraits<Nirvana.ListView.GetCellDelegate>.Init(factory.Check_Nirvana_ListView_GetCellDelegate);
 		LuaInterface.TypeTraits<Nirvana.ListView.CellCountDelegate>.Init(factory.Check_Nirvana_ListView_CellCountDelegate);
 		LuaInterface.TypeTraits<Nirvana.ListView.GetCellSizeDelegate>.Init(factory.Check_Nirvana_ListView_GetCellSizeDelegate);
 		LuaInterface.TypeTraits<Nirvana.ListView.RecycleCellDelegate>.Init(factory.Check_Nirvana_ListView_RecycleCellDelegate);
+#endif
 		LuaInterface.TypeTraits<UIDrag.DropCallBackAction>.Init(factory.Check_UIDrag_DropCallBackAction);
 		LuaInterface.TypeTraits<ListViewDelegate.NumberOfCellsDelegate>.Init(factory.Check_ListViewDelegate_NumberOfCellsDelegate);
 		LuaInterface.TypeTraits<ListViewDelegate.CellViewSizeDelegate>.Init(factory.Check_ListViewDelegate_CellViewSizeDelegate);
@@ -511,7 +535,9 @@ public partial class DelegateFactory {
 		LuaInterface.StackTraits<DG.Tweening.TweenCallback>.Push = factory.Push_DG_Tweening_TweenCallback;
 		LuaInterface.StackTraits<NetClientExtensions.ReceiveMessageDelegate>.Push = factory.Push_NetClientExtensions_ReceiveMessageDelegate;
 		LuaInterface.StackTraits<DG.Tweening.EaseFunction>.Push = factory.Push_DG_Tweening_EaseFunction;
+#if LUA_UNBOUND_TYPES
 		LuaInterface.StackTraits<UnityEngine.RectTransform.ReapplyDrivenProperties>.Push = factory.Push_UnityEngine_RectTransform_ReapplyDrivenProperties;
+#endif
 		LuaInterface.StackTraits<UnityEngine.Canvas.WillRenderCanvases>.Push = factory.Push_UnityEngine_Canvas_WillRenderCanvases;
 		LuaInterface.StackTraits<UnityEngine.Events.UnityAction<System.Boolean>>.Push = factory.Push_UnityEngine_Events_UnityAction_bool;
 		LuaInterface.StackTraits<UnityEngine.Events.UnityAction<UnityEngine.Vector2>>.Push = factory.Push_UnityEngine_Events_UnityAction_UnityEngine_Vector2;
@@ -526,12 +552,16 @@ public partial class DelegateFactory {
 		LuaInterface.StackTraits<System.Action<UnityEngine.AsyncOperation>>.Push = factory.Push_System_Action_UnityEngine_AsyncOperation;
 		LuaInterface.StackTraits<System.Action<UnityEngine.Texture2D>>.Push = factory.Push_System_Action_UnityEngine_Texture2D;
 		LuaInterface.StackTraits<System.Action<QingGongState>>.Push = factory.Push_System_Action_QingGongState;
+#if LUA_UNBOUND_TYPES
 		LuaInterface.StackTraits<ClickManager.ClickGroundDelegate>.Push = factory.Push_ClickManager_ClickGroundDelegate;
+#endif
 		LuaInterface.StackTraits<System.Action<System.Single,System.Single>>.Push = factory.Push_System_Action_float_float;
 		LuaInterface.StackTraits<System.Action<System.Boolean,System.Int32>>.Push = factory.Push_System_Action_bool_int;
 		LuaInterface.StackTraits<System.Action<UnityEngine.GameObject>>.Push = factory.Push_System_Action_UnityEngine_GameObject;
 		LuaInterface.StackTraits<System.Action<UnityEngine.Camera,UnityEngine.Vector3,UnityEngine.Quaternion>>.Push = factory.Push_System_Action_UnityEngine_Camera_UnityEngine_Vector3_UnityEngine_Quaternion;
+#if LUA_UNBOUND_TYPES
 		LuaInterface.StackTraits<Nirvana.SignalDelegate>.Push = factory.Push_Nirvana_SignalDelegate;
+#endif
 		LuaInterface.StackTraits<Nirvana.EventTriggerListener.PointerEventDelegate>.Push = factory.Push_Nirvana_EventTriggerListener_PointerEventDelegate;
 		LuaInterface.StackTraits<Nirvana.EventTriggerListener.BaseEventDelegate>.Push = factory.Push_Nirvana_EventTriggerListener_BaseEventDelegate;
 		LuaInterface.StackTraits<Nirvana.EventTriggerListener.AxisEventDelegate>.Push = factory.Push_Nirvana_EventTriggerListener_AxisEventDelegate;
@@ -544,10 +574,12 @@ public partial class DelegateFactory {
 		LuaInterface.StackTraits<Nirvana.NetClient.ReceiveDelegate>.Push = factory.Push_Nirvana_NetClient_ReceiveDelegate;
 		LuaInterface.StackTraits<Nirvana.NetClient.ConnectDelegate>.Push = factory.Push_Nirvana_NetClient_ConnectDelegate;
 		LuaInterface.StackTraits<Nirvana.NetClient.SendDelegate>.Push = factory.Push_Nirvana_NetClient_SendDelegate;
+#if LUA_UNBOUND_TYPES
 		LuaInterface.StackTraits<Nirvana.ListView.GetCellDelegate>.Push = factory.Push_Nirvana_ListView_GetCellDelegate;
 		LuaInterface.StackTraits<Nirvana.ListView.CellCountDelegate>.Push = factory.Push_Nirvana_ListView_CellCountDelegate;
 		LuaInterface.StackTraits<Nirvana.ListView.GetCellSizeDelegate>.Push = factory.Push_Nirvana_ListView_GetCellSizeDelegate;
 		LuaInterface.StackTraits<Nirvana.ListView.RecycleCellDelegate>.Push = factory.Push_Nirvana_ListView_RecycleCellDelegate;
+#endif
 		LuaInterface.StackTraits<UIDrag.DropCallBackAction>.Push = factory.Push_UIDrag_DropCallBackAction;
 		LuaInterface.StackTraits<ListViewDelegate.NumberOfCellsDelegate>.Push = factory.Push_ListViewDelegate_NumberOfCellsDelegate;
 		LuaInterface.StackTraits<ListViewDelegate.CellViewSizeDelegate>.Push = factory.Push_ListViewDelegate_CellViewSizeDelegate;

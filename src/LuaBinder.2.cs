@@ -42,28 +42,40 @@ public static partial class LuaBinder
         LockRotationWrap.Register(L);
         CameraFollowWrap.Register(L);
         GuideMaskWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         ClickManagerWrap.Register(L);
+#endif
         ClickableObjectWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         ActorControllerWrap.Register(L);
+#endif
         ActorBlinkerWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         ActorAttachmentWrap.Register(L);
+#endif
         AttachObjectWrap.Register(L);
         FollowTargetWrap.Register(L);
         CGControllerWrap.Register(L);
         CameraFollow2Wrap.Register(L);
         FazhenWrap.Register(L);
         MipmapControlWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         LimitSceneEffectsWrap.Register(L);
         UIJoystickWrap.Register(L);
+#endif
         FPSSamplerWrap.Register(L);
         ActorFadeoutWrap.Register(L);
         ActorAttachEffectWrap.Register(L);
         UIPrefabLoaderWrap.Register(L);
         UIPrefabLoaderAsyncWrap.Register(L);
         GameLayersWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         QualityBudgetWrap.Register(L);
+#endif
         CameraShakeWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         ZipUtilsWrap.Register(L);
+#endif
         QingGongStateWrap.Register(L);
         ActorQingGongObjectWrap.Register(L);
         RoleTypeWrap.Register(L);
@@ -76,8 +88,10 @@ public static partial class LuaBinder
         Nirvana_AssetIDWrap.Register(L);
         Nirvana_I18NWrap.Register(L);
         Nirvana_SchedulerWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_UINameTableWrap.Register(L);
         Nirvana_UIEventTableWrap.Register(L);
+#endif
         Nirvana_SignalHandleWrap.Register(L);
         Nirvana_UIVariableTableWrap.Register(L);
         Nirvana_UIVariableWrap.Register(L);
@@ -87,7 +101,9 @@ public static partial class LuaBinder
         Nirvana_AssetBundleFileInfoWrap.Register(L);
         Nirvana_EventTriggerListenerWrap.Register(L);
         Nirvana_UIGrayscaleWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_MinimapCameraWrap.Register(L);
+#endif
         Nirvana_SortingOrderOverriderWrap.Register(L);
         Nirvana_RichTextGroupWrap.Register(L);
         Nirvana_RichTextGroup2Wrap.Register(L);
@@ -97,37 +113,55 @@ public static partial class LuaBinder
         SceneOptimizeMgrWrap.Register(L);
         OverrideOrderGroupMgrWrap.Register(L);
         TrailRendererControllerWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         LuaUInt64Wrap.Register(L);
+#endif
         Nirvana_CircleRawImageWrap.Register(L);
         Nirvana_TexturePoolWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_InstantiateQueueWrap.Register(L);
+#endif
         Nirvana_EffectControlWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_DeviceToolWrap.Register(L);
+#endif
         Nirvana_NetWorkStateWrap.Register(L);
         Nirvana_WebViewWrap.Register(L);
         Nirvana_AudioRecorderWrap.Register(L);
         Nirvana_AudioGVoiceWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_AudioPlayerWrap.Register(L);
         Nirvana_ImagePickerWrap.Register(L);
+#endif
         Nirvana_NetClientWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_PageViewWrap.Register(L);
+#endif
         Nirvana_QualityConfigWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_QualityControlActiveWrap.Register(L);
         Nirvana_ChannelAgentWrap.Register(L);
+#endif
         Nirvana_ChannelUserInfoWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_DialogManagerWrap.Register(L);
+#endif
         Nirvana_LocalNotificationWrap.Register(L);
         Nirvana_LocalNotification_CalendarUnitWrap.Register(L);
         Nirvana_UIVariableBindSliderWrap.Register(L);
         Nirvana_SimpleShadowWrap.Register(L);
         Nirvana_FlowLayoutGroupWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_UIGradientWrap.Register(L);
+#endif
         Nirvana_AudioItemWrap.Register(L);
         Nirvana_AudioSourcePoolWrap.Register(L);
         Nirvana_AudioDummyControllerWrap.Register(L);
         Nirvana_AudioSingleControllerWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_AudioSequenceControllerWrap.Register(L);
         Nirvana_UIImageMirrorWrap.Register(L);
+#endif
         Nirvana_ClipboardToolWrap.Register(L);
         Nirvana_ImageToolWrap.Register(L);
         PostEffectsWrap.Register(L);
@@ -135,11 +169,15 @@ public static partial class LuaBinder
         MD52Wrap.Register(L);
         StringUtilWrap.Register(L);
         UIDragWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         CurveMoveWrap.Register(L);
+#endif
         ListViewDelegateWrap.Register(L);
         ListViewCellWrap.Register(L);
         ListViewPageScrollWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         ListViewPageScroll2Wrap.Register(L);
+#endif
         ListViewSimpleDelegateWrap.Register(L);
         PageViewSimpleDelegateWrap.Register(L);
         LoopScrollViewWrap.Register(L);
@@ -155,20 +193,28 @@ public static partial class LuaBinder
         OcclusionObjectWrap.Register(L);
         RuntimeAssetHelperWrap.Register(L);
         DownloadHandlerBundleWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         EditorResourceMgrWrap.Register(L);
         CharacterGhostWrap.Register(L);
+#endif
         Nirvana_StreamingAssetsWrap.Register(L);
         UIEffectWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UiParticles_UiParticlesWrap.Register(L);
+#endif
         EffectOrderGroupWrap.Register(L);
         ActorRenderWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UIOverrideOrderWrap.Register(L);
+#endif
         UI3DModelWrap.Register(L);
         MeshSpriteWrap.Register(L);
         BackgroundDomeWrap.Register(L);
         EmojiTextWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UIGreyWrap.Register(L);
         EncryptMgrWrap.Register(L);
+#endif
         RuntimeGUIMgrWrap.Register(L);
         YYAndroidHardwareTrackManagerWrap.Register(L);
         ShadowProjectorWrap.Register(L);
@@ -176,7 +222,9 @@ public static partial class LuaBinder
         UI3DShadowWrap.Register(L);
         RuntimeAssetHelper_WriteHandleWrap.Register(L);
         UnityEngine_AnimatorCullingModeWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         SafeAreaAdpaterWrap.Register(L);
+#endif
         FloatTweenWrap.Register(L);
         DownloadBufferMgrWrap.Register(L);
         Game_AttachSkinWrap.Register(L);
@@ -193,9 +241,13 @@ public static partial class LuaBinder
         CameraFadeInAndOutWrap.Register(L);
         AttachTransformWrap.Register(L);
         UIAttachNameWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UIFollowTargetWrap.Register(L);
+#endif
         YYWaveEffectWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UIFollowDistanceWrap.Register(L);
+#endif
         ChannelAgentPCMgrWrap.Register(L);
         ChannelUserInfoPCWrap.Register(L);
         ChannelAgentEventPCWrap.Register(L);
@@ -223,20 +275,28 @@ public static partial class LuaBinder
         UnityEngine_RuntimePlatformWrap.Register(L);
         UnityEngine_RectTransformUtilityWrap.Register(L);
         UnityEngine_ScriptableObjectWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UnityEngine_ShaderVariantCollectionWrap.Register(L);
+#endif
         UnityEngine_DebugWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UnityEngine_PrimitiveTypeWrap.Register(L);
+#endif
         UnityEngine_PlayerPrefsWrap.Register(L);
         UnityEngine_SystemInfoWrap.Register(L);
         UnityEngine_StaticBatchingUtilityWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UnityEngine_TextMeshWrap.Register(L);
+#endif
         UnityEngine_AssetBundleCreateRequestWrap.Register(L);
         UnityEngine_AssetBundleRequestWrap.Register(L);
         UnityEngine_AssetBundleWrap.Register(L);
         UnityEngine_RectOffsetWrap.Register(L);
         UnityEngine_SpriteWrap.Register(L);
         UnityEngine_LODGroupWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UnityEngine_SpriteRendererWrap.Register(L);
+#endif
         UnityEngine_ReflectionProbeWrap.Register(L);
         UnityEngine_ComponentWrap.Register(L);
         UnityEngine_TransformWrap.Register(L);
@@ -268,7 +328,9 @@ public static partial class LuaBinder
         UnityEngine_ParticleSystemWrap.Register(L);
         UnityEngine_AsyncOperationWrap.Register(L);
         UnityEngine_LightTypeWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         UnityEngine_SleepTimeoutWrap.Register(L);
+#endif
         UnityEngine_AnimatorWrap.Register(L);
         UnityEngine_RuntimeAnimatorControllerWrap.Register(L);
         UnityEngine_InputWrap.Register(L);
@@ -292,7 +354,9 @@ public static partial class LuaBinder
         // name is the delegate type's simple name, so
         // UnityEngine.RectTransform.ReapplyDrivenProperties is the entry point scripts use for
         // that delegate type.
+#if LUA_UNBOUND_TYPES
         L.RegFunction("ReapplyDrivenProperties", UnityEngine_RectTransform_ReapplyDrivenProperties);
+#endif
         L.EndModule();
         // UI stays open until every nested class module under it, from Selectable through Slider,
         // has been closed. That is why their event types appear as
@@ -467,7 +531,9 @@ public static partial class LuaBinder
         L.EndModule();
         L.BeginModule("Nirvana");
         Nirvana_CircleImageWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         Nirvana_ListViewWrap.Register(L);
+#endif
         Nirvana_CameraEnvLightingWrap.Register(L);
         Nirvana_LoadRawImageURLWrap.Register(L);
         Nirvana_Singleton_FontTextureReBuildWrap.Register(L);
@@ -478,7 +544,9 @@ public static partial class LuaBinder
         Nirvana_Singleton_MaterialMgrWrap.Register(L);
         // SignalDelegate is registered straight into the Nirvana module, not inside a class
         // module, so scripts reach it as Nirvana.SignalDelegate.
+#if LUA_UNBOUND_TYPES
         L.RegFunction("SignalDelegate", Nirvana_SignalDelegate);
+#endif
         L.BeginModule("EventTriggerListener");
         L.RegFunction("PointerEventDelegate", Nirvana_EventTriggerListener_PointerEventDelegate);
         L.RegFunction("BaseEventDelegate", Nirvana_EventTriggerListener_BaseEventDelegate);
@@ -494,16 +562,20 @@ public static partial class LuaBinder
         L.RegFunction("SendDelegate", Nirvana_NetClient_SendDelegate);
         L.EndModule();
         L.BeginModule("ListView");
+#if LUA_UNBOUND_TYPES
         L.RegFunction("GetCellDelegate", Nirvana_ListView_GetCellDelegate);
         L.RegFunction("CellCountDelegate", Nirvana_ListView_CellCountDelegate);
         L.RegFunction("GetCellSizeDelegate", Nirvana_ListView_GetCellSizeDelegate);
         L.RegFunction("RecycleCellDelegate", Nirvana_ListView_RecycleCellDelegate);
+#endif
         L.EndModule();
         // Closes Nirvana, which returns to the root for UIJoystick and the library namespaces that
         // follow.
         L.EndModule();
         L.BeginModule("UIJoystick");
+#if LUA_UNBOUND_TYPES
         UIJoystick_JoystickModeWrap.Register(L);
+#endif
         L.EndModule();
         // The module path repeats the name EnhancedScroller. The delegate entries registered first
         // sit at EnhancedUI.EnhancedScroller, while the inner BeginModule("EnhancedScroller") puts
@@ -653,7 +725,9 @@ public static partial class LuaBinder
         Spine_AnimationStateWrap.Register(L);
         Spine_TrackEntryWrap.Register(L);
         L.BeginModule("Unity");
+#if LUA_UNBOUND_TYPES
         Spine_Unity_SkeletonGraphicWrap.Register(L);
+#endif
         L.RegFunction("UpdateBonesDelegate", Spine_Unity_UpdateBonesDelegate);
         L.RegFunction("MeshGeneratorDelegate", Spine_Unity_MeshGeneratorDelegate);
         L.EndModule();
@@ -672,9 +746,11 @@ public static partial class LuaBinder
         DG_Tweening_SequenceWrap.Register(L);
         DG_Tweening_TweenerWrap.Register(L);
         DG_Tweening_LoopTypeWrap.Register(L);
+#if LUA_UNBOUND_TYPES
         DG_Tweening_PathModeWrap.Register(L);
         DG_Tweening_PathTypeWrap.Register(L);
         DG_Tweening_RotateModeWrap.Register(L);
+#endif
         DG_Tweening_EaseWrap.Register(L);
         L.RegFunction("TweenCallback", DG_Tweening_TweenCallback);
         L.RegFunction("EaseFunction", DG_Tweening_EaseFunction);
@@ -684,7 +760,9 @@ public static partial class LuaBinder
         // Rect and RectOffset. A DOTween tween of one type takes the getter and setter with the
         // same suffix, so the pairs should be added or removed together.
         L.BeginModule("Core");
+#if LUA_UNBOUND_TYPES
         DG_Tweening_Core_TweenerCore_float_float_DG_Tweening_Plugins_Options_FloatOptionsWrap.Register(L);
+#endif
         L.RegFunction("DOGetter_float", DG_Tweening_Core_DOGetter_float);
         L.RegFunction("DOSetter_float", DG_Tweening_Core_DOSetter_float);
         L.RegFunction("DOGetter_double", DG_Tweening_Core_DOGetter_double);
@@ -753,7 +831,9 @@ public static partial class LuaBinder
         L.RegFunction("ReceiveMessageDelegate", NetClientExtensions_ReceiveMessageDelegate);
         L.EndModule();
         L.BeginModule("ClickManager");
+#if LUA_UNBOUND_TYPES
         L.RegFunction("ClickGroundDelegate", ClickManager_ClickGroundDelegate);
+#endif
         L.EndModule();
         L.BeginModule("UIDrag");
         L.RegFunction("DropCallBackAction", UIDrag_DropCallBackAction);

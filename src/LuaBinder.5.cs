@@ -900,6 +900,7 @@ public static partial class LuaBinder
 		}
 	}
 	
+#if LUA_UNBOUND_TYPES
 	/// <summary>
 	/// Builds a ClickManager.ClickGroundDelegate; the pushed delegate is the object the script
 	/// hands to the C# side that raises ground clicks.
@@ -932,6 +933,7 @@ public static partial class LuaBinder
 			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
+#endif
 	
 	/// <summary>
 	/// Builds a UIDrag.DropCallBackAction, again taking the table branch whenever more than one
