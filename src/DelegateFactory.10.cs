@@ -99,6 +99,13 @@ public partial class DelegateFactory
     public float CallWithSelf(float param0, float param1, float param2, float param3) {func.BeginPCall();func.Push((LuaInterface.LuaBaseRef)self);func.Push((double)param0);func.Push((double)param1);func.Push((double)param2);func.Push((double)param3);func.PCall();float __gen_ret = (float)func.CheckNumber();func.EndPCall();return __gen_ret;}
     }
     
+    class UnityEngine_RectTransform_ReapplyDrivenProperties_Event : LuaInterface.LuaDelegate {
+    public UnityEngine_RectTransform_ReapplyDrivenProperties_Event(LuaInterface.LuaFunction func) : base(func) { }
+    public UnityEngine_RectTransform_ReapplyDrivenProperties_Event(LuaInterface.LuaFunction func, LuaInterface.LuaTable self) : base(func, self) { }
+    public void Call(global::UnityEngine.RectTransform param0) {func.BeginPCall();func.PushSealed<global::UnityEngine.RectTransform>(param0);func.PCall();func.EndPCall();}
+    public void CallWithSelf(global::UnityEngine.RectTransform param0) {func.BeginPCall();func.Push((LuaInterface.LuaBaseRef)self);func.PushSealed<global::UnityEngine.RectTransform>(param0);func.PCall();func.EndPCall();}
+    }
+    
     class UnityEngine_Canvas_WillRenderCanvases_Event : LuaInterface.LuaDelegate {
     public UnityEngine_Canvas_WillRenderCanvases_Event(LuaInterface.LuaFunction func) : base(func) { }
     public UnityEngine_Canvas_WillRenderCanvases_Event(LuaInterface.LuaFunction func, LuaInterface.LuaTable self) : base(func, self) { }

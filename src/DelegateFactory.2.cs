@@ -28,9 +28,7 @@ public partial class DelegateFactory {
 		dict.Add (typeof(DG.Tweening.TweenCallback), new DelegateFactory.DelegateCreate(factory.DG_Tweening_TweenCallback));
 		dict.Add (typeof(NetClientExtensions.ReceiveMessageDelegate), new DelegateFactory.DelegateCreate(factory.NetClientExtensions_ReceiveMessageDelegate));
 		dict.Add (typeof(DG.Tweening.EaseFunction), new DelegateFactory.DelegateCreate(factory.DG_Tweening_EaseFunction));
-#if LUA_UNBOUND_TYPES
 		dict.Add (typeof(UnityEngine.RectTransform.ReapplyDrivenProperties), new DelegateFactory.DelegateCreate(factory.UnityEngine_RectTransform_ReapplyDrivenProperties));
-#endif
 		dict.Add (typeof(UnityEngine.Canvas.WillRenderCanvases), new DelegateFactory.DelegateCreate(factory.UnityEngine_Canvas_WillRenderCanvases));
 		dict.Add (typeof(UnityEngine.Events.UnityAction<System.Boolean>), new DelegateFactory.DelegateCreate(factory.UnityEngine_Events_UnityAction_bool));
 		dict.Add (typeof(UnityEngine.Events.UnityAction<UnityEngine.Vector2>), new DelegateFactory.DelegateCreate(factory.UnityEngine_Events_UnityAction_UnityEngine_Vector2));
@@ -197,9 +195,7 @@ public partial class DelegateFactory {
 		LuaInterface.DelegateTraits<DG.Tweening.TweenCallback>.Init(dict[typeof(DG.Tweening.TweenCallback)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<NetClientExtensions.ReceiveMessageDelegate>.Init(dict[typeof(NetClientExtensions.ReceiveMessageDelegate)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<DG.Tweening.EaseFunction>.Init(dict[typeof(DG.Tweening.EaseFunction)] as DelegateFactory.DelegateCreate);
-#if LUA_UNBOUND_TYPES
 		LuaInterface.DelegateTraits<UnityEngine.RectTransform.ReapplyDrivenProperties>.Init(dict[typeof(UnityEngine.RectTransform.ReapplyDrivenProperties)] as DelegateFactory.DelegateCreate);
-#endif
 		LuaInterface.DelegateTraits<UnityEngine.Canvas.WillRenderCanvases>.Init(dict[typeof(UnityEngine.Canvas.WillRenderCanvases)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<UnityEngine.Events.UnityAction<System.Boolean>>.Init(dict[typeof(UnityEngine.Events.UnityAction<System.Boolean>)] as DelegateFactory.DelegateCreate);
 		LuaInterface.DelegateTraits<UnityEngine.Events.UnityAction<UnityEngine.Vector2>>.Init(dict[typeof(UnityEngine.Events.UnityAction<UnityEngine.Vector2>)] as DelegateFactory.DelegateCreate);
@@ -366,9 +362,7 @@ public partial class DelegateFactory {
 		LuaInterface.TypeTraits<DG.Tweening.TweenCallback>.Init(factory.Check_DG_Tweening_TweenCallback);
 		LuaInterface.TypeTraits<NetClientExtensions.ReceiveMessageDelegate>.Init(factory.Check_NetClientExtensions_ReceiveMessageDelegate);
 		LuaInterface.TypeTraits<DG.Tweening.EaseFunction>.Init(factory.Check_DG_Tweening_EaseFunction);
-#if LUA_UNBOUND_TYPES
 		LuaInterface.TypeTraits<UnityEngine.RectTransform.ReapplyDrivenProperties>.Init(factory.Check_UnityEngine_RectTransform_ReapplyDrivenProperties);
-#endif
 		LuaInterface.TypeTraits<UnityEngine.Canvas.WillRenderCanvases>.Init(factory.Check_UnityEngine_Canvas_WillRenderCanvases);
 		LuaInterface.TypeTraits<UnityEngine.Events.UnityAction<System.Boolean>>.Init(factory.Check_UnityEngine_Events_UnityAction_bool);
 		LuaInterface.TypeTraits<UnityEngine.Events.UnityAction<UnityEngine.Vector2>>.Init(factory.Check_UnityEngine_Events_UnityAction_UnityEngine_Vector2);
@@ -535,9 +529,7 @@ public partial class DelegateFactory {
 		LuaInterface.StackTraits<DG.Tweening.TweenCallback>.Push = factory.Push_DG_Tweening_TweenCallback;
 		LuaInterface.StackTraits<NetClientExtensions.ReceiveMessageDelegate>.Push = factory.Push_NetClientExtensions_ReceiveMessageDelegate;
 		LuaInterface.StackTraits<DG.Tweening.EaseFunction>.Push = factory.Push_DG_Tweening_EaseFunction;
-#if LUA_UNBOUND_TYPES
 		LuaInterface.StackTraits<UnityEngine.RectTransform.ReapplyDrivenProperties>.Push = factory.Push_UnityEngine_RectTransform_ReapplyDrivenProperties;
-#endif
 		LuaInterface.StackTraits<UnityEngine.Canvas.WillRenderCanvases>.Push = factory.Push_UnityEngine_Canvas_WillRenderCanvases;
 		LuaInterface.StackTraits<UnityEngine.Events.UnityAction<System.Boolean>>.Push = factory.Push_UnityEngine_Events_UnityAction_bool;
 		LuaInterface.StackTraits<UnityEngine.Events.UnityAction<UnityEngine.Vector2>>.Push = factory.Push_UnityEngine_Events_UnityAction_UnityEngine_Vector2;

@@ -452,6 +452,38 @@ public partial class DelegateFactory
         ToLua.Push(L, o);
     }
 
+    public global::UnityEngine.RectTransform.ReapplyDrivenProperties UnityEngine_RectTransform_ReapplyDrivenProperties(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return (param0) => {};
+        }
+        else if (flag == false)
+        {
+            UnityEngine_RectTransform_ReapplyDrivenProperties_Event target = new UnityEngine_RectTransform_ReapplyDrivenProperties_Event(func);
+            global::UnityEngine.RectTransform.ReapplyDrivenProperties d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            UnityEngine_RectTransform_ReapplyDrivenProperties_Event target = new UnityEngine_RectTransform_ReapplyDrivenProperties_Event(func, self);
+            global::UnityEngine.RectTransform.ReapplyDrivenProperties d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    private bool Check_UnityEngine_RectTransform_ReapplyDrivenProperties(IntPtr L, int pos)
+    {
+        return TypeChecker.CheckDelegateType(typeof(global::UnityEngine.RectTransform.ReapplyDrivenProperties), L, pos);
+    }
+
+    private void Push_UnityEngine_RectTransform_ReapplyDrivenProperties(IntPtr L, global::UnityEngine.RectTransform.ReapplyDrivenProperties o)
+    {
+        ToLua.Push(L, o);
+    }
+
     public global::UnityEngine.Canvas.WillRenderCanvases UnityEngine_Canvas_WillRenderCanvases(LuaFunction func, LuaTable self, bool flag)
     {
         if (func == null)

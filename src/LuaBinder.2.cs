@@ -199,9 +199,7 @@ public static partial class LuaBinder
 #endif
         Nirvana_StreamingAssetsWrap.Register(L);
         UIEffectWrap.Register(L);
-#if LUA_UNBOUND_TYPES
         UiParticles_UiParticlesWrap.Register(L);
-#endif
         EffectOrderGroupWrap.Register(L);
         ActorRenderWrap.Register(L);
 #if LUA_UNBOUND_TYPES
@@ -275,28 +273,20 @@ public static partial class LuaBinder
         UnityEngine_RuntimePlatformWrap.Register(L);
         UnityEngine_RectTransformUtilityWrap.Register(L);
         UnityEngine_ScriptableObjectWrap.Register(L);
-#if LUA_UNBOUND_TYPES
         UnityEngine_ShaderVariantCollectionWrap.Register(L);
-#endif
         UnityEngine_DebugWrap.Register(L);
-#if LUA_UNBOUND_TYPES
         UnityEngine_PrimitiveTypeWrap.Register(L);
-#endif
         UnityEngine_PlayerPrefsWrap.Register(L);
         UnityEngine_SystemInfoWrap.Register(L);
         UnityEngine_StaticBatchingUtilityWrap.Register(L);
-#if LUA_UNBOUND_TYPES
         UnityEngine_TextMeshWrap.Register(L);
-#endif
         UnityEngine_AssetBundleCreateRequestWrap.Register(L);
         UnityEngine_AssetBundleRequestWrap.Register(L);
         UnityEngine_AssetBundleWrap.Register(L);
         UnityEngine_RectOffsetWrap.Register(L);
         UnityEngine_SpriteWrap.Register(L);
         UnityEngine_LODGroupWrap.Register(L);
-#if LUA_UNBOUND_TYPES
         UnityEngine_SpriteRendererWrap.Register(L);
-#endif
         UnityEngine_ReflectionProbeWrap.Register(L);
         UnityEngine_ComponentWrap.Register(L);
         UnityEngine_TransformWrap.Register(L);
@@ -328,9 +318,7 @@ public static partial class LuaBinder
         UnityEngine_ParticleSystemWrap.Register(L);
         UnityEngine_AsyncOperationWrap.Register(L);
         UnityEngine_LightTypeWrap.Register(L);
-#if LUA_UNBOUND_TYPES
         UnityEngine_SleepTimeoutWrap.Register(L);
-#endif
         UnityEngine_AnimatorWrap.Register(L);
         UnityEngine_RuntimeAnimatorControllerWrap.Register(L);
         UnityEngine_InputWrap.Register(L);
@@ -354,9 +342,7 @@ public static partial class LuaBinder
         // name is the delegate type's simple name, so
         // UnityEngine.RectTransform.ReapplyDrivenProperties is the entry point scripts use for
         // that delegate type.
-#if LUA_UNBOUND_TYPES
         L.RegFunction("ReapplyDrivenProperties", UnityEngine_RectTransform_ReapplyDrivenProperties);
-#endif
         L.EndModule();
         // UI stays open until every nested class module under it, from Selectable through Slider,
         // has been closed. That is why their event types appear as
@@ -725,9 +711,7 @@ public static partial class LuaBinder
         Spine_AnimationStateWrap.Register(L);
         Spine_TrackEntryWrap.Register(L);
         L.BeginModule("Unity");
-#if LUA_UNBOUND_TYPES
         Spine_Unity_SkeletonGraphicWrap.Register(L);
-#endif
         L.RegFunction("UpdateBonesDelegate", Spine_Unity_UpdateBonesDelegate);
         L.RegFunction("MeshGeneratorDelegate", Spine_Unity_MeshGeneratorDelegate);
         L.EndModule();
@@ -746,11 +730,9 @@ public static partial class LuaBinder
         DG_Tweening_SequenceWrap.Register(L);
         DG_Tweening_TweenerWrap.Register(L);
         DG_Tweening_LoopTypeWrap.Register(L);
-#if LUA_UNBOUND_TYPES
         DG_Tweening_PathModeWrap.Register(L);
         DG_Tweening_PathTypeWrap.Register(L);
         DG_Tweening_RotateModeWrap.Register(L);
-#endif
         DG_Tweening_EaseWrap.Register(L);
         L.RegFunction("TweenCallback", DG_Tweening_TweenCallback);
         L.RegFunction("EaseFunction", DG_Tweening_EaseFunction);
@@ -760,9 +742,7 @@ public static partial class LuaBinder
         // Rect and RectOffset. A DOTween tween of one type takes the getter and setter with the
         // same suffix, so the pairs should be added or removed together.
         L.BeginModule("Core");
-#if LUA_UNBOUND_TYPES
         DG_Tweening_Core_TweenerCore_float_float_DG_Tweening_Plugins_Options_FloatOptionsWrap.Register(L);
-#endif
         L.RegFunction("DOGetter_float", DG_Tweening_Core_DOGetter_float);
         L.RegFunction("DOSetter_float", DG_Tweening_Core_DOSetter_float);
         L.RegFunction("DOGetter_double", DG_Tweening_Core_DOGetter_double);

@@ -5,6 +5,33 @@ using LuaInterface;
 public static partial class LuaBinder
 {
     [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+    static int UnityEngine_RectTransform_ReapplyDrivenProperties(IntPtr L)
+    {
+        try
+        {
+            int count = LuaDLL.lua_gettop(L);
+            LuaFunction func = ToLua.CheckLuaFunction(L, 1);
+
+            if (count == 1)
+            {
+                Delegate arg1 = DelegateTraits<global::UnityEngine.RectTransform.ReapplyDrivenProperties>.Create(func);
+                ToLua.Push(L, arg1);
+            }
+            else
+            {
+                LuaTable self = ToLua.CheckLuaTable(L, 2);
+                Delegate arg1 = DelegateTraits<global::UnityEngine.RectTransform.ReapplyDrivenProperties>.Create(func, self);
+                ToLua.Push(L, arg1);
+            }
+            return 1;
+        }
+        catch (Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e);
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
     static int UnityEngine_UI_InputField_OnValidateInput(IntPtr L)
     {
         try

@@ -12,3 +12,11 @@ namespace Spine.Unity
     public delegate void UpdateBonesDelegate(ISkeletonAnimation animated);
     public delegate void MeshGeneratorDelegate(MeshGeneratorBuffers buffers);
 }
+
+namespace Spine.Unity
+{
+    // Spine's UI skeleton, named by the game's Lua binder; draws nothing.
+    public class SkeletonGraphic : UnityEngine.UI.MaskableGraphic
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// Generated (issue 15): registers UnityEngine.PrimitiveType under its base for LuaBinder and binds nothing more; the generator's member lists are not in the first commit.
+using System;
+using LuaInterface;
+
+public class UnityEngine_PrimitiveTypeWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginEnum(typeof(global::UnityEngine.PrimitiveType));
+		L.EndEnum();
+	}
+}
