@@ -72,4 +72,12 @@ public class BinderTests : HostTest
         Assert.Equal(1.0, L["calls"]);
         Assert.Contains("can only appear on the left hand side", Assert.Throws<LuaException>(() => L.DoString("sampler.FPSEvent = handler")).Message);
     }
+
+    [Fact]
+    public void LuaBuildsAChannelUserInfoAndOpensTheDebugGui()
+    {
+        Assert.Equal("hero\t12\ttrue", Player.Lua("(function() local i = ChannelUserInfo.New() i.RoleName = 'hero' i.CreateTime = 12 " +
+            "local json = ChannelHelper.GetUserInfoJsonStr(i) Nirvana.Singleton_RuntimeGUIMgr.Instance:ForceOpenGUI() " +
+            "return i.RoleName, json:match('\"CreateTime\": (%d+)'), Nirvana.Singleton_RuntimeGUIMgr.Instance:IsGUIOpening() end)()"));
+    }
 }
