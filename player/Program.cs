@@ -53,6 +53,8 @@ public static class Player
             persistent = Path.Combine(Directory.GetCurrentDirectory(), "run", "persistent");
         }
         SetPaths(persistent);
+        string redirect = Environment.GetEnvironmentVariable("GAME_HOST_REDIRECT");
+        UnityEngine.Networking.UnityWebRequest.HostRedirect = string.IsNullOrEmpty(redirect) ? "http://127.0.0.1:8000" : redirect;
         GUIHost.Install();
         CreateScene();
         EngineHost.Step();

@@ -17,6 +17,8 @@ public abstract class HostTest : IDisposable
         Persistent = Path.Combine(Path.GetTempPath(), "gametest-" + Guid.NewGuid().ToString("N"));
         Player.SetPaths(Persistent);
         GUIHost.Install();
+        // Outside hosts the code names go to a closed port on this machine unless a test's server takes them.
+        UnityEngine.Networking.UnityWebRequest.HostRedirect = "http://127.0.0.1:9";
     }
 
     protected GameRoot StartGame()
