@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 using Xunit;
@@ -52,5 +53,36 @@ public class CoreTests
         Rect rect = TextureFillRateUtil.GetTextureFillRect(tex);
         Assert.Equal(new Rect(18, 24, 28, 16), rect);
         Assert.Equal(new Rect(0, 0, 64, 64), TextureFillRateUtil.GetTextureFillRect(new Texture2D(64, 64)));
+    }
+
+    private static ParticleSystem Particles(float delay, float lifetime, float size, float rate)
+    {
+        var ps = new GameObject("ps").AddComponent<ParticleSystem>();
+        var main = ps.main;
+        main.startDelay = delay;
+        main.startLifetime = lifetime;
+        main.startSize = size;
+        var emission = ps.emission;
+        emission.rateOverTime = rate;
+        return ps;
+    }
+
+    [Fact]
+    public void ParticleAreaIsThePeakOfTheOverlappingSystems()
+    {
+        // A: 2 s from 0, 20 alive of size 1; B: 2 s from 1, 10 alive of size 2; both overlap in 1..2.
+        var a = Particles(0, 2, 1, 10);
+        var b = Particles(1, 2, 2, 5);
+        Assert.Equal(40f, ParticleSystemUtil.CaleParticleMaxTotalSize(new List<ParticleSystem> { a, b }), 3);
+        Assert.Equal(0f, ParticleSystemUtil.CaleParticleMaxTotalSize(new List<ParticleSystem>()));
+
+        var c = Particles(0, 1.5f, 1, 20);
+        Assert.Equal(30, ParticleSystemUtil.CalcParticleCountInPerSecond(c));
+        var main = c.main;
+        main.maxParticles = 25;
+        Assert.Equal(25, ParticleSystemUtil.CalcParticleCountInPerSecond(c));
+        var emission = c.emission;
+        emission.enabled = false;
+        Assert.Equal(0, ParticleSystemUtil.CalcParticleCountInPerSecond(c));
     }
 }
