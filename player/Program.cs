@@ -53,6 +53,7 @@ public static class Player
             persistent = Path.Combine(Directory.GetCurrentDirectory(), "run", "persistent");
         }
         SetPaths(persistent);
+        EngineHost.Platform = RuntimePlatform.WindowsPlayer;
         string redirect = Environment.GetEnvironmentVariable("GAME_HOST_REDIRECT");
         UnityEngine.Networking.UnityWebRequest.HostRedirect = string.IsNullOrEmpty(redirect) ? "http://127.0.0.1:8000" : redirect;
         GUIHost.Install();
