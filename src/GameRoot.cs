@@ -71,7 +71,6 @@ public class GameRoot : MonoBehaviour
     private void Update()
     {
         Nirvana.Scheduler.Update();
-        SdkScheduler.Update();
         DownloadBufferMgr.Update();
         Nirvana.Singleton<RuntimeGUIMgr>.Instance.Update();
     }
