@@ -3,7 +3,6 @@
  * under StreamingAssets/AssetBundle; 0 when there is none.
  */
 using System.IO;
-using UnityEngine;
 
 namespace Nirvana
 {
@@ -11,12 +10,7 @@ namespace Nirvana
     {
         public int GetSize(string bundleName)
         {
-            string path = Path.Combine(Application.persistentDataPath, "BundleCache", bundleName);
-            if (!File.Exists(path))
-            {
-                path = Path.Combine(Application.streamingAssetsPath, "AssetBundle", bundleName);
-            }
-
+            string path = AssetManager.GetBundlePath(bundleName);
             return File.Exists(path) ? (int)new FileInfo(path).Length : 0;
         }
     }

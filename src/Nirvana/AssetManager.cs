@@ -33,15 +33,19 @@ namespace Nirvana
                 return bundle;
             }
 
-            string path = Path.Combine(Application.persistentDataPath, "BundleCache", bundleName);
-            if (!File.Exists(path))
-            {
-                path = Path.Combine(Application.streamingAssetsPath, "AssetBundle", bundleName);
-            }
-
+            string path = GetBundlePath(bundleName);
             bundle = File.Exists(path) ? AssetBundle.LoadFromFile(path) : null;
             bundles[bundleName] = bundle;
             return bundle;
+        }
+
+        /// <summary>
+        /// Where a bundle is read from: the downloaded copy in the bundle cache, else the shipped one.
+        /// </summary>
+        internal static string GetBundlePath(string bundleName)
+        {
+            string path = Path.Combine(Application.persistentDataPath, "BundleCache", bundleName);
+            return File.Exists(path) ? path : Path.Combine(Application.streamingAssetsPath, "AssetBundle", bundleName);
         }
     }
 }
