@@ -24,7 +24,7 @@ public static class EffectOrderGroup
             return;
         }
 
-        string name = root.name.Replace("(Clone)", string.Empty);
+        string name = Nirvana.Singleton<ObjectNameMgr>.Instance.GetObjectName(root);
         int order;
         if (!groupOrder.TryGetValue(name, out order))
         {
