@@ -30,14 +30,6 @@ public class CharacterTests : HostTest
         target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
     }
 
-    static void Steps(int n, float dt = 1f / 30)
-    {
-        for (int i = 0; i < n; i++)
-        {
-            EngineHost.Step(dt);
-        }
-    }
-
     static ActorRender Actor(out MeshRenderer renderer, out Material shared)
     {
         var go = new GameObject("actor");

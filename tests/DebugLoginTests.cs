@@ -61,13 +61,7 @@ public class DebugLoginTests : DebugGuiTest
 
     static void StepUntil(Func<bool> done)
     {
-        var end = DateTime.UtcNow.AddSeconds(10);
-        while (!done())
-        {
-            Assert.True(DateTime.UtcNow < end, "timed out");
-            EngineHost.Step();
-            Thread.Sleep(2);
-        }
+        StepUntil(done, 10);
         EngineHost.Step();
     }
 

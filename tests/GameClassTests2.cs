@@ -11,11 +11,6 @@ using Xunit;
 
 public class GameClassTests2 : HostTest
 {
-    private static void Steps(int n, float dt = 0.1f)
-    {
-        for (int i = 0; i < n; i++) EngineHost.Step(dt);
-    }
-
     private static bool Near(Vector3 a, Vector3 b, float eps = 1e-3f)
     {
         return Vector3.Distance(a, b) < eps;
@@ -121,7 +116,7 @@ public class GameClassTests2 : HostTest
         string path = Path.Combine(Persistent, "shots", "shot.png");
         L["path"] = path;
         L.DoString("UtilU3d.Screenshot(path, function(ok, p) shot = ok end, 1)");
-        Steps(2);
+        Steps(2, 0.1f);
         Assert.Equal("true", Player.Lua("shot"));
         Assert.True(new FileInfo(path).Length > 0);
     }
@@ -134,7 +129,7 @@ public class GameClassTests2 : HostTest
         Directory.CreateDirectory(Persistent);
         L["co"] = GameRoot.Instance.StartCoroutine(WriteLater(path));
         L.DoString("RuntimeAssetHelper.WriteHandle.New(co):Stop()");
-        Steps(3);
+        Steps(3, 0.1f);
         Assert.False(File.Exists(path));
     }
 
@@ -151,16 +146,16 @@ public class GameClassTests2 : HostTest
         var mover = new GameObject("mover").AddComponent<MoveableObject>();
         L["mover"] = mover;
         L.DoString("done = nil mover:SetMoveCallback(function(r) done = r end) mover:SetOffset({ x = 0, y = 1, z = 0 }) mover:MoveTo(4, 0, 0, 1)");
-        Steps(5);
+        Steps(5, 0.1f);
         Assert.True(Near(new Vector3(2, 1, 0), mover.transform.position));
         Assert.Equal("nil", Player.Lua("done"));
-        Steps(6);
+        Steps(6, 0.1f);
         Assert.True(Near(new Vector3(4, 1, 0), mover.transform.position));
         Assert.Equal("1", Player.Lua("done"));
 
         L.DoString("done = nil mover:SetRotateCallback(function(r) turned = r end) mover:RotateTo({ x = 0, y = 90, z = 0 }, 0.5)");
         Assert.Equal("true", Player.Lua("mover:GetIsRotating()"));
-        Steps(6);
+        Steps(6, 0.1f);
         Assert.Equal("1\tfalse", Player.Lua("turned, mover:GetIsRotating()"));
         Assert.True(Quaternion.Angle(Quaternion.Euler(0, 90, 0), mover.transform.rotation) < 0.1f);
     }
@@ -178,12 +173,12 @@ public class GameClassTests2 : HostTest
             "mover:SetPosition(0.5, 3, 0.5) mover:SetMoveCallback(function(r) done = r end) mover:MoveTo(3.5, 0, 0.5, 1)");
         Assert.Equal(0f, mover.transform.position.y, 3);
         Assert.Equal("0.5", Player.Lua("mover:FixToGround({ x = 1.5, y = 9, z = 0.5 }).y"));
-        Steps(12);
+        Steps(12, 0.1f);
         Assert.Equal("2", Player.Lua("done"));
         Assert.True(mover.transform.position.x < 2f);
         Assert.Equal(0.5f, mover.transform.position.y, 3);
         L.DoString("mover.isWalkFree = true mover:MoveTo(3.5, 0, 0.5, 0.2)");
-        Steps(3);
+        Steps(3, 0.1f);
         Assert.Equal("1", Player.Lua("done"));
     }
 
@@ -199,9 +194,9 @@ public class GameClassTests2 : HostTest
         L["data"] = data;
         L.DoString("states = {} mover:SetStateChangeCallBack(function(s) states[#states + 1] = tostring(s) end) mover:SetQingGongTarget({ x = 0, y = 0, z = 6 }) mover:Jump(data)");
         Assert.Equal("false", Player.Lua("mover.IsOnGround"));
-        Steps(5);
+        Steps(5, 0.1f);
         Assert.True(mover.transform.position.y > 1.5f);
-        Steps(6);
+        Steps(6, 0.1f);
         Assert.True(Near(new Vector3(0, 0, 6), mover.transform.position));
         // Up, Down, OnGround
         Assert.Equal("true\t1 2 4", Player.Lua("mover.IsOnGround, table.concat(states, ' ')"));
@@ -221,10 +216,10 @@ public class GameClassTests2 : HostTest
         Assert.True(Near(new Vector3(0, 0, -10), cam.transform.position));
         target.position = new Vector3(5, 0, 0);
         L.DoString("follow:Pinch(6)");
-        Steps(1);
+        Steps(1, 0.1f);
         float afterOne = cam.transform.position.z;
         Assert.True(afterOne > -10f && afterOne < -4f);
-        Steps(30);
+        Steps(30, 0.1f);
         Assert.True(Near(new Vector3(5, 0, -4), cam.transform.position, 0.01f));
         Assert.Equal("1\t4", Player.Lua("zoomed, follow.Distance"));
         L.DoString("follow:Pinch(100)");
@@ -233,7 +228,7 @@ public class GameClassTests2 : HostTest
         L.DoString("follow.RotationSensitivity = { x = 1, y = 1 } follow:Swipe(90, 0) follow:SyncRotation()");
         Assert.True(Near(new Vector3(1, 0, 0), cam.transform.forward, 0.01f));
         L.DoString("follow:DOFieldOfView(30, 0.5)");
-        Steps(6);
+        Steps(6, 0.1f);
         Assert.Equal(30f, cam.fieldOfView, 2);
     }
 
@@ -248,9 +243,9 @@ public class GameClassTests2 : HostTest
         L["target"] = target;
         L.DoString("follow = CameraFollow.Bind(camGo) follow.Target = target follow.OriginAngle = { x = 30, y = 0 } follow.bestRotationX = 30 " +
             "follow.AutoRotation = true follow.autoRotationCD = 0.5 follow.autoRotationSpeedY = 90 follow.RotationSmoothing = 0 follow:SyncImmediate()");
-        Steps(4);
+        Steps(4, 0.1f);
         Assert.Equal(0f, Mathf.DeltaAngle(cam.transform.eulerAngles.y, 0), 1);
-        Steps(20);
+        Steps(20, 0.1f);
         Assert.Equal(0f, Mathf.DeltaAngle(cam.transform.eulerAngles.y, 90), 1);
         L["other"] = new GameObject("cam2");
         Assert.Equal("true", Player.Lua("CameraFollow2.Bind(other) == CameraFollow2.Bind(other)"));
@@ -411,13 +406,13 @@ public class GameClassTests2 : HostTest
         L.DoString("pager:OnBeginDrag(nil)");
         scroller.ScrollPosition = 240;
         L.DoString("pager:OnEndDrag(nil)");
-        Steps(5);
+        Steps(5, 0.1f);
         Assert.Equal("3", Player.Lua("pager:GetNowPage()"));
         Assert.Equal(300f, scroller.ScrollPosition, 1);
         L.DoString("pager:SetChangeAction(function(moved) return false end) pager:OnBeginDrag(nil)");
         scroller.ScrollPosition = 380;
         L.DoString("pager:OnEndDrag(nil)");
-        Steps(5);
+        Steps(5, 0.1f);
         Assert.Equal("3\t3", Player.Lua("pager:GetNowPage(), jumps"));
     }
 
@@ -454,14 +449,14 @@ public class GameClassTests2 : HostTest
         L.DoString("blinker:Blink(0.2, 0.2, 0.4)");
         var mat = body.GetComponent<MeshRenderer>().material;
         Assert.Equal("0.2 0.2 0.4", Player.Lua("string.format('%.1f %.1f %.1f', blinker.FadeIn, blinker.FadeHold, blinker.FadeOut)"));
-        Steps(1);
+        Steps(1, 0.1f);
         Assert.Equal(5f, mat.GetFloat("_RimIntensity"), 2);
         Assert.True(mat.IsKeywordEnabled("ENABLE_RIM"));
-        Steps(2);
+        Steps(2, 0.1f);
         Assert.Equal(10f, mat.GetFloat("_RimIntensity"), 2);
-        Steps(2);
+        Steps(2, 0.1f);
         Assert.Equal(7.5f, mat.GetFloat("_RimIntensity"), 2);
-        Steps(3);
+        Steps(3, 0.1f);
         Assert.False(mat.IsKeywordEnabled("ENABLE_RIM"));
     }
 
@@ -477,7 +472,7 @@ public class GameClassTests2 : HostTest
         Assert.Equal("1", Player.Lua("fade:GetListSize()"));
         EngineHost.Step(0.1f);
         Assert.Equal(0.5f, body.GetComponent<MeshRenderer>().material.color.a, 2);
-        Steps(3);
+        Steps(3, 0.1f);
         Assert.True(body == null);
     }
 
@@ -522,14 +517,14 @@ public class GameClassTests2 : HostTest
         Assert.Null(cg.GetBinding("hero"));
         Assert.Equal(UnityEngine.Playables.PlayState.Playing, cg.GetPlayableDirector().state);
         button.onClick.Invoke();
-        Steps(3);
+        Steps(3, 0.1f);
         Assert.Equal("0\t0", Player.Lua("ended, chose"));
-        Steps(3);
+        Steps(3, 0.1f);
         Assert.Equal("1", Player.Lua("ended"));
         Assert.Equal(UnityEngine.Playables.PlayState.Paused, cg.GetPlayableDirector().state);
         L.DoString("cg:SetTrackMute('hero', false) cg:Play() cg:Skip() cg:Play() cg:Stop() cg:SetPlayEndCallback(nil)");
         Assert.Same(hero, cg.GetBinding("hero"));
-        Steps(6);
+        Steps(6, 0.1f);
         Assert.Equal("2", Player.Lua("ended"));
     }
 
@@ -553,15 +548,15 @@ public class GameClassTests2 : HostTest
         L["fadeShader"] = Shader.Find("Fade");
         L.DoString("fade = CameraFadeInAndOut.Instance fade.shader = fadeShader fade.time = 1 fade:SetCameraDepth(5) fade:TriggerFade()");
         Assert.Equal(5f, cam.depth);
-        Steps(5);
+        Steps(5, 0.1f);
         Assert.Equal("1.0", Player.Lua("string.format('%.1f', fade.fadeProcess)"));
         Assert.Contains(Graphics.Calls, c => c.Contains(" with "));
-        Steps(6);
+        Steps(6, 0.1f);
         Assert.Equal("0", Player.Lua("fade.fadeProcess"));
         L.DoString("fade:TriggerFade()");
-        Steps(2);
+        Steps(2, 0.1f);
         L.DoString("fade:KillFadeTween()");
-        Steps(2);
+        Steps(2, 0.1f);
         Assert.Equal("0", Player.Lua("fade.fadeProcess"));
     }
 
@@ -715,12 +710,12 @@ public class GameClassTests2 : HostTest
         Assert.Equal(6f, blur._Material.GetFloat("_BlurRadius"));
         Assert.Equal("true", Player.Lua("blur._Material ~= nil"));
         Assert.Equal(3f, post.WaveStrength, 3);
-        Steps(8);
+        Steps(8, 0.1f);
         Assert.Equal(0f, post.WaveStrength);
         Assert.Equal("true\tfalse", Player.Lua("post.EnableVignette, post.EnableBlur"));
         L.DoString("post:DoBlurSpread(0.4, 3)");
         Assert.True(post.EnableBlur);
-        Steps(5);
+        Steps(5, 0.1f);
         Assert.False(post.EnableBlur);
     }
 
@@ -805,7 +800,7 @@ public class GameClassTests2 : HostTest
         L["loader"] = loader;
         L.DoString("loader.BundleName = 'ui' loader.AssetName = 'bg'");
         go.SetActive(true);
-        Steps(3);
+        Steps(3, 0.1f);
         Assert.NotNull(image.texture);
         Assert.Equal("bg", image.texture.name);
 

@@ -42,6 +42,27 @@ public abstract class HostTest : IDisposable
         return L;
     }
 
+    /// <summary>Runs n frames of dt seconds.</summary>
+    protected static void Steps(int n, float dt = 1f / 30)
+    {
+        for (int i = 0; i < n; i++)
+        {
+            EngineHost.Step(dt);
+        }
+    }
+
+    /// <summary>Runs frames until done holds, failing once the given seconds have passed.</summary>
+    protected static void StepUntil(Func<bool> done, double seconds)
+    {
+        var end = DateTime.UtcNow.AddSeconds(seconds);
+        while (!done())
+        {
+            Assert.True(DateTime.UtcNow < end, "timed out");
+            EngineHost.Step();
+            System.Threading.Thread.Sleep(5);
+        }
+    }
+
     public virtual void Dispose()
     {
         EngineHost.Reset();

@@ -34,13 +34,6 @@ public class LuaBindingTests : HostTest
 
     static T Make<T>(string name = "go") where T : Component { return new GameObject(name, typeof(RectTransform)).AddComponent<T>(); }
 
-    void StepUntil(Func<bool> done)
-    {
-        var until = DateTime.UtcNow.AddSeconds(5);
-        while (!done() && DateTime.UtcNow < until) { EngineHost.Step(); Thread.Sleep(5); }
-        Assert.True(done());
-    }
-
     [Fact]
     public void InputFieldTextAndEndEditListener()
     {
@@ -193,7 +186,7 @@ public class LuaBindingTests : HostTest
             L["url"] = server.Url + "pic.png";
             L["localPath"] = local;
             Lua("img:LoadSprite(localPath, url, function() loaded = (loaded or 0) + 1 end)");
-            StepUntil(() => Lua("loaded") == "1");
+            StepUntil(() => Lua("loaded") == "1", 5);
             Assert.Equal(3, img.texture.width);
             Assert.True(File.Exists(local));
             Assert.Equal(1, server.Hits);
@@ -201,12 +194,12 @@ public class LuaBindingTests : HostTest
             Assert.Equal("2", Lua("loaded"));
             Assert.Equal(1, server.Hits);
             Lua("img:LoadSprite(url .. '?again', function() loaded = loaded + 1 end)");
-            StepUntil(() => Lua("loaded") == "3");
+            StepUntil(() => Lua("loaded") == "3", 5);
             string warning = null;
             Application.logMessageReceived += (msg, trace, type) => { if (type == LogType.Warning) warning = msg; };
             L["missing"] = server.Url + "missing.png";
             Lua("img:LoadSprite(localPath .. '.2', missing, function() loaded = loaded + 1 end)");
-            StepUntil(() => warning != null);
+            StepUntil(() => warning != null, 5);
             Assert.Contains("missing.png", warning);
             Assert.Equal("3", Lua("loaded"));
             Assert.False(File.Exists(local + ".2"));
@@ -271,10 +264,10 @@ public class LuaBindingTests : HostTest
         {
             L["url"] = server.Url;
             Lua("req = UnityWebRequest.Get(url); req:SetRequestHeader('A', 'b'); req:SendWebRequest()");
-            StepUntil(() => Lua("req.isDone") == "true");
+            StepUntil(() => Lua("req.isDone") == "true", 5);
             Assert.Equal("200\t9\t9\tyes\tfalse", Lua("req.responseCode, req.downloadedBytes, req:GetByteDownloads(), req:GetResponseHeader('X-Test'), req.isNetworkError"));
             Lua("req:Dispose(); post = UnityWebRequest.Post(url, 'a=1'); post:SendWebRequest()");
-            StepUntil(() => Lua("post.isDone") == "true");
+            StepUntil(() => Lua("post.isDone") == "true", 5);
             Assert.Equal("10\tPOST", Lua("post:GetByteDownloads(), post.method"));
         }
     }

@@ -86,7 +86,7 @@ public class NirvanaTests : HostTest
         var accept = listener.AcceptTcpClientAsync();
         L.DoString(string.Format("got = {{}} connected = nil sent = nil disconnected = false client = NetClient.New() " +
             "client:Connect('127.0.0.1', {0}, function(ok) connected = ok client:StartReceive() end)", port));
-        Pump(() => accept.IsCompleted && L.DoString<bool>("return connected == true"));
+        StepUntil(() => accept.IsCompleted && L.DoString<bool>("return connected == true"), 5);
         var peer = accept.Result.GetStream();
 
         L["hello"] = Encoding.UTF8.GetBytes("hello");
@@ -101,12 +101,12 @@ public class NirvanaTests : HostTest
         peer.Flush();
         System.Threading.Thread.Sleep(50);
         peer.Write(new byte[] { (byte)'k', 1, 0, 0, 0, (byte)'!' });
-        Pump(() => L.DoString<double>("return #got") == 2);
+        StepUntil(() => L.DoString<double>("return #got") == 2, 5);
         Assert.Equal("ok", Encoding.UTF8.GetString((byte[])L.DoString<object>("return got[1]")));
         Assert.True(L.DoString<bool>("return sent"));
 
         accept.Result.Close();
-        Pump(() => L.DoString<bool>("return disconnected"));
+        StepUntil(() => L.DoString<bool>("return disconnected"), 5);
         listener.Stop();
     }
 
@@ -119,18 +119,8 @@ public class NirvanaTests : HostTest
         int port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
         L.DoString(string.Format("connected = nil NetClient.New():Connect('127.0.0.1', {0}, function(ok) connected = ok end)", port));
-        Pump(() => L.DoString<bool>("return connected ~= nil"));
+        StepUntil(() => L.DoString<bool>("return connected ~= nil"), 5);
         Assert.False(L.DoString<bool>("return connected"));
     }
 
-    private static void Pump(Func<bool> done)
-    {
-        var until = DateTime.UtcNow.AddSeconds(5);
-        while (!done())
-        {
-            Assert.True(DateTime.UtcNow < until, "timed out");
-            EngineHost.Step();
-            System.Threading.Thread.Sleep(5);
-        }
-    }
 }

@@ -54,11 +54,6 @@ public class NirvanaUITests : HostTest
         return go;
     }
 
-    private static void Frames(int n, float dt = 1f / 30)
-    {
-        for (int i = 0; i < n; i++) EngineHost.Step(dt);
-    }
-
     private static Vector2 TopLeft(Transform t)
     {
         var rt = (RectTransform)t;
@@ -92,7 +87,7 @@ public class NirvanaUITests : HostTest
         L["image"] = image;
         L["raw"] = raw;
         L.DoString("image.SegmentCount = 8 raw.SegmentCount = 4");
-        Frames(1);
+        Steps(1);
 
         var verts = Mesh(image);
         Assert.Equal(8 * 3, verts.Count);
@@ -186,7 +181,7 @@ public class NirvanaUITests : HostTest
         go.SetActive(true);
         L["group"] = group;
         L.DoString("group:AddText('abcdefghijkl')");
-        Frames(1);
+        Steps(1);
 
         Assert.Single(go.GetComponents<FlowLayoutGroup2>());
         Assert.Equal(new[] { "abcdefghi", "jkl" }, go.transform.Cast<Transform>().Select(t => t.GetComponent<Text>().text));
@@ -214,7 +209,7 @@ public class NirvanaUITests : HostTest
         for (int i = 0; i < 300 && image.texture == null; i++)
         {
             System.Threading.Thread.Sleep(10);
-            Frames(1);
+            Steps(1);
         }
         var texture = (Texture2D)image.texture;
         Assert.Equal(Color.red, texture.GetPixel(0, 0));
@@ -237,15 +232,15 @@ public class NirvanaUITests : HostTest
         L.DoString("pool = Nirvana.Singleton_Nirvana_TexturePool.Instance pool.DefaultReleaseAfterFree = 1\n" +
                    "id = Nirvana.AssetID.New(bundle, 'icon') pool:Load(id, function(t) first = t end)");
         Assert.Null(L["first"]);
-        Frames(1);
+        Steps(1);
         var texture = (Texture)L["first"];
         Assert.Equal("icon", texture.name);
 
         L.DoString("pool:Load(id, function(t) second = t end, true) pool:Free(first) pool:Free(first)");
         Assert.Same(texture, L["second"]);
-        Frames(20);
+        Steps(20);
         Assert.True(texture != null);
-        Frames(20);
+        Steps(20);
         Assert.True(texture == null);
 
         L.DoString("pool:Load(Nirvana.AssetID.New(bundle, 'missing'), function(t) missing = tostring(t) end, true)");
@@ -276,14 +271,14 @@ public class NirvanaUITests : HostTest
 
         bind.tweenType = UIVariableBindSlider.TweenType.Linear;
         L.DoString("bind.TweenSpeed = 0.3 hp:SetFloat(1)");
-        Frames(1, 0.25f);
+        Steps(1, 0.25f);
         Assert.Equal(0.575f, slider.value, 4);
-        Frames(10, 0.25f);
+        Steps(10, 0.25f);
         Assert.Equal(1f, slider.value);
 
         L.DoString("bind:UnbindVariables() hp:SetFloat(0)");
         Assert.Equal("false", Player.Lua("bind.binded"));
-        Frames(1);
+        Steps(1);
         Assert.Equal(1f, slider.value);
         L.DoString("bind:RefreshVariableTable() bound = bind.binded");
         Assert.Equal(0f, slider.value);
@@ -305,7 +300,7 @@ public class NirvanaUITests : HostTest
         Assert.Equal("hit", source.clip.name);
         for (int i = 0; i < 10; i++)
         {
-            Frames(1, 0.06f);
+            Steps(1, 0.06f);
             controller.Update();
         }
         Assert.False(controller.IsPlaying);
@@ -316,7 +311,7 @@ public class NirvanaUITests : HostTest
         Assert.Equal(false, L["valid"]);
         Set(L.DoString<object>("return silent"), "delay", 0.5f);
         L.DoString("dummy = silent:Play(pool) left = dummy.LeftTime");
-        Frames(1, 0.2f);
+        Steps(1, 0.2f);
         L.DoString("dummy:Update() left2, playing = dummy.LeftTime, dummy.IsPlaying");
         Assert.Equal(0.5, (double)L["left"], 3);
         Assert.Equal(0.3, (double)L["left2"], 3);
@@ -331,7 +326,7 @@ public class NirvanaUITests : HostTest
         try
         {
             L.DoString("started = AudioRecorder.Start(function(ok, ms, path) done = {ok, ms, path} end) again = AudioRecorder.Start()");
-            Frames(15, 0.1f);
+            Steps(15, 0.1f);
             string path = L.DoString<string>("return AudioRecorder.Stop()");
             Assert.Equal(true, L["started"]);
             Assert.Equal(false, L["again"]);
@@ -353,7 +348,7 @@ public class NirvanaUITests : HostTest
         Start(Nirvana_AudioGVoiceWrap.Register);
         L.DoString("AudioGVoice.InitFeesVoice('app', 'key', 'player1', 'url', 0, function(ok) inited = ok end)\n" +
                    "recording = AudioGVoice.StartRecorder2()");
-        Frames(3);
+        Steps(3);
         L.DoString("AudioGVoice.StopRecorder(function(ok, id, path) recorded = ok voice = id end)\n" +
                    "AudioGVoice.StartPlay(voice, function(ok) played = ok end)\n" +
                    "AudioGVoice.StartPlay('nothing', function(ok, id, msg) missing = msg end)\n" +

@@ -24,11 +24,6 @@ public class SkyWeatherEffectsTests : HostTest
         return go;
     }
 
-    static void Steps(int n)
-    {
-        for (int i = 0; i < n; i++) EngineHost.Step();
-    }
-
     static void SetField(object o, string field, object value)
     {
         o.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(o, value);

@@ -74,11 +74,6 @@ public class UIComponentsTests : HostTest
         return ExecuteEvents.ExecuteHierarchy(hits[0].gameObject, data, ExecuteEvents.pointerClickHandler);
     }
 
-    private static void Frames(int n, float dt = 1f / 30)
-    {
-        for (int i = 0; i < n; i++) EngineHost.Step(dt);
-    }
-
     // ---- job 1: EmojiText ----
 
     private const string EmojiTable = "id\tkey\tname\tx\ty\tw\th\tbig\n1\t[e1]\tsmile\t0.25\t0.5\t0.125\t0.125\t0\n";
@@ -103,7 +98,7 @@ public class UIComponentsTests : HostTest
         L["emoji"] = t;
         L["table"] = EmojiTable;
         L.DoString("EmojiText.BuildEmojiLookUp(table)\nemoji.text = 'a[e1]b'");
-        Frames(1);
+        Steps(1);
 
         // Three glyph quads (a, the emoji placeholder, b) of 10 x 20; the emoji's uv1 holds its atlas rect less a border.
         Assert.Equal(new Vector2(30, 20), t.rectTransform.sizeDelta);
@@ -133,7 +128,7 @@ public class UIComponentsTests : HostTest
                    "clicks = 0\n" +
                    "emoji:AddClickListener(function(x, y) clicks = clicks + 1; cx = x end, 7)\n" +
                    "emoji.text = '<line>ab</line><button><7>go</button>'");
-        Frames(1);
+        Steps(1);
 
         // Four glyphs and one underline quad under "ab": half the '_' glyph height, under the row.
         var mesh = Mesh(t);
@@ -165,7 +160,7 @@ public class UIComponentsTests : HostTest
         L["emoji"] = t;
         L["table"] = EmojiTable;
         L.DoString("EmojiText.BuildEmojiLookUp(table)\nemoji.text = 'a[e1]b'");
-        Frames(1);
+        Steps(1);
 
         // Two shadowed glyphs (a, b) come first, then the three originals.
         var mesh = Mesh(t);
@@ -188,7 +183,7 @@ public class UIComponentsTests : HostTest
         text.font = new Font("Arial");
         text.fontSize = 20;
         text.text = "ab c";
-        Frames(1);
+        Steps(1);
 
         // The blank and the generator's trailing quad are dropped: three quads from the left edge.
         var mesh = Mesh(text);
@@ -198,7 +193,7 @@ public class UIComponentsTests : HostTest
         var spacing = go.AddComponent<TextSpacing>();
         spacing._textSpacing = 5;
         text.text = "abc";
-        Frames(1);
+        Steps(1);
         var lefts = Enumerable.Range(0, 3).Select(q => Mesh(text).Skip(q * 6).Take(6).Min(v => v.position.x)).ToArray();
         Assert.Equal(new[] { -50f, -35f, -20f }, lefts);
     }
@@ -209,7 +204,7 @@ public class UIComponentsTests : HostTest
         Start();
         var image = UI("Clipped").AddComponent<Image>();
         image.gameObject.AddComponent<UIClipModifier>();
-        Frames(1);
+        Steps(1);
 
         Material used = image.canvasRenderer.GetMaterial();
         Assert.NotSame(image.material, used);
@@ -279,7 +274,7 @@ public class UIComponentsTests : HostTest
         Start();
         var group = NewRichTextGroup();
         L.DoString("group:AddText('<color=red>abcdefghijkl</color>')");
-        Frames(1);
+        Steps(1);
 
         // Ten-unit glyphs in a 100-wide row: nine fit, the tag is closed and reopened on the next piece.
         var pieces = group.transform.Cast<Transform>().ToList();
@@ -291,7 +286,7 @@ public class UIComponentsTests : HostTest
 
         // A new line fills the rest of the row, so the next text starts a row of its own.
         L.DoString("group:AddNewLine()\ngroup:AddText('mn')");
-        Frames(1);
+        Steps(1);
         var spacer = group.transform.GetChild(2);
         Assert.Equal(70f, spacer.GetComponent<LayoutElement>().preferredWidth, 2);
         Assert.Equal(new Vector2(30, 20), TopLeft(spacer));
@@ -328,7 +323,7 @@ public class UIComponentsTests : HostTest
 
         // Without a pool, Clear destroys what the group made; the object handed back earlier stays.
         L.DoString("Nirvana.RichTextGroup2.ClearPool()\ngroup:Clear()");
-        Frames(1);
+        Steps(1);
         Assert.Equal(new[] { icon.transform }, group.transform.Cast<Transform>());
         Assert.True(spacer == null);
     }
@@ -371,7 +366,7 @@ public class UIComponentsTests : HostTest
         // Scrolling 400 down moves the first object to the end as item 9, and loopRoot back by one item.
         L.DoString("flushed = {}");
         content.anchoredPosition = new Vector2(0, 400);
-        Frames(1);
+        Steps(1);
         Assert.Equal(new object[] { 9.0 }, L.DoString<LuaTable>("return flushed").ToArray());
         Assert.Equal(1, lsv.firstGoIndex);
         Assert.Equal(-100f, ((RectTransform)lsv.loopRoot.transform).anchoredPosition.y);
@@ -380,9 +375,9 @@ public class UIComponentsTests : HostTest
         var scroll = lsv.GetComponent<ScrollRect>();
         float from = scroll.verticalNormalizedPosition;
         L.DoString("lsv:Move(1, 0.3, function() moved = true end)");
-        Frames(5);
+        Steps(5);
         Assert.Null(L["moved"]);
-        Frames(10);
+        Steps(10);
         Assert.True((bool)L["moved"]);
         Assert.Equal(from + 100f / 450, scroll.verticalNormalizedPosition, 3);
         Assert.Equal(300f, content.anchoredPosition.y, 1);
@@ -397,19 +392,19 @@ public class UIComponentsTests : HostTest
         var data = new PointerEventData(EventSystem.current);
         ExecuteEvents.Execute(lsv.gameObject, data, ExecuteEvents.beginDragHandler);
         content.anchoredPosition = new Vector2(0, 130);
-        Frames(10);
+        Steps(10);
         Assert.Equal(130f, content.anchoredPosition.y, 1);
 
         // Released at 130 (2.9 items from the end), the list settles on a whole item: 150.
         ExecuteEvents.Execute(lsv.gameObject, data, ExecuteEvents.endDragHandler);
-        Frames(20);
+        Steps(20);
         Assert.Equal(150f, content.anchoredPosition.y, 1);
 
         // A target within the snapping threshold is reached at once.
         var scroll = lsv.GetComponent<ScrollRect>();
         bool done = false;
         scroll.DoVerticalPosition(scroll.verticalNormalizedPosition + 0.01f, 5f, 0.05f, () => done = true);
-        Frames(1);
+        Steps(1);
         Assert.True(done);
     }
 
@@ -441,7 +436,7 @@ public class UIComponentsTests : HostTest
         go.SetActive(true);
 
         // Start expands: width 200, the moving part slides to x = -100 and fades in with it.
-        Frames(20);
+        Steps(20);
         var btnRect = (RectTransform)btn.transform;
         Assert.Equal(new Vector2(200, 40), btnRect.sizeDelta);
         Assert.Equal(-100f, ((RectTransform)move.transform).anchoredPosition.x, 3);
@@ -451,7 +446,7 @@ public class UIComponentsTests : HostTest
         Time.timeScale = 0;
         Assert.Same(go, Click(new Vector2(640, 360)));
         Assert.False(toggle.isOn);
-        Frames(20);
+        Steps(20);
         Time.timeScale = 1;
         Assert.Equal(new Vector2(-10, 40), btnRect.sizeDelta);
         Assert.False(move.activeSelf);
@@ -488,19 +483,19 @@ public class UIComponentsTests : HostTest
 
         // The first LateUpdate starts from 100 to the left; halfway the item is at -30 and half faded in.
         var rect = (RectTransform)target.transform;
-        Frames(1);
+        Steps(1);
         Assert.Equal(-80f, rect.anchoredPosition.x, 3);
-        Frames(10, 0.025f);
+        Steps(10, 0.025f);
         Assert.Equal(-30f, rect.anchoredPosition.x, 1);
         Assert.Equal(0.5f, target.GetComponent<CanvasGroup>().alpha, 2);
-        Frames(10);
+        Steps(10);
         Assert.Equal(new Vector2(20, 0), rect.anchoredPosition);
         Assert.Equal(1f, target.GetComponent<CanvasGroup>().alpha);
 
         // Each enable plays it again.
         go.SetActive(false);
         go.SetActive(true);
-        Frames(1);
+        Steps(1);
         Assert.Equal(-80f, rect.anchoredPosition.x, 3);
     }
 
@@ -520,7 +515,7 @@ public class UIComponentsTests : HostTest
         var ys = new List<float>();
         for (int i = 0; i < 60; i++)
         {
-            Frames(1, 1f / 60);
+            Steps(1, 1f / 60);
             ys.Add(go.transform.localPosition.y);
         }
         Assert.InRange(ys.Min(), -5.001f, -4f);
@@ -578,7 +573,7 @@ public class UIComponentsTests : HostTest
         Assert.Equal("panel", loader.Prefab.AssetName);
 
         go.SetActive(true);
-        Frames(2);
+        Steps(2);
         var instance = (GameObject)L["loaded"];
         Assert.NotNull(instance);
         Assert.Same(go.transform, instance.transform.parent);
@@ -601,17 +596,17 @@ public class UIComponentsTests : HostTest
         L["target"] = target;
         L["scale"] = scaleFrom;
         L.DoString("attach.target = target\nattach.parent = scale");
-        Frames(1);
+        Steps(1);
 
         Assert.Equal(new Vector3(15, 20, 0), label.transform.localPosition);
         Assert.Equal(new Vector3(0.5f, 0.5f, 0.5f), label.transform.localScale);
         target.position = new Vector3(-10, 0, 0);
-        Frames(1);
+        Steps(1);
         Assert.Equal(new Vector3(-5, 0, 0), label.transform.localPosition);
 
         // An inactive target hides the element.
         target.gameObject.SetActive(false);
-        Frames(1);
+        Steps(1);
         Assert.Equal(Vector3.zero, label.transform.localScale);
     }
 
@@ -640,7 +635,7 @@ public class UIComponentsTests : HostTest
         // A UIBlock on top draws nothing and stops the click.
         var block = UI("Block").AddComponent<UIBlock>();
         ((RectTransform)block.transform).sizeDelta = new Vector2(500, 500);
-        Frames(1);
+        Steps(1);
         Assert.Empty(Mesh(block));
         Assert.Null(Click(new Vector2(640, 360)));
         Assert.Equal(1, counter.clicks);
@@ -653,7 +648,7 @@ public class UIComponentsTests : HostTest
         var parent = UI("Row");
         var items = Enumerable.Range(0, 4).Select(i => UI("Item" + i, parent.transform)).ToArray();
         items[1].AddComponent<PressActivator>();
-        Frames(1);
+        Steps(1);
         var data = new PointerEventData(EventSystem.current);
 
         ExecuteEvents.Execute(items[1], data, ExecuteEvents.pointerDownHandler);
@@ -685,7 +680,7 @@ public class UIComponentsTests : HostTest
             scaler.matchWidthOrHeight = 0.5f;
             go.AddComponent<ResolutionAdapter>();
             go.SetActive(true);
-            Frames(1);
+            Steps(1);
             // The 1280x720 screen is wider than 4:3 and narrower than 8:3.
             Assert.Equal(reference.x == 800 ? 1f : 0f, scaler.matchWidthOrHeight);
         }
