@@ -5,7 +5,6 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text;
-using System.Threading;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
