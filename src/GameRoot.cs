@@ -122,7 +122,7 @@ public class GameRoot : MonoBehaviour
         return result;
     }
 
-    private T CallLua<T>(string funcName, T defaultValue, params object[] args)
+    private T CallLuaValue<T>(string funcName, T defaultValue, params object[] args)
     {
         object[] result = CallLua(funcName, args);
         if (result == null || result.Length == 0 || result[0] == null)
@@ -141,7 +141,7 @@ public class GameRoot : MonoBehaviour
 
     public void ExecuteGm(string cmd)
     {
-        CallLua("ExecuteGm", new object[] { cmd });
+        CallLua("ExecuteGm", cmd);
     }
 
     /// <summary>
@@ -149,7 +149,7 @@ public class GameRoot : MonoBehaviour
     /// </summary>
     public void LuaConsoleGm(string cmd)
     {
-        string output = CallLua("LuaConsoleGm", string.Empty, cmd);
+        string output = CallLuaValue("LuaConsoleGm", string.Empty, cmd);
         if (!string.IsNullOrEmpty(output))
         {
             LuaConsole.szContent += "\n" + output;
@@ -158,12 +158,12 @@ public class GameRoot : MonoBehaviour
 
     public int GetMainRoleLevel()
     {
-        return CallLua("GetMainRoleLevel", 0);
+        return CallLuaValue("GetMainRoleLevel", 0);
     }
 
     public string GetDebugTrackback()
     {
-        return CallLua("GetDebugTrackback", Environment.StackTrace);
+        return CallLuaValue("GetDebugTrackback", Environment.StackTrace);
     }
 
     public int[] GetAllResources()
@@ -178,7 +178,7 @@ public class GameRoot : MonoBehaviour
 
     public string GetResTraceBack(int instanceId)
     {
-        return CallLua("GetResTraceBack", string.Empty, instanceId);
+        return CallLuaValue("GetResTraceBack", string.Empty, instanceId);
     }
 
     /// <summary>
@@ -207,7 +207,7 @@ public class GameRoot : MonoBehaviour
     {
         if (Instance != null)
         {
-            Instance.CallLua("AddLuaWarning", new object[] { msg, level });
+            Instance.CallLua("AddLuaWarning", msg, level);
         }
     }
 }
