@@ -309,7 +309,7 @@ public class MoveableObject : MonoBehaviour
     /// </summary>
     public void Jump(ActorQingGongObject data)
     {
-        Vector3 end = qingGongTarget ?? position + rotation * Vector3.forward * (JumpHorizonSpeed * data.Time);
+        Vector3 end = qingGongTarget ?? position + rotation * Vector3.forward * (JumpHorizonSpeed * (data != null ? data.Time : 0f));
         StartJump(data, position, end, 1f, true);
     }
 
@@ -325,7 +325,7 @@ public class MoveableObject : MonoBehaviour
     public void JumpFormAir(float vjump, Vector3 startpos, ActorQingGongObject data, float vSpeed)
     {
         float speed = vSpeed > 0 ? vSpeed : JumpHorizonSpeed;
-        Vector3 end = qingGongTarget ?? startpos + rotation * Vector3.forward * (speed * data.Time);
+        Vector3 end = qingGongTarget ?? startpos + rotation * Vector3.forward * (speed * (data != null ? data.Time : 0f));
         StartJump(data, startpos, end, vjump, true);
     }
 

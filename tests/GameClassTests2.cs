@@ -200,6 +200,8 @@ public class GameClassTests2 : HostTest
         Assert.True(Near(new Vector3(0, 0, 6), mover.transform.position));
         // Up, Down, OnGround
         Assert.Equal("true\t1 2 4", Player.Lua("mover.IsOnGround, table.concat(states, ' ')"));
+        L.DoString("mover:Jump(nil) mover:JumpFormAir(1, { x = 0, y = 0, z = 6 }, nil, 0)");
+        Assert.Equal("true\t1 2 4", Player.Lua("mover.IsOnGround, table.concat(states, ' ')"));
     }
 
     [Fact]

@@ -59,14 +59,13 @@ public class LuaBindingTests : HostTest
             "handle = anim:ListenEvent('hit', function(name, state) hits = hits + 1; last = name end)\n" +
             "anim:WaitEvent('hit', function(name, state) once = once + 1 end)");
         Assert.Equal("2.5\ttrue\tfalse", Lua("anim:GetFloat('speed'), anim:GetAnimationClip('attack') ~= nil, anim:GetAnimationClip('none') ~= nil"));
-        anim.Update(0.4f);
+        Steps(4, 0.1f);
         Assert.Equal("0", Lua("hits"));
-        anim.Update(0.2f);
-        anim.Update(1f);
+        Steps(12, 0.1f);
         Assert.Equal("2\thit\t1", Lua("hits, last, once"));
         var wait = (System.Collections.IEnumerator)L.DoString<object>("handle:Dispose(); return anim:WaitEvent('hit')");
         Assert.True(wait.MoveNext());
-        anim.Update(1f);
+        Steps(10, 0.1f);
         Assert.False(wait.MoveNext());
         Assert.Equal("2", Lua("hits"));
     }

@@ -92,6 +92,30 @@ public class NirvanaRenderTests : HostTest
     }
 
     [Fact]
+    public void LayerBlitsBloomThroughAMaterialWithTheBlendedValues()
+    {
+        StartGame();
+        var cam = new GameObject("Cam").AddComponent<Camera>();
+        cam.gameObject.AddComponent<WGPostProcessLayer>().volumeLayer = 1;
+        var bloom = ScriptableObject.CreateInstance<WGBloom>();
+        bloom.intensity.Override(3f);
+        bloom.softKnee.Override(0.9f);
+        var volume = new GameObject("Global").AddComponent<WGPostProcessVolume>();
+        volume.isGlobal = true;
+        volume.weight = 0.5f;
+        volume.sharedProfile = ScriptableObject.CreateInstance<YYPostProcessProfile>();
+        volume.sharedProfile.settings.Add(bloom);
+        Graphics.Calls.Clear();
+        EngineHost.Step();
+        Assert.Contains(Graphics.Calls, c => c.StartsWith("Blit ") && c.EndsWith(" -> _TargetPool0 with YYBloom pass -1"));
+        var material = Resources.FindObjectsOfTypeAll<Material>().Single(m => m.name == "YYBloom");
+        // Half way from the defaults: intensity 1 -> 3, soft knee 0.5 -> 0.9; threshold stays 1.
+        Assert.Equal(2f, material.GetFloat("_Intensity"), 4);
+        Assert.Equal(0.7f, material.GetFloat("_SoftKnee"), 4);
+        Assert.Equal(1f, material.GetFloat("_Threshold"));
+    }
+
+    [Fact]
     public void ProfilesSwitchEffectsForQualityAndParametersBlendOrStep()
     {
         var L = BindPost();
@@ -243,6 +267,8 @@ public class NirvanaRenderTests : HostTest
         var shadow = GameObject.Find("Hero Shadow");
         Assert.Equal(new Vector3(1, 0.1f, 0), shadow.transform.position);
         Assert.Equal(new Vector3(1, 1, 1.5f), shadow.transform.localScale);
+        Assert.Equal(new Vector3(1, 0, 1), shadow.GetComponent<MeshFilter>().sharedMesh.bounds.size);
+        Assert.Equal(6, shadow.GetComponent<MeshFilter>().sharedMesh.triangles.Length);
         var drawn = shadow.GetComponent<MeshRenderer>().sharedMaterial;
         Assert.NotSame(blob, drawn);
         Assert.Equal("Blob", drawn.name);

@@ -227,7 +227,11 @@ public class NirvanaUITests : HostTest
         string dir = Path.Combine(Application.persistentDataPath, "BundleCache");
         Directory.CreateDirectory(dir);
         using (var zip = ZipFile.Open(Path.Combine(dir, bundle), ZipArchiveMode.Create))
-            zip.CreateEntry("assets/ui/icon.png");
+        using (var entry = zip.CreateEntry("assets/ui/icon.png").Open())
+        {
+            var png = new Texture2D(3, 2).EncodeToPNG();
+            entry.Write(png, 0, png.Length);
+        }
         L["bundle"] = bundle;
         L.DoString("pool = Nirvana.Singleton_Nirvana_TexturePool.Instance pool.DefaultReleaseAfterFree = 1\n" +
                    "id = Nirvana.AssetID.New(bundle, 'icon') pool:Load(id, function(t) first = t end)");
@@ -235,6 +239,7 @@ public class NirvanaUITests : HostTest
         Steps(1);
         var texture = (Texture)L["first"];
         Assert.Equal("icon", texture.name);
+        Assert.Equal(new Vector2(3, 2), new Vector2(texture.width, texture.height));
 
         L.DoString("pool:Load(id, function(t) second = t end, true) pool:Free(first) pool:Free(first)");
         Assert.Same(texture, L["second"]);

@@ -22,6 +22,7 @@ namespace Nirvana
         [SerializeField]
         private float scaleDistance = 5f;
 
+        private static Mesh quad;
         private MeshRenderer shadow;
 
         public Material ShadowMaterial
@@ -50,6 +51,14 @@ namespace Nirvana
             {
                 shadow = new GameObject(name + " Shadow").AddComponent<MeshRenderer>();
                 shadow.sharedMaterial = shadowMaterial;
+                if (quad == null)
+                {
+                    quad = new Mesh { name = "SimpleShadow Quad" };
+                    quad.vertices = new[] { new Vector3(-0.5f, 0f, -0.5f), new Vector3(0.5f, 0f, -0.5f), new Vector3(-0.5f, 0f, 0.5f), new Vector3(0.5f, 0f, 0.5f) };
+                    quad.uv = new[] { Vector2.zero, Vector2.right, Vector2.up, Vector2.one };
+                    quad.triangles = new[] { 0, 2, 1, 2, 3, 1 };
+                }
+                shadow.gameObject.AddComponent<MeshFilter>().sharedMesh = quad;
             }
             RaycastHit hit;
             bool grounded = Physics.Raycast(transform.position, Vector3.down, out hit, scaleDistance, groundMask) && scaleDistance > 0f;

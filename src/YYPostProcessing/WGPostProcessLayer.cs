@@ -3,7 +3,8 @@
  * each frame before culling the volume system resets them and blends in, by ascending priority,
  * the profiles of the enabled volumes on volumeLayer: global ones by their weight, local ones by
  * weight and how far inside their blend distance the trigger (volumeTrigger, else the camera) is.
- * Render runs the effects that are on for the context, each into a pooled temporary target.
+ * Render runs the effects that are on for the context, each into a pooled temporary target through
+ * the renderer its settings' YYPostProcess attribute names (a plain copy when they name none).
  */
 using System;
 using System.Collections.Generic;
@@ -137,7 +138,11 @@ namespace YYPostProcessing {
                 int target = targetPool.Get();
                 temps.Add(target);
                 cmd.GetTemporaryRT(target, context.camera != null ? context.camera.pixelWidth : Screen.width, context.camera != null ? context.camera.pixelHeight : Screen.height);
-                cmd.Blit(last, new RenderTargetIdentifier(target));
+                if (bundle.renderer != null) {
+                    bundle.renderer.Render(context, bundle.settings, last, new RenderTargetIdentifier(target));
+                } else {
+                    cmd.Blit(last, new RenderTargetIdentifier(target));
+                }
                 last = new RenderTargetIdentifier(target);
             }
             if (cmd == null) {

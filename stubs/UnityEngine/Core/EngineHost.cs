@@ -83,6 +83,8 @@ namespace UnityEngine
                 if (b.isActiveAndEnabled && b.m_awoken) { if (!b.m_started) StartBehaviour(b); if (b.isActiveAndEnabled) Send(b, "Update"); }
             ResumeRoutines(Phase.Update);
             RunInvokes();
+            foreach (var go in SceneManager.AllGameObjects())
+                foreach (var an in go.GetComponents<Animator>()) if (an.isActiveAndEnabled) Guard(() => an.Update(Time.deltaTime));
             foreach (var b in Snapshot()) if (b.isActiveAndEnabled && b.m_started) Send(b, "LateUpdate");
             Canvas.ForceUpdateCanvases();
             CullingGroup.EvaluateAll();

@@ -1,7 +1,7 @@
 // Stand-in for Unity's AssetBundle, AssetBundleManifest, Hash128 and TextAsset (engine API): a bundle is a zip file of named assets.
 // Format: each zip entry is one asset, its entry name the asset path (matched case-insensitively, also by file name with
 // or without extension); entries ending in ".unity" are scene paths. Loaded assets are blank placeholders of the requested
-// type named after the asset, except TextAsset (the entry's bytes), Texture2D (the entry's image, when it has one) and an entry named "AssetBundleManifest", a UTF-8 text
+// type named after the asset, except TextAsset (the entry's bytes), Texture2D or Texture (the entry's image, when it has one) and an entry named "AssetBundleManifest", a UTF-8 text
 // with one line per bundle: "bundleName: dep1, dep2".
 using System;
 using System.Collections.Generic;
@@ -94,7 +94,7 @@ namespace UnityEngine
             if (shortName == "AssetBundleManifest" && type.IsAssignableFrom(typeof(AssetBundleManifest))) o = new AssetBundleManifest(Encoding.UTF8.GetString(bytes));
             else if (type == typeof(GameObject) || (type == typeof(Object) && key.EndsWith(".prefab", StringComparison.OrdinalIgnoreCase))) o = new GameObject(shortName);
             else if (type.IsAssignableFrom(typeof(TextAsset))) o = new TextAsset(bytes);
-            else if (type == typeof(Texture2D)) { var t = new Texture2D(1, 1); if (bytes.Length > 0) t.LoadImage(bytes); o = t; }
+            else if (type == typeof(Texture2D) || type == typeof(Texture)) { var t = new Texture2D(1, 1); if (bytes.Length > 0) t.LoadImage(bytes); o = t; }
             else if (typeof(ScriptableObject).IsAssignableFrom(type) && !type.IsAbstract) o = ScriptableObject.CreateInstance(type);
             else if (!type.IsAbstract && !typeof(Component).IsAssignableFrom(type)) o = (Object)Activator.CreateInstance(type, true);
             else return null;

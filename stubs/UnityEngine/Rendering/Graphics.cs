@@ -6,7 +6,7 @@ namespace UnityEngine
 {
     public static partial class Graphics
     {
-        // Text of each draw call made, oldest first (kept to the last 1024).
+        // Text of each draw call made, a command buffer's commands when it is executed, oldest first (kept to the last 1024).
         public static readonly List<string> Calls = new List<string>();
 
         internal static void Record(string call)
@@ -51,7 +51,7 @@ namespace UnityEngine
         }
         public static void DrawTexture(Rect screenRect, Texture texture, Material mat = null) { Record("DrawTexture " + N(texture) + " " + screenRect); }
         public static void SetRenderTarget(RenderTexture rt) { RenderTexture.active = rt; }
-        public static void ExecuteCommandBuffer(CommandBuffer buffer) { Record("ExecuteCommandBuffer " + buffer.name); buffer.Execute(); }
+        public static void ExecuteCommandBuffer(CommandBuffer buffer) { Record("ExecuteCommandBuffer " + buffer.name); buffer.Commands.ForEach(Record); buffer.Execute(); }
     }
 }
 
