@@ -88,6 +88,7 @@ public class GameRoot : MonoBehaviour
     private void OnApplicationQuit()
     {
         Nirvana.Singleton<RuntimeGUIMgr>.Instance.OnApplicationQuit();
+        ChannelAgentPCMgr.ReleaseGame();
     }
 
     private void OnDestroy()

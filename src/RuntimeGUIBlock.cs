@@ -13,7 +13,9 @@ public class RuntimeGUIBlock {
     }
 
     public void Init() {
-        gameObject = GameObject.Find("GameRoot/UILayer/RuntimeGUIBlock");
+        if (gameObject == null) {
+            gameObject = GameObject.Find("GameRoot/UILayer/RuntimeGUIBlock");
+        }
         if (gameObject == null) {
             return;
         }

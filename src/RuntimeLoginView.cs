@@ -127,6 +127,8 @@ public class RuntimeLoginView : RuntimeBaseView
         waitDownloadQueue.Clear();
         this.remainDownloadCount = 0;
         this.donwloadState = DownloadState.WAIT;
+        this.updateUrl = string.Empty;
+        this.version = string.Empty;
     }
 
     private void RequestQueryUrl()

@@ -106,8 +106,6 @@ public class RuntimeSceneView : RuntimeBaseView
             {
                 var go = GameObject.Instantiate(RuntimeGUIResMgr.Instance.LoadPrefab(bundleName, asssetName));
                 EffectOrderGroup.RefreshRenderOrder(go);
-
-                GameObject.Instantiate(RuntimeGUIResMgr.Instance.LoadPrefab(bundleName, asssetName));
             }
         }
         GUILayout.EndHorizontal();

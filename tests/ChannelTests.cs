@@ -353,4 +353,19 @@ public class ChannelHelperTests : ChannelTest
             Player.Lua("ChannelAgentPCMgr.GetChannelID(), ChannelHelper.GetChannelIsShowHallView(1), ChannelHelper.GetChannelIsShowLogin(), " +
                 "ChannelTypePC.pq1, MD5.GetMD5String('abc', 16), MD52.GetMD5('abc'), ChannelAgentEventPC.LoginEvent == nil"));
     }
+
+    [Fact]
+    public void QuittingOnPb1ReleasesTheAgentByRelaunchingTheLauncher()
+    {
+        StartChannel("pb1");
+        string launcher = Path.Combine(Persistent, "game", "Build", "Windows", "sgqg_main.exe");
+        EngineHost.DataPath = Path.Combine(Persistent, "game", "Build", "Windows", "Game_Data");
+        File.WriteAllText(launcher, "#!/bin/sh\necho \"$1\" > \"$0.tmp\" && mv \"$0.tmp\" \"$0.args\"\n");
+        File.SetUnixFileMode(launcher, UnixFileMode.UserRead | UnixFileMode.UserExecute);
+        string cwd = Directory.GetCurrentDirectory();
+        EngineHost.Quit();
+        Directory.SetCurrentDirectory(cwd);
+        RunUntil(() => File.Exists(launcher + ".args"));
+        Assert.Equal("{\"type\":1}\n", File.ReadAllText(launcher + ".args"));
+    }
 }

@@ -389,4 +389,28 @@ public class DebugGuiTests : DebugGuiTest
         Lua.EndModule();
         Assert.Same(Gui, Lua.DoString<object>("return Nirvana.Singleton_RuntimeGUIMgr.Instance"));
     }
+
+    [Fact]
+    public void GuiBlockLiesOverTheOpenWindowAfterTheGuiIsForcedOpen()
+    {
+        StartDebugGui();
+        Click("GM调试");
+        var block = GameObject.Find("GameRoot/UILayer/RuntimeGUIBlock/Block").GetComponent<RectTransform>();
+        var window = Find("Window", "GM调试").Rect;
+        Assert.Equal(new Vector2(window.width, window.height), block.sizeDelta);
+        Assert.Equal(new Vector2(window.x, -window.y), block.anchoredPosition);
+    }
+
+    [Fact]
+    public void QuittingStopsTheGameAndCopiesTheErrorLog()
+    {
+        StartDebugGui();
+        Lua.DoString("function OnGameStop() print('game stopped') end");
+        string logs = "";
+        Application.logMessageReceived += (msg, trace, type) => logs += msg;
+        Debug.LogError("boom");
+        EngineHost.Quit();
+        Assert.Contains("game stopped", logs);
+        Assert.Contains("boom", File.ReadAllText(Directory.GetFiles(Path.Combine(Persistent, "ErrorLog")).Single()));
+    }
 }

@@ -227,4 +227,50 @@ public class DebugLoginTests : DebugGuiTest
         reconnect.Reconnect();
         Assert.Equal(1.0, Lua.DoString<double>("return reconnected"));
     }
+
+    [Fact]
+    public void ASecondQueryDownloadsFromTheUpdateUrlItAnswers()
+    {
+        LoginAndDownload();
+        using (var second = new UpdateServer(folder, "8"))
+        {
+            Click("开发者模式(研发人员专用)");
+            Click("设置QueryUrl");
+            Type("#2", second.QueryUrl);
+            Click("应用");
+            StepUntil(() => second.Requests.Contains("/update/LuaAssetBundle/lua_md5_list.txt?version=8"));
+        }
+    }
+
+    [Fact]
+    public void SceneViewLoadsAUserMadeSceneBundleWithItsMain()
+    {
+        Zip("scenes/map/f1_user_main", "Assets/Scenes/F1_User_Main.unity", "Main\nMain/Terrain\n");
+        Write("md5_list.txt", "scenes/map/f1_user_main 44dd\n");
+        LoginAndDownload();
+        Click("正常登陆");
+        Click("工具箱");
+        Click("场景编辑");
+        Type("#0", "F1_User_Main");
+        Click("进入场景");
+        for (int i = 0; i < 20; i++) EngineHost.Step();
+        var main = GameObject.Find("Main");
+        Assert.NotNull(main.GetComponent<RuntimeSceneDriver>());
+        Assert.NotNull(GameObject.Find("Main/Terrain"));
+        Assert.Same(main.transform, Camera.main.transform.parent);
+    }
+
+    [Fact]
+    public void LoadObjectMakesOneCopyAClick()
+    {
+        LoginAndDownload();
+        Click("正常登陆");
+        Click("工具箱");
+        Click("场景编辑");
+        Type("#1", "prefabs/fx");
+        Type("#2", "Fire");
+        Click("加载对象");
+        Click("加载对象");
+        Assert.Equal(2, SceneManager.GetActiveScene().GetRootGameObjects().Count(go => go.name == "Fire(Clone)"));
+    }
 }

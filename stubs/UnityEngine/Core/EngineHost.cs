@@ -112,6 +112,8 @@ namespace UnityEngine
         public static void Quit()
         {
             Broadcast("OnApplicationQuit");
+            // As in Unity, the scene's objects are destroyed after OnApplicationQuit.
+            foreach (var r in SceneManager.AllRoots()) DestroyGameObject(r);
             PlayerPrefs.Save();
             QuitRequested = true;
         }

@@ -1,4 +1,5 @@
-// Stand-in for Unity's SceneManager and Scene (engine API): a scene is an empty, named list of root GameObjects.
+// Stand-in for Unity's SceneManager and Scene (engine API): a scene is a named list of root GameObjects, empty unless a
+// loaded AssetBundle holds the scene, whose entry lists its objects (see AssetBundle.cs).
 using System;
 using System.Collections.Generic;
 using UnityEngine.Events;
@@ -152,6 +153,27 @@ namespace UnityEngine.SceneManagement
             d.isLoaded = false; s_scenes.Remove(d);
             sceneUnloaded?.Invoke(new Scene(d));
         }
+        // Makes the objects that a loaded bundle's entry of the scene lists, one path a line.
+        static void MakeObjects(SceneData d)
+        {
+            var made = new Dictionary<string, GameObject>();
+            foreach (var line in AssetBundle.SceneObjects(d.name) ?? new string[0])
+            {
+                GameObject parent = null, go;
+                string path = "";
+                foreach (var part in line.Trim().Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    path += "/" + part;
+                    if (!made.TryGetValue(path, out go))
+                    {
+                        made[path] = go = new GameObject(part, false, false);
+                        if ((object)parent == null) { go.m_scene = d; d.roots.Add(go); }
+                        else go.transform.SetParent(parent.transform, false);
+                    }
+                    parent = go;
+                }
+            }
+        }
         static void DoLoad(SceneData data, LoadSceneMode mode)
         {
             if (mode == LoadSceneMode.Single)
@@ -164,6 +186,7 @@ namespace UnityEngine.SceneManagement
             }
             else AddScene(data);
             var loaded = mode == LoadSceneMode.Single ? s_active : s_scenes[s_scenes.Count - 1];
+            MakeObjects(loaded);
             sceneLoaded?.Invoke(new Scene(loaded), mode);
             if (mode == LoadSceneMode.Single) EngineHost.Broadcast("OnLevelWasLoaded", loaded.buildIndex);
         }

@@ -1,7 +1,8 @@
 // Stand-in for Unity's AssetBundle, AssetBundleManifest, Hash128 and TextAsset (engine API): a bundle is a zip file of named assets.
 // Format: each zip entry is one asset, its entry name the asset path (matched case-insensitively, also by file name with
-// or without extension); entries ending in ".unity" are scene paths. Loaded assets are blank placeholders of the requested
-// type named after the asset, except TextAsset (the entry's bytes), Texture2D (the entry's image, when it has one) and an entry named "AssetBundleManifest", a UTF-8 text
+// or without extension); entries ending in ".unity" are scene paths, each a UTF-8 text with one GameObject path a line
+// ("Main", "Main/Camera"): the objects SceneManager.LoadScene makes for that scene while the bundle is loaded. Loaded
+// assets are blank placeholders of the requested type named after the asset, except TextAsset (the entry's bytes), Texture2D (the entry's image, when it has one) and an entry named "AssetBundleManifest", a UTF-8 text
 // with one line per bundle: "bundleName: dep1, dep2".
 using System;
 using System.Collections.Generic;
@@ -52,6 +53,16 @@ namespace UnityEngine
             catch (InvalidDataException) { Debug.LogError("Failed to read data for the AssetBundle '" + name + "'."); return null; }
             lock (s_loaded) s_loaded.Add(ab);
             return ab;
+        }
+
+        // The object paths of the scene of that name or path in a loaded bundle; null when no loaded bundle has it.
+        internal static string[] SceneObjects(string scene)
+        {
+            foreach (var ab in GetAllLoadedAssetBundles())
+                foreach (var k in ab.m_entries.Keys)
+                    if (IsScene(k) && (string.Equals(k, scene, StringComparison.OrdinalIgnoreCase) || string.Equals(Path.GetFileNameWithoutExtension(k), scene, StringComparison.OrdinalIgnoreCase)))
+                        return Encoding.UTF8.GetString(ab.m_entries[k]).Split('\n');
+            return null;
         }
 
         public static IEnumerable<AssetBundle> GetAllLoadedAssetBundles() { lock (s_loaded) return s_loaded.ToArray(); }
