@@ -129,8 +129,12 @@ public static class Player
             case "lua":
                 Console.WriteLine(Lua(arg));
                 return true;
+            case "add":
+                new GameObject(arg).AddComponent(typeof(GameRoot).Assembly.GetType(arg, true));
+                Steps(1);
+                return true;
             default:
-                Console.WriteLine("unknown command: " + cmd + " (step [n], click TEXT, type TARGET = VALUE, key KEY, controls, lua CODE, debuggui, login, memory, quit)");
+                Console.WriteLine("unknown command: " + cmd + " (step [n], click TEXT, type TARGET = VALUE, key KEY, controls, lua CODE, add TYPE, debuggui, login, memory, quit)");
                 return true;
         }
     }

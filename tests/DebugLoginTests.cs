@@ -30,6 +30,7 @@ public class DebugLoginTests : DebugGuiTest
         Zip("shared/tex", "Assets/Tex/Stone.png", "png");
         Zip("prefabs/fx", "Assets/Fx/Fire.prefab", "prefab");
         server = new UpdateServer(folder, "7");
+        UnityEngine.Networking.UnityWebRequest.HostRedirect = server.Url;
     }
 
     public override void Dispose()
@@ -64,9 +65,12 @@ public class DebugLoginTests : DebugGuiTest
         EngineHost.Step();
     }
 
-    void OpenLogin(string queryUrl)
+    void OpenLogin(string queryUrl = null)
     {
-        PlayerPrefs.SetString("local_windows_debug_exe_query_url", queryUrl);
+        if (queryUrl != null)
+        {
+            PlayerPrefs.SetString("local_windows_debug_exe_query_url", queryUrl);
+        }
         StartDebugGui();
         Gui.ShowLoginWindow(() => played = true);
         EngineHost.Step();
@@ -74,7 +78,7 @@ public class DebugLoginTests : DebugGuiTest
 
     void LoginAndDownload()
     {
-        OpenLogin(server.QueryUrl);
+        OpenLogin();
         StepUntil(() => File.Exists(Cache("LuaAssetBundle/lua/game-def456")) && File.Exists(Cache("LuaAssetBundle/lua/config-abc123"))
             && File.Exists(Cache("AssetBundle.lua")) && File.Exists(Cache("LuaAssetBundle/LuaAssetBundle.lua")) && Gui.GetCurUseSVNTime() != "");
     }
@@ -83,7 +87,7 @@ public class DebugLoginTests : DebugGuiTest
     public void LoginViewQueriesDownloadsTheLuaBundlesAndPlays()
     {
         LoginAndDownload();
-        Assert.Contains("/query.php?os=windows&plat=dev", server.Requests);
+        Assert.Contains("/pev/query.php?os=windows&plat=dev", server.Requests);
         Assert.Contains("/update/LuaAssetBundle/lua_md5_list.txt?version=7", server.Requests);
         Assert.DoesNotContain(server.Requests, r => r.Contains("luajit"));
         Assert.Equal("20261218_1100", Gui.GetCurUseSVNTime());
@@ -98,7 +102,7 @@ public class DebugLoginTests : DebugGuiTest
         Assert.Equal("0", PlayerPrefs.GetString("is_quick_login"));
         Assert.Equal("tester", PlayerPrefs.GetString("quick_login_user_name"));
         Assert.Equal("42", PlayerPrefs.GetString("quick_login_server_id"));
-        Assert.Equal(server.QueryUrl, PlayerPrefs.GetString("local_windows_debug_exe_query_url"));
+        Assert.Equal("http://gateway.example/pev/query.php", PlayerPrefs.GetString("local_windows_debug_exe_query_url"));
     }
 
     [Fact]
@@ -140,8 +144,8 @@ public class DebugLoginTests : DebugGuiTest
         Click("设置QueryUrl");
         Type("#3", "pa1");
         Click("应用");
-        StepUntil(() => server.Requests.Contains("/query.php?os=windows&plat=pa1"));
-        Assert.True(Drawn("Label", server.QueryUrl + "?plat=pa1&version=7"));
+        StepUntil(() => server.Requests.Contains("/pev/query.php?os=windows&plat=pa1"));
+        Assert.True(Drawn("Label", "http://gateway.example/pev/query.php?plat=pa1&version=7"));
     }
 
     [Fact]

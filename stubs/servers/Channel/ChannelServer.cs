@@ -60,7 +60,12 @@ public sealed class ChannelServer : IDisposable
         {
             return;
         }
+        Serve(ctx);
+    }
 
+    /// <summary>Answers one request (also one that the update server stand-in hands over).</summary>
+    public void Serve(HttpListenerContext ctx)
+    {
         var q = HttpUtility.ParseQueryString(ctx.Request.Url.Query);
         var req = new Request { Path = ctx.Request.Url.AbsolutePath, Query = q };
         int status = 200;

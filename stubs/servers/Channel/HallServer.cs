@@ -13,12 +13,17 @@ public sealed class HallServer : IDisposable
 
     public int Port { get; private set; }
 
-    public HallServer(string openId)
+    /// <summary>Listens at the port (a free one when 0) for the player with that open id.</summary>
+    public HallServer(string openId, int port = 0)
     {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        Port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
+        if (port == 0)
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+        }
+        Port = port;
         server = new WebSocketServer(IPAddress.Loopback, Port);
         server.AddWebSocketService<Session>("/websocket/" + openId, s => s.Hall = this);
         server.Start();

@@ -1,4 +1,6 @@
-// Stand-in for the game's update and query server: on loopback, answers the query (plain reply) with the update URL and Lua version, and serves the files of a folder under /update/.
+// Stand-in for the game's update and query server: on loopback, answers the query (plain reply, at any path ending in /query.php, where each
+// channel's query URL arrives after the redirect) with the update URL and Lua version, serves the files of a folder under /update/, and hands
+// other requests to Others (404 when it is not set).
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -12,25 +14,29 @@ public sealed class UpdateServer : IDisposable
     readonly HttpListener listener = new HttpListener();
     readonly string root;
 
-    /// <summary>Serves the files under root; the query answers with this server's /update and the given Lua version.</summary>
-    public UpdateServer(string root, string luaVersion = "1")
+    /// <summary>Serves the files under root at url (a free loopback port when null); the query answers with this server's /update and the given Lua version.</summary>
+    public UpdateServer(string root, string luaVersion = "1", string url = null)
     {
         this.root = Path.GetFullPath(root);
         LuaVersion = luaVersion;
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        Url = "http://127.0.0.1:" + port;
+        if (url == null)
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+        }
+        Url = url.TrimEnd('/');
         listener.Prefixes.Add(Url + "/");
         listener.Start();
         Task.Run(Serve);
     }
 
     public string Url { get; }
-    public string QueryUrl { get { return Url + "/query.php"; } }
     public string UpdateUrl { get { return Url + "/update"; } }
     public string LuaVersion { get; set; }
+    /// <summary>Answers the requests that this server does not serve.</summary>
+    public Action<HttpListenerContext> Others { get; set; }
     /// <summary>Path and query of each request, in order.</summary>
     public ConcurrentQueue<string> Requests { get; } = new ConcurrentQueue<string>();
 
@@ -52,7 +58,7 @@ public sealed class UpdateServer : IDisposable
         Requests.Enqueue(ctx.Request.Url.PathAndQuery);
         string path = Uri.UnescapeDataString(ctx.Request.Url.AbsolutePath);
         byte[] body = null;
-        if (path == "/query.php")
+        if (path.EndsWith("/query.php"))
         {
             body = Encoding.UTF8.GetBytes(string.Format("{{\"code\":0,\"plat\":\"{0}\",\"update_url\":\"{1}\",\"lua_version\":\"{2}\"}}",
                 ctx.Request.QueryString["plat"], UpdateUrl.Replace("/", "\\/"), LuaVersion));
@@ -61,6 +67,11 @@ public sealed class UpdateServer : IDisposable
         {
             string file = Path.GetFullPath(Path.Combine(root, path.Substring("/update/".Length)));
             if (file.StartsWith(root) && File.Exists(file)) body = File.ReadAllBytes(file);
+        }
+        if (body == null && Others != null)
+        {
+            Others(ctx);
+            return;
         }
         if (body == null)
         {

@@ -19,13 +19,17 @@ public sealed class WebsiteServer : IDisposable
     /// <summary>Request bodies received at /api/login, in order.</summary>
     public ConcurrentQueue<string> Logins { get; } = new ConcurrentQueue<string>();
 
-    public WebsiteServer()
+    /// <summary>Listens at url, "http://HOST:PORT/" (a free loopback port when null).</summary>
+    public WebsiteServer(string url = null)
     {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        Url = "http://127.0.0.1:" + port + "/";
+        if (url == null)
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+        }
+        Url = url;
         listener.Prefixes.Add(Url);
         listener.Start();
         Task.Run(Serve);
