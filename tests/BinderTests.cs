@@ -1,7 +1,11 @@
 // LuaBinder.Bind and DelegateFactory.Init at the start: the module tree Bind builds, delegates made from Lua functions, events taking Lua handlers.
 using System;
+using System.IO;
+using HedgehogTeam.EasyTouch;
 using LuaInterface;
 using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
 using Xunit;
 
 public class BinderTests : HostTest
@@ -79,5 +83,50 @@ public class BinderTests : HostTest
         Assert.Equal("hero\t12\ttrue", Player.Lua("(function() local i = ChannelUserInfo.New() i.RoleName = 'hero' i.CreateTime = 12 " +
             "local json = ChannelHelper.GetUserInfoJsonStr(i) Nirvana.Singleton_RuntimeGUIMgr.Instance:ForceOpenGUI() " +
             "return i.RoleName, json:match('\"CreateTime\": (%d+)'), Nirvana.Singleton_RuntimeGUIMgr.Instance:IsGUIOpening() end)()"));
+    }
+
+    // Engine and plugin types that the wraps hand to Lua, used from Lua through their wraps.
+    [Fact]
+    public void LuaReadsAWebRequestsAnswerText()
+    {
+        Directory.CreateDirectory(Persistent);
+        string file = Path.Combine(Persistent, "answer.txt");
+        File.WriteAllText(file, "pong");
+        L["url"] = new Uri(file).AbsoluteUri;
+        Player.Lua("req = UnityEngine.Networking.UnityWebRequest.Get(url) op = req:SendWebRequest()");
+        StepUntil(() => Player.Lua("op.webRequest.downloadHandler.isDone") == "true", 5);
+        Assert.Equal("pong", Player.Lua("req.downloadHandler.text"));
+    }
+
+    [Fact]
+    public void LuaListenerOnAnInputFieldsValueChangedRuns()
+    {
+        L["field"] = new GameObject("field", typeof(RectTransform)).AddComponent<InputField>();
+        Player.Lua("field.onValueChanged:AddListener(function(s) changed = s end) field.text = 'abc'");
+        Assert.Equal("abc", Player.Lua("changed"));
+    }
+
+    [Fact]
+    public void RectMadeInLuaSetsARawImagesUvRect()
+    {
+        var image = new GameObject("image", typeof(RectTransform)).AddComponent<RawImage>();
+        L["image"] = image;
+        Player.Lua("local r = UnityEngine.Rect.New(0.25, 0, 1, 1) r.width = 0.5 image.uvRect = r");
+        Assert.Equal(new Rect(0.25f, 0, 0.5f, 1), image.uvRect);
+    }
+
+    [Fact]
+    public void EasyTouchHandlerReadsTheGesturesFinger()
+    {
+        var canvas = new GameObject("Canvas", typeof(RectTransform)).AddComponent<Canvas>();
+        canvas.gameObject.AddComponent<GraphicRaycaster>();
+        new GameObject("EventSystem").AddComponent<EventSystem>();
+        var target = new GameObject("target", typeof(RectTransform)).AddComponent<Image>();
+        target.transform.SetParent(canvas.transform, false);
+        EngineHost.Step();
+        L["target"] = target.gameObject;
+        Player.Lua("EasyTouch.On_TouchStart = EasyTouch.On_TouchStart + function(g) touch = { g.fingerIndex, g.position.x, g.pickedObject == target } end");
+        EasyTouch.Feed(new Vector2(Screen.width / 2, Screen.height / 2), true);
+        Assert.Equal("0\t" + Screen.width / 2 + "\ttrue", Player.Lua("unpack(touch)"));
     }
 }
