@@ -240,7 +240,7 @@ public class DebugLoginTests : DebugGuiTest
         {
             Click("开发者模式(研发人员专用)");
             Click("设置QueryUrl");
-            Type("#2", second.QueryUrl);
+            Type("#2", second.Url + "/query.php");
             Click("应用");
             StepUntil(() => second.Requests.Contains("/update/LuaAssetBundle/lua_md5_list.txt?version=8"));
         }
