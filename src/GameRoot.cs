@@ -64,7 +64,9 @@ public class GameRoot : MonoBehaviour
         CallLua("OnGameStop");
         GPUInstancingOrderGroup.OnGameStop();
         Nirvana.Singleton<RuntimeGUIMgr>.Instance.OnGameStop();
-        luaState.Dispose();
+        // Lua itself may have asked for the stop (a GM restart): the state closes next frame,
+        // once that call has returned into it.
+        Nirvana.Scheduler.PostTask(luaState.Dispose);
         luaState = null;
     }
 

@@ -363,6 +363,57 @@ public class LuaBindingTests : HostTest
         Assert.Equal("http://a/", Lua("browser.Url"));
     }
 
+    [Fact]
+    public void UIVariableTableFindsItsVariableFromLua()
+    {
+        var variable = new Nirvana.UIVariable();
+        typeof(Nirvana.UIVariable).GetField("name", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(variable, "hp");
+        var table = new GameObject("view").AddComponent<Nirvana.UIVariableTable>();
+        typeof(Nirvana.UIVariableTable).GetField("variables", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(table, new[] { variable });
+        L["vt"] = table;
+        Assert.Same(variable, L.DoString<object>("return vt:FindVariable('hp')"));
+    }
+
+    [Fact]
+    public void GridFindWayMadeInLuaStopsAMoverAtAnObstacle()
+    {
+        var mover = new GameObject("mover").AddComponent<MoveableObject>();
+        L["mover"] = mover;
+        // 3x1 cells over x 0..3: way, obstacle, way.
+        Lua("MoveableObject.SetGridFindWay(GridFindWay.New(3, 1, { 1, 0, 1 }, { 0, 0, 0 })) MoveableObject.SetLogicMap(0, 0, 3, 1) " +
+            "mover:SetPosition(0.5, 0, 0.5) mover:SetMoveCallback(function(r) done = r end) mover:MoveTo(2.5, 0, 0.5, 1)");
+        Steps(12, 0.1f);
+        Assert.Equal("2", Lua("done"));
+        Assert.True(mover.transform.position.x < 1f);
+        MoveableObject.SetGridFindWay(null);
+    }
+
+    [Fact]
+    public void SchedulerRunsATaskPostedFromLuaOnTheNextFrame()
+    {
+        Lua("Scheduler.PostTask(function() runs = (runs or 0) + 1 end)");
+        Assert.Equal("nil", Lua("runs"));
+        Steps(2);
+        Assert.Equal("1", Lua("runs"));
+    }
+
+    [Fact]
+    public void GmWindowRestartsTheGameThroughMainLuaAndLogsOtherCommands()
+    {
+        string logged = "";
+        Application.logMessageReceived += (text, stack, type) => logged += text + "\n";
+        Lua("before_restart = true");
+        Nirvana.Singleton<RuntimeGUIMgr>.Instance.ForceOpenGUI();
+        foreach (string button in new[] { "GM调试", "关闭自动挂机", "重新登陆" })
+        {
+            GUIHost.QueueClick(button);
+            Steps(2);
+        }
+        Assert.Contains("/wg_cmd guaji off", logged);
+        Assert.NotSame(L, GameRoot.Instance.LuaState);
+        Assert.Equal("nil", Lua("before_restart"));
+    }
+
     sealed class TestServer : IDisposable
     {
         readonly HttpListener listener = new HttpListener();

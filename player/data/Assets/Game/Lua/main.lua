@@ -24,3 +24,14 @@ function LuaConsoleGm(cmd)
 	end
 	return table.concat(out, "\t")
 end
+
+-- Carries out a command from the GM window. The game's server is not part of this source: the
+-- client's own restart command restarts the game, and any other command is written to the log as
+-- sent.
+function ExecuteGm(cmd)
+	if cmd == "/wg_cmd restart" then
+		GameRoot.Instance:Restart()
+	else
+		print("ExecuteGm", cmd)
+	end
+end

@@ -1,4 +1,3 @@
-// Generated (issue 15): registers Nirvana.LocalNotification under its base for LuaBinder and binds nothing more; the generator's member lists are not in the first commit.
 using System;
 using LuaInterface;
 
