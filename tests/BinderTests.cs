@@ -125,8 +125,12 @@ public class BinderTests : HostTest
         target.transform.SetParent(canvas.transform, false);
         EngineHost.Step();
         L["target"] = target.gameObject;
-        Player.Lua("EasyTouch.On_TouchStart = EasyTouch.On_TouchStart + function(g) touch = { g.fingerIndex, g.position.x, g.pickedObject == target } end");
-        EasyTouch.Feed(new Vector2(Screen.width / 2, Screen.height / 2), true);
+        Player.Lua("onTouch = function(g) touch = { g.fingerIndex, g.position.x, g.pickedObject == target } end; EasyTouch.On_TouchStart = EasyTouch.On_TouchStart + onTouch");
+        var centre = new Vector2(Screen.width / 2, Screen.height / 2);
+        EasyTouch.Feed(centre, true);
+        // EasyTouch's events and touch are static: let go of both for the tests that follow.
+        Player.Lua("EasyTouch.On_TouchStart = EasyTouch.On_TouchStart - onTouch");
+        EasyTouch.Feed(centre, false);
         Assert.Equal("0\t" + Screen.width / 2 + "\ttrue", Player.Lua("unpack(touch)"));
     }
 }
