@@ -144,8 +144,9 @@ public class DebugLoginTests : DebugGuiTest
         Click("设置QueryUrl");
         Type("#3", "pa1");
         Click("应用");
-        StepUntil(() => server.Requests.Contains("/pev/query.php?os=windows&plat=pa1"));
-        Assert.True(Drawn("Label", "http://gateway.example/pev/query.php?plat=pa1&version=7"));
+        // The label shows the version once the new query's answer is in.
+        StepUntil(() => Drawn("Label", "http://gateway.example/pev/query.php?plat=pa1&version=7"));
+        Assert.Contains("/pev/query.php?os=windows&plat=pa1", server.Requests);
     }
 
     [Fact]

@@ -5,6 +5,8 @@
 //   dotnet run --project stubs/servers -- FOLDER [token=TOKEN]... [account=PHONE:PASSWORD]... [hall=PORT:OPENID]
 // token= is a pb1 launch token that signs in (uid 1, 2, ... in order), account= a website account, hall= the hall's port and open id.
 using System;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 
 public static class Servers
@@ -34,5 +36,15 @@ public static class Servers
             }
         }
         Thread.Sleep(Timeout.Infinite);
+    }
+
+    /// <summary>A loopback port that is free now, for a server started without one.</summary>
+    public static int FreePort()
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        return port;
     }
 }

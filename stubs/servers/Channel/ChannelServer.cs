@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Web;
 using StbImageWriteSharp;
@@ -34,10 +33,7 @@ public sealed class ChannelServer : IDisposable
 
     public ChannelServer()
     {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        Url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
+        Url = "http://127.0.0.1:" + Servers.FreePort();
         listener.Prefixes.Add(Url + "/");
         listener.Start();
         listener.BeginGetContext(OnContext, null);

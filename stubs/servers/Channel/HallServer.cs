@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Net;
-using System.Net.Sockets;
 using WebSocketSharp;
 using WebSocketSharp.Server;
 
@@ -16,14 +15,7 @@ public sealed class HallServer : IDisposable
     /// <summary>Listens at the port (a free one when 0) for the player with that open id.</summary>
     public HallServer(string openId, int port = 0)
     {
-        if (port == 0)
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-        }
-        Port = port;
+        Port = port == 0 ? Servers.FreePort() : port;
         server = new WebSocketServer(IPAddress.Loopback, Port);
         server.AddWebSocketService<Session>("/websocket/" + openId, s => s.Hall = this);
         server.Start();

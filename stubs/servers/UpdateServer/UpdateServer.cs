@@ -5,7 +5,6 @@ using System;
 using System.Collections.Concurrent;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 
@@ -19,14 +18,7 @@ public sealed class UpdateServer : IDisposable
     {
         this.root = Path.GetFullPath(root);
         LuaVersion = luaVersion;
-        if (url == null)
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-        }
-        Url = url.TrimEnd('/');
+        Url = (url ?? "http://127.0.0.1:" + Servers.FreePort()).TrimEnd('/');
         listener.Prefixes.Add(Url + "/");
         listener.Start();
         Task.Run(Serve);

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Concurrent;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
@@ -22,14 +21,7 @@ public sealed class WebsiteServer : IDisposable
     /// <summary>Listens at url, "http://HOST:PORT/" (a free loopback port when null).</summary>
     public WebsiteServer(string url = null)
     {
-        if (url == null)
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
-            probe.Stop();
-        }
-        Url = url;
+        Url = url ?? "http://127.0.0.1:" + Servers.FreePort() + "/";
         listener.Prefixes.Add(Url);
         listener.Start();
         Task.Run(Serve);
