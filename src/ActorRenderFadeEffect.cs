@@ -3,7 +3,7 @@
  * and calls a callback when it finishes. PlayEffect picks fade-in or fade-out. Starting one
  * direction while the other is running cancels the other and calls its callback at once.
  * UpdateEffect must be called every frame. Each call sets the alpha, and when the timer expires it
- * calls the callback and then StopEffect. StopEffect clears all timers and restores the shared
+ * calls the callback and then StopEffect, unless the callback started another fade. StopEffect clears all timers and restores the shared
  * materials through MaterialMgr, so the faded look only lasts while a fade is running.
  */
 using System.Collections.Generic;
@@ -105,15 +105,19 @@ public class ActorRenderFadeEffect : IActorRenderEffect
                 {
                     // The callback runs before StopEffect, while the faded materials are still in
                     // place.
-                    fadeoutCallback();
+                    System.Action callback = fadeoutCallback;
                     fadeoutCallback = null;
+                    callback();
                 }
             }
             catch (System.Exception)
             {
                throw;
             }
-            StopEffect();
+            if (fadeout <= 0 && fadein <= 0)
+            {
+                StopEffect();
+            }
         }
     }
 
@@ -135,15 +139,19 @@ public class ActorRenderFadeEffect : IActorRenderEffect
             {
                 if (fadeinCallback != null)
                 {
-                    fadeinCallback();
+                    System.Action callback = fadeinCallback;
                     fadeinCallback = null;
+                    callback();
                 }
             }
             catch (System.Exception)
             {
                throw;
             }
-            StopEffect();
+            if (fadeout <= 0 && fadein <= 0)
+            {
+                StopEffect();
+            }
         }
     }
 

@@ -140,6 +140,11 @@ public class CharacterTests : HostTest
         Assert.Equal(0f, r.sharedMaterial.GetColor("_MainColor").a);
         Steps(40);
         Assert.Equal(new[] { "out", "in" }, calls);
+
+        // A fade started from a finished fade's callback plays on and reports back.
+        actor.PlayFadeEffect(true, 0.3f, () => actor.PlayFadeEffect(false, 0.3f, () => calls.Add("chained")));
+        Steps(40);
+        Assert.Equal(new[] { "out", "in", "chained" }, calls);
     }
 
     [Fact]
