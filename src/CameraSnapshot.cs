@@ -58,6 +58,12 @@ public class CameraSnapshot : MonoBehaviour
             RenderTexture.ReleaseTemporary(renderTexture);
             renderTexture = null;
         }
+
+        if (null != blurPassMaterial)
+        {
+            Destroy(blurPassMaterial);
+            blurPassMaterial = null;
+        }
     }
 
     public void SnapShot()
@@ -100,11 +106,15 @@ public class CameraSnapshot : MonoBehaviour
             snapshotImg.texture = renderTexture;
             snapshotImg.enabled = true;
             camera.targetTexture = renderTexture;
-        }
 
-        SyncCamera();
-        sceneCamera.enabled = false;
-        camera.enabled = true;
+            SyncCamera();
+            sceneCamera.enabled = false;
+            camera.enabled = true;
+        }
+        else
+        {
+            isSnapShoting = false;
+        }
     }
 
     void OnRenderImage(RenderTexture source, RenderTexture destination)
