@@ -79,6 +79,11 @@ public class ChannelAgent_pb1 : ChannelAgentBasePC
         string temp = string.Format("https://sign.example/pb1/make_sign.php?channel_id=pb1&gkey={0}&server_id={1}&uid={2}&money={3}&ext={4}", gkey, userInfo.ZoneID, userInfo.UserID, amount, orderID);
         UtilU3d.RequestGet(temp, delegate(bool b, string sign)
         {
+            if (!b || string.IsNullOrEmpty(sign))
+            {
+                UnityEngine.Debug.LogError("ChannelAgent_pb1.Pay, 请求签名失败");
+                return;
+            }
             string PayUrl = string.Format(@"https://game.flash.cn/order/qrcode?gkey={0}&server_id={1}&uid={2}&sign={3}&callback_info={4}&money={5}&ext={6}&type={7}"
             , gkey, userInfo.ZoneID, userInfo.UserID, Uri.EscapeDataString(sign ?? string.Empty), initAction, amount, orderID, 1);
             UnityEngine.Debug.LogFormat("上报url：{0}", PayUrl);
@@ -103,7 +108,7 @@ public class ChannelAgent_pb1 : ChannelAgentBasePC
         string contentUTF8 = ToUtf8(chatData.content);
         string str = string.Format("{0}s{1}{2}{3}{4}{5}{6}{7}", gkey, userInfo.ZoneID, userInfo.UserID, userInfo.RoleName, chatData.chat_type, contentUTF8, Math.Floor(chatData.time), roleKey);
         string headerMD5 = MD5.GetMD5String(str, 32);
-        string _url = string.Format(chatquestUrl, gkey, userInfo.ZoneID, userInfo.UserID, userInfo.RoleName, contentUTF8, chatData.chat_type, Math.Floor(chatData.time), headerMD5);
+        string _url = string.Format(chatquestUrl, gkey, userInfo.ZoneID, userInfo.UserID, Uri.EscapeDataString(userInfo.RoleName ?? string.Empty), Uri.EscapeDataString(contentUTF8 ?? string.Empty), chatData.chat_type, Math.Floor(chatData.time), headerMD5);
         UtilU3d.RequestPost(_url, string.Empty, delegate (bool b, string content)
         {
         });
@@ -119,7 +124,7 @@ public class ChannelAgent_pb1 : ChannelAgentBasePC
 
         string temp = string.Format("{0}{1}{2}{3}s{4}{5}", gkey, userInfo.RoleLevel, userInfo.RoleName, userInfo.UserID, userInfo.ZoneID, roleKey);
         string headerMD5 = MD5.GetMD5String(temp, 32);
-        string _url = string.Format(LevelUprequestUrl, gkey, userInfo.UserID, userInfo.ZoneID, userInfo.RoleLevel, userInfo.RoleName, headerMD5);
+        string _url = string.Format(LevelUprequestUrl, gkey, userInfo.UserID, userInfo.ZoneID, userInfo.RoleLevel, Uri.EscapeDataString(userInfo.RoleName ?? string.Empty), headerMD5);
         UtilU3d.RequestGet(_url, delegate (bool b, string content)
         {
         });
@@ -161,6 +166,12 @@ public class ChannelAgent_pb1 : ChannelAgentBasePC
         UtilU3d.RequestGet(_url, delegate (bool b, string content)
         {
             ChannelHelper.SetIsPlat(source == "FC");
+
+            if (!b || string.IsNullOrEmpty(content))
+            {
+                UnityEngine.Debug.LogError("ChannelAgent_pb1.initialize, 请求失败");
+                return;
+            }
 
             ChannelAgentpb1LoginData _data = Newtonsoft.Json.JsonConvert.DeserializeObject<ChannelAgentpb1LoginData>(content);
 
