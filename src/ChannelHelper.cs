@@ -252,8 +252,8 @@ public class ChannelHelper
     public static extern int MessageBox(System.IntPtr hWnd, string text, string caption, uint type);
 
     /// <summary>
-    /// With no URL the game quits at once. Otherwise the game sends a GET request and quits only
-    /// when the callback's first argument is true, so a failed request leaves the game running.
+    /// With no URL the game quits at once. Otherwise the game sends a GET request and quits when
+    /// the callback runs, whether or not the request succeeded.
     /// </summary>
     public static void ReportLoginOut()
     {
@@ -265,10 +265,7 @@ public class ChannelHelper
 
         UtilU3d.RequestGet(SetReportLoginOutUrl, (b,content) =>
         {      
-            if (b == true)
-            {
-                Application.Quit();
-            }
+            Application.Quit();
         });
     }
 

@@ -160,6 +160,11 @@ public class ChannelAgentTests : ChannelTest
         string url = WaitFor("pay:");
         Assert.StartsWith("http://www.feihuo.com/pay/index?pay_user=u1&", url);
         Assert.Contains("&token=tk&sign=", url);
+
+        // The game quits even when the logout report fails.
+        ChannelHelper.SetReportLoginOutUrl = "http://127.0.0.1:" + Servers.FreePort() + "/closed";
+        ChannelHelper.ReportLoginOut();
+        RunUntil(() => EngineHost.QuitRequested);
     }
 
     [Fact]
