@@ -77,6 +77,19 @@ public class ChannelUserInfoPC
     internal string GetJson()
     {
         return string.Format("{{\"ZoneID\": {0}, \"ZoneName\": \"{1}\", \"RoleID\": {2}, \"RoleName\": \"{3}\", \"RoleLevel\": {4}, \"Currency\": {5}, \"Diamond\": {6}, \"VIP\": {7}, \"GuildName\": \"{8}\", \"UserID\": \"{9}\", \"CreateTime\": \"{10}\",\"ProductName\": \"{11}\", \"ProductDesc\": \"{12}\", \"Ratio\": \"{13}\", \"paramStr\": {14}, \"roleCapability\": \"{15}\"}}",
-          ZoneID, ZoneName, RoleID, RoleName, RoleLevel, Currency, Diamond, VIP, GuildName, UserID, CreateTime, ProductName, ProductDesc, Ratio, paramStr, RoleCapability);
+          ZoneID, ZoneName, RoleID, EscapeJson(RoleName), RoleLevel, Currency, Diamond, VIP, EscapeJson(GuildName), UserID, CreateTime, ProductName, ProductDesc, Ratio, paramStr, RoleCapability);
+    }
+
+    private static string EscapeJson(string s)
+    {
+        if (s == null) return s;
+        var sb = new System.Text.StringBuilder(s.Length);
+        foreach (char c in s)
+        {
+            if (c == '"' || c == '\\') sb.Append('\\').Append(c);
+            else if (c < ' ') sb.AppendFormat("\\u{0:x4}", (int)c);
+            else sb.Append(c);
+        }
+        return sb.ToString();
     }
 }
