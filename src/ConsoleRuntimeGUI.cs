@@ -149,30 +149,30 @@ public class ConsoleRuntimeGUI
         if (GUILayout.Button("男职业一键获取15阶装备"))
         {
             ZhuanZhi();
-            SetGMbarStr("/wg_gm additem:189 1 0");
-            SetGMbarStr("/wg_gm additem:1189 1 0");
-            SetGMbarStr("/wg_gm additem:2189 1 0");
-            SetGMbarStr("/wg_gm additem:3189 1 0");
-            SetGMbarStr("/wg_gm additem:4189 1 0");
-            SetGMbarStr("/wg_gm additem:5189 1 0");
-            SetGMbarStr("/wg_gm additem:6189 1 0");
-            SetGMbarStr("/wg_gm additem:7189 1 0");
-            SetGMbarStr("/wg_gm additem:8189 1 0");
-            SetGMbarStr("/wg_gm additem:9189 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:189 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:1189 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:2189 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:3189 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:4189 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:5189 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:6189 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:7189 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:8189 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:9189 1 0");
         }
         if (GUILayout.Button("女职业一键获取15阶装备"))
         {
             ZhuanZhi();
-            SetGMbarStr("/wg_gm additem:389 1 0");
-            SetGMbarStr("/wg_gm additem:1389 1 0");
-            SetGMbarStr("/wg_gm additem:2389 1 0");
-            SetGMbarStr("/wg_gm additem:3389 1 0");
-            SetGMbarStr("/wg_gm additem:4389 1 0");
-            SetGMbarStr("/wg_gm additem:5389 1 0");
-            SetGMbarStr("/wg_gm additem:6189 1 0");
-            SetGMbarStr("/wg_gm additem:7189 1 0");
-            SetGMbarStr("/wg_gm additem:8189 1 0");
-            SetGMbarStr("/wg_gm additem:9189 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:389 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:1389 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:2389 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:3389 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:4389 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:5389 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:6189 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:7189 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:8189 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:9189 1 0");
         }
         if (GUILayout.Button("跳任务"))
         {
@@ -180,12 +180,12 @@ public class ConsoleRuntimeGUI
         }
         if (GUILayout.Button("添加6件神兽装备"))
         {
-            SetGMbarStr("/wg_gm additem:22544 1 0");
-            SetGMbarStr("/wg_gm additem:22550 1 0");
-            SetGMbarStr("/wg_gm additem:22556 1 0");
-            SetGMbarStr("/wg_gm additem:22562 1 0");
-            SetGMbarStr("/wg_gm additem:22568 1 0");
-            SetGMbarStr("/wg_gm additem:23626 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:22544 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:22550 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:22556 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:22562 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:22568 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:23626 1 0");
 
         }
         GUILayout.EndHorizontal();
@@ -201,12 +201,12 @@ public class ConsoleRuntimeGUI
     }
     void ZhuanZhi()
     {
-        SetGMbarStr("/wg_cmd gmlist 4");
-        SetGMbarStr("/wg_gm zhuanzhi:");
-        SetGMbarStr("/wg_gm zhuanzhi:");
-        SetGMbarStr("/wg_gm zhuanzhi:");
-        SetGMbarStr("/wg_gm zhuanzhi:");
-        SetGMbarStr("/wg_gm zhuanzhi:");
+        GameRoot.Instance.ExecuteGm("/wg_cmd gmlist 4");
+        GameRoot.Instance.ExecuteGm("/wg_gm zhuanzhi:");
+        GameRoot.Instance.ExecuteGm("/wg_gm zhuanzhi:");
+        GameRoot.Instance.ExecuteGm("/wg_gm zhuanzhi:");
+        GameRoot.Instance.ExecuteGm("/wg_gm zhuanzhi:");
+        GameRoot.Instance.ExecuteGm("/wg_gm zhuanzhi:");
     }
 
     public void SetGMbarStr(string gmContent)
