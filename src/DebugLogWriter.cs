@@ -58,7 +58,7 @@ public class DebugLogWriter
 
     string GetCopyFileName()
     {
-        string fileName = "ErrorLog_" + DateTime.Now.ToString("yyyyMMdd_hhmmss") + ".txt";
+        string fileName = "ErrorLog_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".txt";
         return fileName;
     }
 
