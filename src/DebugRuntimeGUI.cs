@@ -29,6 +29,7 @@ public class DebugRuntimeGUI
     {
         DefaultIconRect = new Rect(0f, 0f, 120f, 70f);
         DefaultWindowRect = new Rect(0f, 0f, Screen.width, Screen.height);
+        m_WindowRect = DefaultWindowRect;
     }
 
 
