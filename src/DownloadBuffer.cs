@@ -385,6 +385,10 @@ public class DownloadBuffer
                 Debug.LogErrorFormat("[DownloadBuffer] CloseWriter Error {0} {1}",path,e.Message);
                 isFaild = true;
             }finally{
+                try{
+                    streamWriter.Dispose();
+                }catch (Exception){
+                }
                 streamWriter = null;
             }
         }
