@@ -282,10 +282,11 @@ public static class DownloadBufferMgr
     public static void ReleaseBuffer(DownloadBuffer buffer)
     {
         // The buffer returns under its own length, not the size that was requested from GetBuffer.
-        // After DestoryAllBuffer its pool is gone, so it is not queued again.
+        // After DestoryAllBuffer its pool is gone, and after DestoryBuffer it has left
+        // activeBufferList, so it is not queued again.
         buffer.Clear();
         int size = buffer.BufferLength;
-        if (bufferDic.ContainsKey(size))
+        if (bufferDic.ContainsKey(size) && activeBufferList.Contains(buffer))
         {
             bufferDic[size].Enqueue(buffer);
         }
