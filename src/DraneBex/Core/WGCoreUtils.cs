@@ -153,7 +153,8 @@ namespace DraneBex.Core
             {
                 if (finalDataPath.Equals(string.Empty))
                 {
-                    YYDataCenterPath = GetExternalStorageDirectory() + YYDataCenterPath;
+                    if (!YYDataCenterPath.StartsWith(GetExternalStorageDirectory(), StringComparison.Ordinal))
+                        YYDataCenterPath = GetExternalStorageDirectory() + YYDataCenterPath;
                     CheckPath();
                 }
                 try
