@@ -31,6 +31,7 @@ namespace DraneBex.OffLine {
         /// storage root in front, and from then on it is an absolute path.
         /// </summary>
         private static string YYDataCenterPath = "/YY-DataCenter";
+        private static bool dataCenterRootAdded = false;
         private static string configDataPath = "/ConfigData";
         private static string profileDataPath = "/ProfileData";
 
@@ -103,7 +104,10 @@ namespace DraneBex.OffLine {
         public static string FinalDataPath {
             get {
                 if (finalDataPath.Equals(string.Empty)) {
-                    YYDataCenterPath = GetExternalStorageDirectory() + YYDataCenterPath;
+                    if (!dataCenterRootAdded) {
+                        YYDataCenterPath = GetExternalStorageDirectory() + YYDataCenterPath;
+                        dataCenterRootAdded = true;
+                    }
 
                     Debug.Log("------------------------------");
                     Debug.Log("YYDataCenterPath is " + YYDataCenterPath);
