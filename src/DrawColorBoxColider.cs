@@ -12,7 +12,8 @@ public class DrawColorBoxColider : MonoBehaviour
 	#region 方法：Awake—销毁此组件
 	private void Awake()
 	{
-		Destroy(this);
+		if (Application.isPlaying)
+			Destroy(this);
 	}
 	#endregion
 
