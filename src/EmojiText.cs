@@ -179,6 +179,9 @@ public class EmojiText : Text, IPointerClickHandler, IPointerDownHandler, IPoint
             if(_iconScale != value)
             {
                 _iconScale = Mathf.Max(value, 0);
+                originalText = null;
+                ParseText();
+                CalculateRect();
                 SetVerticesDirty();
             }
         }
@@ -194,6 +197,9 @@ public class EmojiText : Text, IPointerClickHandler, IPointerDownHandler, IPoint
             if (_bigIconScale != value)
             {
                 _bigIconScale = Mathf.Max(value, 0);
+                originalText = null;
+                ParseText();
+                CalculateRect();
                 SetVerticesDirty();
             }
         }
@@ -247,10 +253,10 @@ public class EmojiText : Text, IPointerClickHandler, IPointerDownHandler, IPoint
             {
                 var strs = lines[i].Split(new char[] { '\t' });
                 EmojiInfo info;
-                info.x = float.Parse(strs[3]);
-                info.y = float.Parse(strs[4]);
-                info.size_x = float.Parse(strs[5]);
-                info.size_y = float.Parse(strs[6]);
+                info.x = float.Parse(strs[3], System.Globalization.CultureInfo.InvariantCulture);
+                info.y = float.Parse(strs[4], System.Globalization.CultureInfo.InvariantCulture);
+                info.size_x = float.Parse(strs[5], System.Globalization.CultureInfo.InvariantCulture);
+                info.size_y = float.Parse(strs[6], System.Globalization.CultureInfo.InvariantCulture);
                 info.isBig = int.Parse(strs[7]) == 1;
                 EmojiLookup.Add(strs[1], info);
             }
@@ -415,6 +421,13 @@ public class EmojiText : Text, IPointerClickHandler, IPointerDownHandler, IPoint
 
         if (!supportRichText || EmojiLookup == null || originalText == m_Text)
         {
+            if (originalText != m_Text)
+            {
+                emojiText = m_Text;
+                emojiDic.Clear();
+                lineDic.Clear();
+                buttonDic.Clear();
+            }
             return;
         }
 
@@ -490,8 +503,8 @@ public class EmojiText : Text, IPointerClickHandler, IPointerDownHandler, IPoint
                 if (EmojiLookup.TryGetValue(m.Value, out info))
                 {
                     emojiDic.Add(m.Index - replaceValue, info);
+                    emojiText = emojiText.Remove(m.Index - replaceValue, m.Length).Insert(m.Index - replaceValue, "￥");
                     replaceValue += m.Length-1;
-                    emojiText = emojiText.Replace(m.Value, "￥");
                 }
                 i += m.Value.Length - 1;
             }
@@ -503,8 +516,8 @@ public class EmojiText : Text, IPointerClickHandler, IPointerDownHandler, IPoint
                 {
                     lineDic.Add(m.Index - replaceValue + j, lineDir[i]);
                 }
+                emojiText = emojiText.Remove(m.Index - replaceValue, m.Length).Insert(m.Index - replaceValue, val);
                 replaceValue += m.Value.Length - val.Length;
-                emojiText = emojiText.Replace(m.Value, val);
                 i += m.Value.Length - 1;
 
             }
@@ -544,8 +557,8 @@ public class EmojiText : Text, IPointerClickHandler, IPointerDownHandler, IPoint
                         lineDic.Add(indx, index+lineDir.Count);
                     }
                 }
+                emojiText = emojiText.Remove(m.Index - replaceValue, m.Length).Insert(m.Index - replaceValue, val);
                 replaceValue += m.Value.Length - val.Length;
-                emojiText = emojiText.Replace(m.Value, val);
                 i += m.Value.Length - 1;
             }
         }
@@ -732,6 +745,17 @@ public class EmojiText : Text, IPointerClickHandler, IPointerDownHandler, IPoint
         var unitsPerPixel = 1 / pixelsPerUnit;
         //去掉最后四位(ppu大于1时，会引起^-^\2e乱码)
         int last = verts.Count - 4;
+        if (localOffset != Vector2.zero)
+        {
+            Vector3 pixelOffset = localOffset * pixelsPerUnit;
+            for (int i = 0; i < verts.Count; i++)
+            {
+                var v = verts[i];
+                v.position += pixelOffset;
+                verts[i] = v;
+            }
+            localOffset = Vector2.zero;
+        }
         toFill.Clear();
         //将调整坐标放进循环，保证渲染窗口是中心锚点也可以适用
         if (localOffset != Vector2.zero)
