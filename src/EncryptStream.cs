@@ -24,11 +24,12 @@ public class EncryptStream : FileStream
     }
 
     public override int Read(byte[] array, int offset, int count) {
+        long start = Position;
         int readCount = base.Read(array, offset, count);
-        // The key byte is chosen by the byte's index in the caller's array, not by its position in
-        // the file. With a 4-byte key, array[6] is XORed with key[2].
+        // The key byte is chosen by the byte's position in the file, not by its index in the
+        // caller's array. With a 4-byte key, the byte at file position 6 is XORed with key[2].
         for (int i = offset; i < offset + readCount; ++i) {
-            array[i] ^= encryptKey[i % encryptKey.Length];
+            array[i] ^= encryptKey[(int)((start + i - offset) % encryptKey.Length)];
         }
         return readCount;
     }
@@ -36,8 +37,9 @@ public class EncryptStream : FileStream
     public override void Write(byte[] array, int offset, int count) {
         // The caller's array is scrambled in place before writing, so it holds scrambled bytes
         // after the call.
+        long start = Position;
         for (int i = offset; i < offset + count; ++i) {
-            int index = i % encryptKey.Length;
+            int index = (int)((start + i - offset) % encryptKey.Length);
             array[i] = (byte)((int)array[i] ^ encryptKey[index]);
         }
         base.Write(array, offset, count);

@@ -32,6 +32,17 @@ public class CoreTests
             Assert.Equal(plain.Length, s.Read(read, 0, read.Length));
         }
         Assert.Equal(plain, read);
+
+        // Read in chunks, each byte is still unscrambled by its place in the file.
+        var head = new byte[3];
+        var tail = new byte[3];
+        using (var s = new EncryptStream(path, FileMode.Open))
+        {
+            s.SetEncryptKey(key);
+            s.Read(head, 0, 3);
+            s.Read(tail, 0, 3);
+        }
+        Assert.Equal(new byte[] { 40, 50, 60 }, tail);
         File.Delete(path);
     }
 
