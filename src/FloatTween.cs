@@ -1,6 +1,7 @@
 /*
  * Makes objects bob up and down around their starting local position. All instances share one
- * looping tween value that runs from -1 to 1 and is started by the first enabled instance. Each
+ * looping tween value that runs from -1 to 1, started by the first enabled instance and killed
+ * when the last one is disabled. Each
  * Update offsets y by that value times distance.
  */
 using UnityEngine;
@@ -13,6 +14,8 @@ public class FloatTween : MonoBehaviour
     public float distance = 10;
 
     private static float floatValue;
+
+    private static Tween floatTween;
 
     private static int behaviourCount;
 
@@ -37,7 +40,7 @@ public class FloatTween : MonoBehaviour
 
             // One leg lasts 1/speed seconds, so speed 2 swings from -1 to 1 in 0.5 s. SetSpeed
             // only changes tweens created here.
-            DOTween.To(x => floatValue = x, -1, 1, 1f / speed).
+            floatTween = DOTween.To(x => floatValue = x, -1, 1, 1f / speed).
                 SetLoops(-1, LoopType.Yoyo).SetEase(Ease.Linear);
         }
 
@@ -46,6 +49,11 @@ public class FloatTween : MonoBehaviour
     void OnDisable()
     {
         behaviourCount--;
+        if (behaviourCount == 0 && floatTween != null)
+        {
+            floatTween.Kill();
+            floatTween = null;
+        }
     }
     void Update()
     {
