@@ -9,11 +9,16 @@ public class GInstancing : MonoBehaviour
     private MaterialPropertyBlock block;
     private List<Matrix4x4> materix = new List<Matrix4x4>();
     private List<Vector4> lightmapOffset = new List<Vector4>();
+    private const int MaxInstancesPerDraw = 1023;
+    private List<Matrix4x4[]> matrixBatches = new List<Matrix4x4[]>();
+    private List<MaterialPropertyBlock> blockBatches = new List<MaterialPropertyBlock>();
 
     public void Init(List<MeshRenderer> listMeshRenderer, Dictionary<MeshRenderer, bool> dicMeshListStatus)
     {
         materix.Clear();
         lightmapOffset.Clear();
+        matrixBatches.Clear();
+        blockBatches.Clear();
         meshfilter = null;
         foreach (MeshRenderer one in listMeshRenderer)
         {
@@ -38,6 +43,15 @@ public class GInstancing : MonoBehaviour
         block = new MaterialPropertyBlock();
         block.SetTexture("unity_Lightmap", lightmapTexture);
         block.SetVectorArray("_LightmapST", lightmapOffset.ToArray());
+        for (int i = 0; i < materix.Count; i += MaxInstancesPerDraw)
+        {
+            int count = Mathf.Min(MaxInstancesPerDraw, materix.Count - i);
+            matrixBatches.Add(materix.GetRange(i, count).ToArray());
+            MaterialPropertyBlock batchBlock = new MaterialPropertyBlock();
+            batchBlock.SetTexture("unity_Lightmap", lightmapTexture);
+            batchBlock.SetVectorArray("_LightmapST", lightmapOffset.GetRange(i, count).ToArray());
+            blockBatches.Add(batchBlock);
+        }
         material.EnableKeyword("_LightmapST_ON");
     }
 
@@ -56,6 +70,9 @@ public class GInstancing : MonoBehaviour
         {
             return;
         }
-        Graphics.DrawMeshInstanced(meshfilter.sharedMesh, 0, material, materix, block);
+        for (int i = 0; i < matrixBatches.Count; i++)
+        {
+            Graphics.DrawMeshInstanced(meshfilter.sharedMesh, 0, material, matrixBatches[i], matrixBatches[i].Length, blockBatches[i]);
+        }
     }
 }
