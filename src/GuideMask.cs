@@ -161,7 +161,7 @@ public class GuideMask : MonoBehaviour
                 {
                     addDis = Mathf.Max(addDis * Acceleration, 0.05f);
                 }
-                count = ma.GetFloat("_Radius") - Mathf.Min(Time.fixedDeltaTime, 0.03f) * addDis;//为了解决锁帧引起的速度太快问题
+                count = ma.GetFloat("_Radius") - Mathf.Min(Time.unscaledDeltaTime, 0.03f) * addDis;//为了解决锁帧引起的速度太快问题
                     // The radius is clamped to min_radius, which ends the loop on the next check.
                     this.ma.SetFloat("_Radius", Mathf.Max(count, min_radius));
                 yield return 0;
