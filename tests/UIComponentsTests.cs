@@ -395,10 +395,10 @@ public class UIComponentsTests : HostTest
         Steps(10);
         Assert.Equal(130f, content.anchoredPosition.y, 1);
 
-        // Released at 130 (2.9 items from the end), the list settles on a whole item: 150.
+        // Released at 130 (1.3 items from the top), the list settles on a whole item: 100.
         ExecuteEvents.Execute(lsv.gameObject, data, ExecuteEvents.endDragHandler);
         Steps(20);
-        Assert.Equal(150f, content.anchoredPosition.y, 1);
+        Assert.Equal(100f, content.anchoredPosition.y, 1);
 
         // A target within the snapping threshold is reached at once.
         var scroll = lsv.GetComponent<ScrollRect>();
