@@ -86,6 +86,7 @@ public class LuaMonitor
     {
         LuaState lua = GameRoot.Instance.LuaState;
         lua.LuaSetHook(null, ProfileMask, 0);
+        Scheduler.RemoveFrameListener(Update);
     }
 
     static void TraceHandler(System.IntPtr L, ref Lua_Debug debugInfo)
