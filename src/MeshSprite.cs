@@ -32,6 +32,7 @@ public class MeshSprite : MonoBehaviour
 
     private MeshFilter meshFilter;
     private MeshRenderer meshRenderer;
+    private Mesh m_mesh;
     /// <summary>
     /// 静态的  共享的 用于mesh的材质
     /// </summary>
@@ -63,6 +64,12 @@ public class MeshSprite : MonoBehaviour
         }
     }
 
+    private void OnDestroy()
+    {
+        if (null == m_mesh) return;
+        if (Application.isPlaying) Destroy(m_mesh); else DestroyImmediate(m_mesh);
+    }
+
     private void SetMainTexture()
     {
         // Fetches the renderer itself rather than relying on the field cached in Awake.
@@ -87,9 +94,10 @@ public class MeshSprite : MonoBehaviour
     {
         if (null == m_sprite) return;
 
-        // A new mesh is built on every call. The sprite's 2D vertices are copied with z = 0, and
-        // its ushort triangle indices are widened to int.
-        Mesh mesh = new Mesh();
+        // One mesh per instance is built once and cleared on later calls. The sprite's 2D vertices
+        // are copied with z = 0, and its ushort triangle indices are widened to int.
+        Mesh mesh = m_mesh;
+        if (null == mesh) { mesh = new Mesh(); m_mesh = mesh; } else mesh.Clear();
 
         Vector3[] vertexs = new Vector3[m_sprite.vertices.Length];
         int[] triangles = new int[m_sprite.triangles.Length];
