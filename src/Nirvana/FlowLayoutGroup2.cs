@@ -230,7 +230,6 @@ namespace Nirvana
             if (!layoutInput)
             {
                 float rowVerticalOffset = CalculateRowVerticalOffset(groupHeight, offsetY, rowHeight);
-                rowWidth -= spacing.x;
                 LayoutRow(rowList, rowWidth, rowHeight, groupWidth - (rowList.Count > 1 ? spacing.x : 0), padding.left, rowVerticalOffset, axis, rowIndex);
             }
 
