@@ -52,13 +52,14 @@ public class ParticleSystemUtil
     public static float EvaluateParticlePlanSize(ParticleSystem particle, float emitPassTime)
     {
         // Uses the larger start-size bound. When sizeOverLifetime is on, it multiplies by the
-        // upper curve evaluated at the elapsed time passed in.
+        // upper curve evaluated at the elapsed time passed in, normalized by the maximum lifetime.
         float planSize = Mathf.Max(particle.main.startSize.constantMax, particle.main.startSize.constantMin);
         if(particle.sizeOverLifetime.enabled)
         {
             var size = particle.sizeOverLifetime.size;
             var sizeCurve = size.curveMax;
-            float planSizeAdd = sizeCurve.Evaluate(emitPassTime);
+            float lifetime = particle.main.startLifetime.constantMax;
+            float planSizeAdd = sizeCurve.Evaluate(lifetime > 0f ? emitPassTime / lifetime : 0f);
             planSize *= planSizeAdd;
         }
         return planSize;
