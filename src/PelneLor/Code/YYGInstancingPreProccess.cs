@@ -125,6 +125,11 @@ namespace PelneLor.Code
             foreach (MeshRenderer one in baseMeshs)
             {
                 MeshFilter meshfilter = one.GetComponent<MeshFilter>();
+                if (null == meshfilter)
+                {
+                    Debug.Log("meshfilter == null" + one.gameObject.name);
+                    continue;
+                }
                 Mesh mesh = meshfilter.sharedMesh;
 
                 Material material = meshfilter.gameObject.GetComponent<MeshRenderer>().sharedMaterial;
