@@ -25,6 +25,23 @@ public class PostEffectBase : MonoBehaviour
         }
     }    
 
+    void OnDestroy()
+    {
+        // Only a material built here (DontSave) is destroyed; one assigned to the field stays.
+        if (_material != null && _material.hideFlags == HideFlags.DontSave)
+        {
+            if (Application.isPlaying)
+            {
+                Destroy(_material);
+            }
+            else
+            {
+                DestroyImmediate(_material);
+            }
+            _material = null;
+        }
+    }
+
     protected Material GenerateMaterial(Shader shader)
     {
         if (shader == null)
