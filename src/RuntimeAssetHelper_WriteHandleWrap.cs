@@ -44,11 +44,13 @@ public class RuntimeAssetHelper_WriteHandleWrap
 			}
 			else
 			{
+				ToLuaProfile.AddProfileEndSample();
 				return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: RuntimeAssetHelper.WriteHandle.New");
 			}
 		}
 		catch (Exception e)
 		{
+			ToLuaProfile.AddProfileEndSample();
 			return LuaDLL.toluaL_exception(L, e);
 		}
 	}
