@@ -44,7 +44,7 @@ public class RuntimeBaseView
     }
     protected virtual Rect GetWindowRect()
     {
-        return new Rect((Screen.width - 700) * 0.5f, (Screen.height - 300) * 0.5f, 700, 400);
+        return new Rect((Screen.width - 700) * 0.5f, (Screen.height - 400) * 0.5f, 700, 400);
     }
     void OnWindowsFun(int windowid)
     {
