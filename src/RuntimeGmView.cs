@@ -132,12 +132,12 @@ public class RuntimeGmView : RuntimeBaseView {
             SetGMbarStr("/wg_gm jumptotrunk:1880");
         }
         if (GUILayout.Button("添加6件神兽装备")) {
-            SetGMbarStr("/wg_gm additem:22544 1 0");
-            SetGMbarStr("/wg_gm additem:22550 1 0");
-            SetGMbarStr("/wg_gm additem:22556 1 0");
-            SetGMbarStr("/wg_gm additem:22562 1 0");
-            SetGMbarStr("/wg_gm additem:22568 1 0");
-            SetGMbarStr("/wg_gm additem:23626 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:22544 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:22550 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:22556 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:22562 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:22568 1 0");
+            GameRoot.Instance.ExecuteGm("/wg_gm additem:23626 1 0");
         }
         GUILayout.EndHorizontal();
     }
@@ -259,6 +259,10 @@ public class RuntimeGmView : RuntimeBaseView {
             }
 
             AssetBundle ab = AssetBundle.LoadFromFile(string.Format("{0}/{1}-{2}", cachePath, bundleName, md5));
+            if (ab == null) {
+                Debug.LogErrorFormat("加载失败 {0}-{1}", bundleName, md5);
+                continue;
+            }
             string[] assetNames = ab.GetAllAssetNames();
             for (int j = 0; j < assetNames.Length; j++) {
                 string writePath = string.Format("{0}/{1}", luaPath, assetNames[j]);
