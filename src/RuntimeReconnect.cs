@@ -77,10 +77,10 @@ public class RuntimeReconnect : Nirvana.Singleton<RuntimeReconnect>
     {
         List<string> all_lua_files = new List<string>();
         this.GetAllLuaFiles(new DirectoryInfo(this.luaDir), all_lua_files);
-        var tempdir = this.luaDir.Replace("/", "\\");
+        var tempdir = this.luaDir.Replace("\\", "/");
         foreach (string all_lua_file in all_lua_files)
         {
-            var fullName = all_lua_file.Replace(tempdir + "\\", string.Empty);
+            var fullName = all_lua_file.Replace(tempdir + "/", string.Empty);
             fullName = fullName.Replace("\\", "/");
             fullName = fullName.Replace(".lua", string.Empty);
             hotupdate_file_list.Add(fullName);
