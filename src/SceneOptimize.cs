@@ -376,7 +376,7 @@ public class SceneOptimize : MonoBehaviour
                         if(materialQuality == 0 ||materialQuality == 1)
                         ren.sharedMaterial = matItem.maxMaterial;
                         else if (materialQuality == 2 && matItem.midMaterial != null)
-                            ren.sharedMaterial = matItem.highMaterial;
+                            ren.sharedMaterial = matItem.midMaterial;
                         else if (materialQuality == 3 && matItem.lowMaterial != null)
                             ren.sharedMaterial = matItem.lowMaterial;
                     }       
