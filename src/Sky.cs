@@ -5,7 +5,7 @@
  * rebakes a texture only when its dirty flag is set or the chosen height changes, and sets every
  * uniform. A blend runs as a call sequence: StartBlending bakes a second texture, UpdateBlending
  * moves the factor, and StopBlending makes the target the base gradient. OnDisable destroys the
- * material and marks both textures dirty, so re-enabling rebuilds everything.
+ * material and both textures, so re-enabling rebuilds everything.
  */
 using System;
 using UnityEngine;
@@ -130,6 +130,10 @@ public class Sky : MonoBehaviour {
             DestroyImmediate(_material);
             _material = null;
         }
+        if (_tex0) DestroyImmediate(_tex0);
+        if (_tex1) DestroyImmediate(_tex1);
+        _tex0 = null;
+        _tex1 = null;
         _tex0Dirty = true;
         _tex1Dirty = true;
     }
@@ -161,6 +165,7 @@ public class Sky : MonoBehaviour {
         // A change of enum value makes a new texture, and the new texture forces a rebake.
         int pixelCount = (int)TextureSize;
         if (!_tex0 || _tex0.height != pixelCount) {
+            if (_tex0) DestroyImmediate(_tex0);
             _tex0 = new Texture2D(1, pixelCount, TextureFormat.RGB24, false) { wrapMode = TextureWrapMode.Clamp, filterMode = FilterMode.Bilinear, anisoLevel = 1 };
             _tex0Dirty = true;
         }
@@ -227,6 +232,7 @@ public class Sky : MonoBehaviour {
         // texel for texel.
         if (isBlending) {
             if (!_tex1 || _tex1.height != pixelCount) {
+                if (_tex1) DestroyImmediate(_tex1);
                 _tex1 = new Texture2D(1, pixelCount, TextureFormat.RGB24, false) { wrapMode = TextureWrapMode.Clamp, filterMode = FilterMode.Bilinear, anisoLevel = 1 };
                 _tex1Dirty = true;
             }
