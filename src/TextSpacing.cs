@@ -1,6 +1,6 @@
 /*
- * Spreads glyphs apart by moving each character right by _textSpacing times its index in the
- * triangle stream, then writes the moved positions back into the mesh's four-vertex quads.
+ * Spreads glyphs apart by moving each character right by _textSpacing times its index within its
+ * line, then writes the moved positions back into the mesh's four-vertex quads.
  */
 using UnityEngine;
 using UnityEngine.UI;
@@ -22,11 +22,22 @@ public class TextSpacing : BaseMeshEffect
 
         var len = vh.currentIndexCount;
         UIVertex vert;
+        int lineStart = 0;
+        float prevX = verts[0].position.x;
         // Starting at 6 leaves the first glyph in place; each glyph uses six stream vertices.
         for (int i = 6; i < len; i++)
         {
             vert = verts[i];
-            vert.position += new Vector3(_textSpacing * (i / 6), 0f, 0f);
+            if (i % 6 == 0)
+            {
+                // A glyph that starts left of the previous one begins a new line.
+                if (vert.position.x < prevX)
+                {
+                    lineStart = i / 6;
+                }
+                prevX = vert.position.x;
+            }
+            vert.position += new Vector3(_textSpacing * (i / 6 - lineStart), 0f, 0f);
             verts[i] = vert;
 
             // Stream vertices 0–2 match quad vertices 0–2 and stream vertex 4 matches quad vertex
