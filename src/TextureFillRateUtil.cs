@@ -69,10 +69,10 @@ public class TextureFillRateUtil{
 
         find = false;
         //循环检查y方向是否有有效像素
-        while (!find && textureRect.height > checkRectYSize)
+        while (!find && textureRect.height > checkRectYSize * 2)
         {
-            // The same trimming runs for the top and bottom rows, but this loop only requires the
-            // height to exceed one cell.
+            // The same trimming runs for the top and bottom rows, and this loop likewise requires
+            // the height to exceed two cells.
             checkRects.Clear();
             //计算检查区域
             CalcCheckRects(textureRect, checkRects, false, checkRectXSize, checkRectYSize);
@@ -199,14 +199,11 @@ public class TextureFillRateUtil{
         int blockW = (texW) / channel;
         int blockIndex = blockX + blockY * blockW;
         int pixelStart = blockIndex * blockPixelSize;
-        // Bytes 0 and 1 are the block's two alpha endpoints, and bytes 8 to 11 are its two 16-bit
-        // colour endpoints. The block counts as filled when either alpha endpoint times the colour
-        // endpoint in the same position exceeds 5.
+        // Bytes 0 and 1 are the block's two alpha endpoints. The block counts as filled when
+        // either alpha endpoint exceeds 5.
         byte max = pixels[pixelStart];
         byte min = pixels[pixelStart + 1];
-        ushort maxAlpha = BitConverter.ToUInt16(pixels, pixelStart + 8);
-        ushort minAlpha = BitConverter.ToUInt16(pixels, pixelStart + 8 + 2);
-        if(max * maxAlpha > 5 || min * minAlpha > 5)
+        if(max > 5 || min > 5)
         {
             return true;
         }
