@@ -155,7 +155,7 @@ public static class TextureWindow
         strbuilder.AppendFormat("MeshCount:{0}, MeshBytes:{1}, ", curMeshTotalCount, FormatBytes(curTotalMeshBytes));
         strbuilder.AppendFormat("ShaderCount:{0}, ShaderBytes:{1}, ", curShaderTotalCount, FormatBytes(curTotalShaderBytes));
         strbuilder.AppendFormat("BundleCount:{0}, BundleBytes:{1}, ", curBundleTotalCount, FormatBytes(curTotalBundleBytes));
-        strbuilder.AppendFormat("MaterialCount:{0}, GameObjectCount:{1}", curMatTotalCount, curGameobjTotalCount);
+        strbuilder.AppendFormat("MaterialCount:{0}, GameObjectCount:{1}, ", curMatTotalCount, curGameobjTotalCount);
         strbuilder.AppendFormat("Pss:{0}", FormatBytes(curPssBytes));
         return strbuilder.ToString();
     }
@@ -611,7 +611,7 @@ public static class TextureWindow
         {
             curUpdateIndex = 0;
             curPssBytes = pss.GetUsedPssMemory() * 1024 * 1024;
-            curTotalBytes = curTotalMeshBytes + curTotalTextureBytes;
+            curTotalBytes = curTotalMeshBytes + curTotalTextureBytes + curTotalShaderBytes;
             timer = Time.realtimeSinceStartup + 1.0f;
         }
     }
@@ -821,7 +821,8 @@ public static class TextureWindow
             return;
         }
         int[] arr = GameRoot.Instance.GetAllResources();
-        if (arr.Length <= 0)
+        int[] arr2 = GameRoot.Instance.GetAllGameObject();
+        if (arr.Length <= 0 && arr2.Length <= 0)
         {
             return;
         }
@@ -832,7 +833,6 @@ public static class TextureWindow
                 resourceMap.Add(item);
             }
         }
-        int[] arr2 = GameRoot.Instance.GetAllGameObject();
         foreach (var item in arr2)
         {
             if (!instanceMap.Contains(item))
