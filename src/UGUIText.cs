@@ -104,7 +104,7 @@ public class UGUIText : Text, ILayoutElement
                 {
                     lastVertPos = verts[i].position;
                 }
-                else if (lastVertPos == uiVert.position)
+                else if (tempVertsIndex == 3 && lastVertPos == uiVert.position && lastVertPos == verts[i - 1].position && lastVertPos == verts[i - 2].position)
                 {
                     continue;
                 }
@@ -131,7 +131,7 @@ public class UGUIText : Text, ILayoutElement
                 {
                     lastVertPos = verts[i].position;
                 }
-                else if (lastVertPos == uiVert.position)
+                else if (tempVertsIndex == 3 && lastVertPos == uiVert.position && lastVertPos == verts[i - 1].position && lastVertPos == verts[i - 2].position)
                 {
                     continue;
                 }
