@@ -10,6 +10,9 @@ using UnityEngine;
         public Transform target;
         public Transform parent;
 
+        private Vector3 shownScale;
+        private bool hiddenByTarget;
+
         void OnEnable()
         {
             UpdateTransform();
@@ -27,8 +30,18 @@ using UnityEngine;
             {
                 if (!target.gameObject.activeInHierarchy)
                 {
+                    if (!hiddenByTarget)
+                    {
+                        shownScale = this.transform.localScale;
+                        hiddenByTarget = true;
+                    }
                     this.transform.localScale = Vector3.zero;
                     return;
+                }
+                if (hiddenByTarget)
+                {
+                    this.transform.localScale = shownScale;
+                    hiddenByTarget = false;
                 }
                 // Converts the target's world position into this element's parent space so that it
                 // can be set as a local position.
