@@ -70,6 +70,16 @@ public class UITweener : MonoBehaviour
             return;
         }
 
+        // Tweens still running from an earlier play are finished first, so each element is back
+        // at its end position before that position is read as the new target.
+        var running = tweenerList.ToArray();
+        for (int i = 0; i < running.Length; i++)
+        {
+            running[i].Complete();
+        }
+
+        tweenerList.Clear();
+
         for (int i = 0; i < itemList.Length; i++)
         {
             StartTween(itemList[i]);
