@@ -25,7 +25,7 @@ public class WGLoginGUI
         m_userPhone = GUI.TextField(new Rect(200, height-5, windowWith-250, 80),m_userPhone);
         height += 180;
         GUI.Label(new Rect(0, height, 200, 100),"\u5bc6\u7801:");
-        m_userPassWord = GUI.TextField(new Rect(200, height-5, windowWith-250, 80),m_userPassWord);
+        m_userPassWord = GUI.PasswordField(new Rect(200, height-5, windowWith-250, 80),m_userPassWord, '*');
 
         if (GUI.Button(new Rect(windowWith / 2, windowHeigh - 100, 200, 100), "Login"))
         {
