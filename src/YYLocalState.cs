@@ -50,8 +50,8 @@ public class YYLocalState
                     if (writePermision)
                     {
                         targetPath = WGCoreUtils.FinalDataPath;
-                        // With permission, an existing data folder is deleted; if none exists, the
-                        // flag stays set and the prompt keeps showing.
+                        // With permission, an existing data folder is deleted and the prompt is
+                        // cleared; if none exists, the flag stays set and the prompt keeps showing.
                         if (!Directory.Exists(targetPath))
                         {
                             writeAccessInternal = true;
@@ -59,6 +59,7 @@ public class YYLocalState
                         else
                         {
                             Directory.Delete(targetPath, true);
+                            writeAccessInternal = false;
                         }
                     }
                 }
