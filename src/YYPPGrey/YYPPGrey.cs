@@ -42,6 +42,8 @@ namespace YYPPGrey
                 }
             }
             hashCameras.Clear();
+            if (_Material != null)
+                DestroyImmediate(_Material);
             if (curCamera != null)
             {
                 curCamera.cullingMask |= tempCameraLayers.value;
@@ -54,7 +56,10 @@ namespace YYPPGrey
             CreateCamera(curCamera);
             UpdateCamera();
 
-            Graphics.Blit(source, destination, _Material);
+            if (_Material != null)
+                Graphics.Blit(source, destination, _Material);
+            else
+                Graphics.Blit(source, destination);
 
         }
         void UpdateCamera()
@@ -81,8 +86,8 @@ namespace YYPPGrey
                 //创建临时摄像机
                 GameObject go = new GameObject("Camera id" + GetInstanceID() + " for " + currentCamera.GetInstanceID(), typeof(Camera), typeof(Skybox));
 
-                // Sharing the parent and pose makes the helper view the scene from the same place.
-                go.transform.parent = currentCamera.gameObject.transform.parent;
+                // Parenting to the camera with the same pose makes the helper follow its viewpoint.
+                go.transform.parent = currentCamera.gameObject.transform;
                 go.transform.position = currentCamera.gameObject.transform.position;
                 go.transform.rotation = currentCamera.gameObject.transform.rotation;
                 tempCamera = go.GetComponent<Camera>();
