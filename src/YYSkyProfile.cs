@@ -40,14 +40,14 @@ public class YYSkyProfile : ScriptableObject
             return;
         }
         // The vector is built from -g: for g = 0.76, mieInv is -0.76 and its square is 0.5776,
-        // giving x = 1.5 * 0.4224 / 2.5776 ≈ 0.2458, y = 1.5776 and z = 1.24.
+        // giving x = 1.5 * 0.4224 / 2.5776 ≈ 0.2458, y = 1.5776 and z = -1.52.
         float mieInv = -skyAtmosphereMie;
         float mieInvSquared = mieInv * mieInv;
 
         Shader.SetGlobalVector(WMS._WeatherMakerSkyMie, new Vector4(
             1.5f * ((1.0f - mieInvSquared) / (2.0f + mieInvSquared)),
             1.0f + mieInvSquared,
-            2.0f + mieInv, 0.0f));
+            2.0f * mieInv, 0.0f));
     }
 
     private void SetSkySphereScalesAndPositions(Camera camera, GameObject skySphere)

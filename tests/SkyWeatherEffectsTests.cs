@@ -167,7 +167,7 @@ public class SkyWeatherEffectsTests : HostTest
         Vector4 mie = Shader.GetGlobalVector("_WeatherMakerSkyMie");
         Near(0.2458f, mie.x);
         Near(1.5776f, mie.y);
-        Near(1.24f, mie.z);
+        Near(-1.52f, mie.z);
 
         var buffer = Assert.Single(probe.Seen);
         Assert.Equal("WeatherMakerFullScreenCloudsScript", buffer.name);
