@@ -36,7 +36,7 @@ namespace daldarel
         void OnWillRenderObject()
         {
             if(Camera.current != null){
-                isInRenderer = false;
+                isInRenderer = true;
                 transform.forward = GetAxis(axis,Camera.current);
             }
         }
