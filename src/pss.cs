@@ -12,7 +12,8 @@ public class pss : MonoBehaviour
 
     void OnGUI()
     {
-        deltaTime += Time.deltaTime;
+        if (Event.current.type == EventType.Repaint)
+            deltaTime += Time.deltaTime;
 
         if (deltaTime > 1f)
         {
