@@ -142,7 +142,7 @@ public class ChannelAgent_pa1 : ChannelAgentBasePC
         // and prof slots are sent as 0.
         string url = string.Format(createRoleReportUrl, this.gkey, this.gid, userInfo.ZoneID, userInfo.ZoneID,
             userInfo.UserID,
-            userInfo.RoleID, this.gdept, ChannelHelper.GetCurTimestemp(), userInfo.RoleName,
+            userInfo.RoleID, this.gdept, ChannelHelper.GetCurTimestemp(), Uri.EscapeDataString(userInfo.RoleName ?? string.Empty),
             ChannelHelper.GetChannelId(), 0, 0, 0, ChannelHelper.GetIP());
         this.reportToUrl(userInfo, url);
     }
@@ -404,8 +404,7 @@ public class ChannelAgent_pa2 : ChannelAgentBasePC
             sb.Append("%" + Convert.ToString(byteArray[i], 16).ToUpper());
         }
 
-        // The signature uses the encoded name, while the request URL below carries RoleName as
-        // given.
+        // The signature uses the encoded name, and the request URL below carries it escaped.
         string s = string.Format("api_key={0}&create_time={1}&name={2}&sid={3}&timestamp={4}&user_id={5}&key={6}",
             this.api_key,
             userInfo.CreateTime, sb,
@@ -414,7 +413,7 @@ public class ChannelAgent_pa2 : ChannelAgentBasePC
 
         // Reads the timestamp again here, separately from the one inside the signature.
         string url = string.Format(reportCreateRoleUrl, this.api_key, ChannelHelper.GetCurTimestemp(),
-            userInfo.UserID, userInfo.ZoneID, userInfo.RoleName, userInfo.CreateTime, sign);
+            userInfo.UserID, userInfo.ZoneID, Uri.EscapeDataString(userInfo.RoleName ?? string.Empty), userInfo.CreateTime, sign);
         UtilU3d.RequestGet(url, (b, content) =>
         {
             Debug.LogFormat("上报reportCreateRole：{0}，结果：{1}，content：{2}", url, b, content);
