@@ -1,4 +1,4 @@
-// Generated (issue 15): the _Event classes that the factories use and no other piece defines.
+// Generated: the _Event classes that the factories use and no other piece defines.
 public partial class DelegateFactory
 {
     class System_Action_Event : LuaInterface.LuaDelegate {

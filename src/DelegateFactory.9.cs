@@ -1,4 +1,4 @@
-// Generated (issue 15): the factories, Check_ and Push_ functions that DelegateFactory.Register binds and no other piece defines.
+// Generated: the factories, Check_ and Push_ functions that DelegateFactory.Register binds and no other piece defines.
 using System;
 using LuaInterface;
 

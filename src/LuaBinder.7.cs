@@ -1,4 +1,4 @@
-// Generated (issue 15): the delegate constructors that Bind registers and no other piece defines.
+// Generated: the delegate constructors that Bind registers and no other piece defines.
 using System;
 using LuaInterface;
 

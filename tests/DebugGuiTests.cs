@@ -1,4 +1,4 @@
-// Tests of the runtime debug GUI (issue 3), used from GameRoot through the IMGUI input.
+// Tests of the runtime debug GUI, used from GameRoot through the IMGUI input.
 using System;
 using System.IO;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Tests of the debug login view, debug scene loading and the GM Lua unpacking (issue 4), against the update server stand-in on loopback.
+// Tests of the debug login view, debug scene loading and the GM Lua unpacking, against the update server stand-in on loopback.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,4 +1,4 @@
-// Tests of the Nirvana classes behind the Lua bindings, part 2 (issue 14): circle images, event listener, accordion, flow layout and rich text,
+// Tests of the Nirvana classes behind the Lua bindings, part 2: circle images, event listener, accordion, flow layout and rich text,
 // URL images, the texture pool, variable binds, audio items, recorder, voice, image tool and StreamingAssets, each called from Lua.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Sky, weather, post effects, shadows and transforms (issue 8): each job run by the player loop or from Lua.
+// Sky, weather, post effects, shadows and transforms: each job run by the player loop or from Lua.
 using System;
 using System.Linq;
 using System.Reflection;

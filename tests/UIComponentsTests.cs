@@ -1,4 +1,4 @@
-// Tests of the UI components (issue 10): emoji text, text effects, rich text flow, tweened widgets, loaders and helpers, driven from Lua where they are bound.
+// Tests of the UI components: emoji text, text effects, rich text flow, tweened widgets, loaders and helpers, driven from Lua where they are bound.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,4 +1,4 @@
-// Generated (issue 15): registers System.Collections.Generic.List`1[[System.String, System.Private.CoreLib, Version=10.0.0.0, Culture=neutral, PublicKeyToken=7cec85d7bea7798e]] under its base for LuaBinder and binds nothing more; the generator's member lists are not in the first commit.
+// Generated: registers System.Collections.Generic.List`1[[System.String, System.Private.CoreLib, Version=10.0.0.0, Culture=neutral, PublicKeyToken=7cec85d7bea7798e]] under its base for LuaBinder and binds nothing more; the generator's member lists are not in the first commit.
 using System;
 using LuaInterface;
 

@@ -1,4 +1,4 @@
-// Generated (issue 15): registers UnityEngine.Transform under its base for LuaBinder and binds nothing more; the generator's member lists are not in the first commit.
+// Generated: registers UnityEngine.Transform under its base for LuaBinder and binds nothing more; the generator's member lists are not in the first commit.
 using System;
 using LuaInterface;
 
