@@ -754,156 +754,123 @@ public class EmojiText : Text, IPointerClickHandler, IPointerDownHandler, IPoint
                 v.position += pixelOffset;
                 verts[i] = v;
             }
-            localOffset = Vector2.zero;
         }
         toFill.Clear();
-        //将调整坐标放进循环，保证渲染窗口是中心锚点也可以适用
-        if (localOffset != Vector2.zero)
+
+        var curLineStartPos = Vector2.zero;
+        var flag = true;
+        //初始颜色
+        Color lineColor = Color.white;
+        float lineMaxHeight = 0;
+
+        int lineIndex = 0;
+        Vector3 pos = Vector3.zero;
+
+        for (int i = 0; i < last; i++)
         {
-            Vector3 pos = Vector3.zero;
-            for (int i = 0; i < last; i++)
+            //是否是表情文本
+            EmojiInfo info;
+            int index = i / 4;
+            if (emojiDic.TryGetValue(index, out info))
             {
-                var v = verts[i];
-                var idx = i & 3;
+                m_TempVerts[3] = verts[i];//1
+                m_TempVerts[2] = verts[i + 1];//2
+                m_TempVerts[1] = verts[i + 2];//3
+                m_TempVerts[0] = verts[i + 3];//4
+
+                m_TempVerts[0].position *= unitsPerPixel;
+                m_TempVerts[1].position *= unitsPerPixel;
+                m_TempVerts[2].position *= unitsPerPixel;
+                m_TempVerts[3].position *= unitsPerPixel;
+
+                var border = info.size_x / 32f / 2;
+                tempVector2.x = info.x + border;
+                tempVector2.y = info.y + border;
+                m_TempVerts[0].uv1 = tempVector2;
+                tempVector2.x = info.x - border + info.size_x;
+                tempVector2.y = info.y + border;
+                m_TempVerts[1].uv1 = tempVector2;
+                tempVector2.x = info.x - border + info.size_x;
+                tempVector2.y = info.y - border + info.size_y;
+                m_TempVerts[2].uv1 = tempVector2;
+                tempVector2.x = info.x + border;
+                tempVector2.y = info.y - border + info.size_y;
+                m_TempVerts[3].uv1 = tempVector2;
+                toFill.AddUIVertexQuad(m_TempVerts);
+
+                if (buttonDic.ContainsKey(index))
+                {
+                    //属于按钮的表情，扩充按钮的范围
+                    var key = buttonDic[index];
+                    AddButtonRect(key, verts[i].position, verts[i + 2].position, index);
+                }
+#if UNITY_5_3_AND_NEWER || UNITY_5_3_OR_NEWER
+                //跳过剩下三个顶点
+                i+=3;
+#endif
+            }
+            else
+            {
+                var idx = i & 3;                   
+                var vert = verts[i];
                 //不知道是否有必要。。。
                 if (idx == 0)
                 {
-                    pos = v.position;
+                    pos = vert.position;
                 }
-                else if (pos == v.position)
+                else if (pos == vert.position)
                 {
                     continue;
                 }
-
                 m_TempVerts[idx] = verts[i];
-                m_TempVerts[idx].position *= unitsPerPixel;
-                m_TempVerts[idx].position.x += localOffset.x;
-                m_TempVerts[idx].position.y += localOffset.y;
+                m_TempVerts[idx].position *= unitsPerPixel;                      
 
                 if (idx == 3)
                 {
                     toFill.AddUIVertexQuad(m_TempVerts);
-                }
-            }
-        }
-        else
-        {
-
-            var curLineStartPos = Vector2.zero;
-            var flag = true;
-            //初始颜色
-            Color lineColor = Color.white;
-            float lineMaxHeight = 0;
-
-            int lineIndex = 0;
-            Vector3 pos = Vector3.zero;
-
-            for (int i = 0; i < last; i++)
-            {
-                //是否是表情文本
-                EmojiInfo info;
-                int index = i / 4;
-                if (emojiDic.TryGetValue(index, out info))
-                {
-                    m_TempVerts[3] = verts[i];//1
-                    m_TempVerts[2] = verts[i + 1];//2
-                    m_TempVerts[1] = verts[i + 2];//3
-                    m_TempVerts[0] = verts[i + 3];//4
-
-                    m_TempVerts[0].position *= unitsPerPixel;
-                    m_TempVerts[1].position *= unitsPerPixel;
-                    m_TempVerts[2].position *= unitsPerPixel;
-                    m_TempVerts[3].position *= unitsPerPixel;
-
-                    var border = info.size_x / 32f / 2;
-                    tempVector2.x = info.x + border;
-                    tempVector2.y = info.y + border;
-                    m_TempVerts[0].uv1 = tempVector2;
-                    tempVector2.x = info.x - border + info.size_x;
-                    tempVector2.y = info.y + border;
-                    m_TempVerts[1].uv1 = tempVector2;
-                    tempVector2.x = info.x - border + info.size_x;
-                    tempVector2.y = info.y - border + info.size_y;
-                    m_TempVerts[2].uv1 = tempVector2;
-                    tempVector2.x = info.x + border;
-                    tempVector2.y = info.y - border + info.size_y;
-                    m_TempVerts[3].uv1 = tempVector2;
-                    toFill.AddUIVertexQuad(m_TempVerts);
 
                     if (buttonDic.ContainsKey(index))
                     {
-                        //属于按钮的表情，扩充按钮的范围
-                        var key = buttonDic[index];
-                        AddButtonRect(key, verts[i].position, verts[i + 2].position, index);
+                        //属于按钮的，扩充按钮的范围                            
+                        AddButtonRect(buttonDic[index], verts[i - 3].position, verts[i - 1].position, index);
                     }
-#if UNITY_5_3_AND_NEWER || UNITY_5_3_OR_NEWER
-                    //跳过剩下三个顶点
-                    i+=3;
-#endif
-                }
-                else
-                {
-                    var idx = i & 3;                   
-                    var vert = verts[i];
-                    //不知道是否有必要。。。
-                    if (idx == 0)
-                    {
-                        pos = vert.position;
-                    }
-                    else if (pos == vert.position)
-                    {
-                        continue;
-                    }
-                    m_TempVerts[idx] = verts[i];
-                    m_TempVerts[idx].position *= unitsPerPixel;                      
 
-                    if (idx == 3)
+                    //记录下划线
+                    if (lineDic.ContainsKey(index))
                     {
-                        toFill.AddUIVertexQuad(m_TempVerts);
-
-                        if (buttonDic.ContainsKey(index))
+                        //rect的宽高
+                        lineIndex = lineDic[index];
+                        var h = verts[i - 2].position.y - verts[i - 1].position.y;
+                        var w = verts[i - 2].position.x - verts[i - 3].position.x;
+                        if (lineRectDir.Count <= 0)
                         {
-                            //属于按钮的，扩充按钮的范围                            
-                            AddButtonRect(buttonDic[index], verts[i - 3].position, verts[i - 1].position, index);
+                            lineMaxHeight = h;
+                            curLineStartPos = verts[i - 3].position;
+                            if (flag) {
+                                lineColor = verts[i - 3].color;
+                                flag = false;
+                            }
+                        }
+                        else if (!IsSameLine(index, index - 1))
+                        {//换行
+                            CreateLine(lineRectDir, toFill, lineColor);
+                            lineRectDir.Clear();
+                            lineMaxHeight = h;
+                            curLineStartPos = verts[i - 3].position;
+                        }
+                        else if (h > lineMaxHeight)
+                        {
+                            lineMaxHeight = h;
+                            curLineStartPos = verts[i - 3].position;
                         }
 
-                        //记录下划线
-                        if (lineDic.ContainsKey(index))
+                        lineRectDir.Add(new Rect(verts[i - 3].position.x, verts[i - 3].position.y, w, h));
+
+                        if (!lineDic.ContainsKey(index + 1) || lineDic[index + 1] != lineIndex)
                         {
-                            //rect的宽高
-                            lineIndex = lineDic[index];
-                            var h = verts[i - 2].position.y - verts[i - 1].position.y;
-                            var w = verts[i - 2].position.x - verts[i - 3].position.x;
-                            if (lineRectDir.Count <= 0)
-                            {
-                                lineMaxHeight = h;
-                                curLineStartPos = verts[i - 3].position;
-                                if (flag) {
-                                    lineColor = verts[i - 3].color;
-                                    flag = false;
-                                }
-                            }
-                            else if (!IsSameLine(index, index - 1))
-                            {//换行
-                                CreateLine(lineRectDir, toFill, lineColor);
-                                lineRectDir.Clear();
-                                lineMaxHeight = h;
-                                curLineStartPos = verts[i - 3].position;
-                            }
-                            else if (h > lineMaxHeight)
-                            {
-                                lineMaxHeight = h;
-                                curLineStartPos = verts[i - 3].position;
-                            }
-
-                            lineRectDir.Add(new Rect(verts[i - 3].position.x, verts[i - 3].position.y, w, h));
-
-                            if (!lineDic.ContainsKey(index + 1) || lineDic[index + 1] != lineIndex)
-                            {
-                                CreateLine(lineRectDir, toFill, lineColor);
-                                lineRectDir.Clear();
-                                flag = true;
-                            }
+                            CreateLine(lineRectDir, toFill, lineColor);
+                            lineRectDir.Clear();
+                            flag = true;
                         }
                     }
                 }
