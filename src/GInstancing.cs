@@ -6,7 +6,6 @@ public class GInstancing : MonoBehaviour
     public Material material;
     public Texture2D lightmapTexture;
     private MeshFilter meshfilter;
-    private MaterialPropertyBlock block;
     private List<Matrix4x4> materix = new List<Matrix4x4>();
     private List<Vector4> lightmapOffset = new List<Vector4>();
     private const int MaxInstancesPerDraw = 1023;
@@ -40,9 +39,6 @@ public class GInstancing : MonoBehaviour
             return;
         }
         material.EnableKeyword("LIGHTMAP_ON");
-        block = new MaterialPropertyBlock();
-        block.SetTexture("unity_Lightmap", lightmapTexture);
-        block.SetVectorArray("_LightmapST", lightmapOffset.ToArray());
         for (int i = 0; i < materix.Count; i += MaxInstancesPerDraw)
         {
             int count = Mathf.Min(MaxInstancesPerDraw, materix.Count - i);
