@@ -85,7 +85,7 @@ public class ChannelAgent_pb1 : ChannelAgentBasePC
                 return;
             }
             string PayUrl = string.Format(@"https://game.flash.cn/order/qrcode?gkey={0}&server_id={1}&uid={2}&sign={3}&callback_info={4}&money={5}&ext={6}&type={7}"
-            , gkey, userInfo.ZoneID, userInfo.UserID, Uri.EscapeDataString(sign ?? string.Empty), initAction, amount, orderID, 1);
+            , gkey, userInfo.ZoneID, userInfo.UserID, Uri.EscapeDataString(sign), initAction, amount, orderID, 1);
             UnityEngine.Debug.LogFormat("上报url：{0}", PayUrl);
             ChannelAgentPCMgr.PayWinCallback(PayUrl, amount, null);
         });
