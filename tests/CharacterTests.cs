@@ -69,7 +69,7 @@ public class CharacterTests : HostTest
         return L;
     }
 
-    // Job 1: ActorRender and its effects on MaterialMgr's clones.
+    // ActorRender and its effects on MaterialMgr's clones.
     [Fact]
     public void BlinkLightsTheRimOnTheCloneAndEnds()
     {
@@ -212,7 +212,7 @@ public class CharacterTests : HostTest
         Assert.Same(other, r.sharedMaterial);
     }
 
-    // Job 4 with job 1: culling pauses the animator and restores its states and parameters.
+    // Culling pauses the animator and restores its states and parameters.
     [Fact]
     public void CullingPausesTheAnimatorAndRestoresItsState()
     {
@@ -281,7 +281,7 @@ public class CharacterTests : HostTest
         Assert.Equal(0.25f, animator.GetCurrentAnimatorStateInfo(0).normalizedTime);
     }
 
-    // Job 2: ChangeSkin swaps a part onto the character's own bones.
+    // ChangeSkin swaps a part onto the character's own bones.
     [Fact]
     public void ChangeBodyBindsThePartToOwnBonesWithTheQualityMaterial()
     {
@@ -330,7 +330,7 @@ public class CharacterTests : HostTest
         Assert.Throws<FormatException>(() => skin.HexToColor("ZZ"));
     }
 
-    // Job 3: DynamicBone springs bones under root/Bip001 and adds the thigh colliders once.
+    // DynamicBone springs bones under root/Bip001 and adds the thigh colliders once.
     static Transform Hair(Vector3 thighPosition, out DynamicBone db)
     {
         var role = new GameObject("role");
@@ -363,7 +363,7 @@ public class CharacterTests : HostTest
         Assert.Equal(new Vector3(1, 0, 0), freeTip.localPosition);
     }
 
-    // Job 5: ActorAttachEffect loads its effect prefab onto the attach point.
+    // ActorAttachEffect loads its effect prefab onto the attach point.
     [Fact]
     public void AttachEffectLoadsTheEffectUnderTheAttachPointAndStops()
     {
@@ -437,7 +437,7 @@ public class CharacterTests : HostTest
         Assert.Empty(list);
     }
 
-    // Job 6: the bindings work from Lua.
+    // The bindings work from Lua.
     [Fact]
     public void LuaDrivesActorRenderAndMaterialMgr()
     {

@@ -74,7 +74,7 @@ public class UIComponentsTests : HostTest
         return ExecuteEvents.ExecuteHierarchy(hits[0].gameObject, data, ExecuteEvents.pointerClickHandler);
     }
 
-    // ---- job 1: EmojiText ----
+    // ---- EmojiText ----
 
     private const string EmojiTable = "id\tkey\tname\tx\ty\tw\th\tbig\n1\t[e1]\tsmile\t0.25\t0.5\t0.125\t0.125\t0\n";
 
@@ -171,7 +171,7 @@ public class UIComponentsTests : HostTest
         Assert.Equal(6, mesh.Count(v => v.uv1 != Vector2.zero));
     }
 
-    // ---- job 2: UGUIText, TextSpacing, UIClipModifier, MeshSprite ----
+    // ---- UGUIText, TextSpacing, UIClipModifier, MeshSprite ----
 
     [Fact]
     public void UGUITextDrawsVisibleGlyphsAndTextSpacingSpreadsThem()
@@ -236,7 +236,7 @@ public class UIComponentsTests : HostTest
         Assert.Equal(new Vector2(0.5f, 0), mesh.uv[2]);
     }
 
-    // ---- job 3: RichTextGroup2 with FlowLayoutGroup2 ----
+    // ---- RichTextGroup2 with FlowLayoutGroup2 ----
 
     private RichTextGroup2 NewRichTextGroup()
     {
@@ -328,7 +328,7 @@ public class UIComponentsTests : HostTest
         Assert.True(spacer == null);
     }
 
-    // ---- job 4: LoopScrollView, ShrinkButton, UITweener, FloatTween (DOTween ticked by the player loop) ----
+    // ---- LoopScrollView, ShrinkButton, UITweener, FloatTween (DOTween ticked by the player loop) ----
 
     private LoopScrollView NewLoopScrollView(bool isPage)
     {
@@ -525,7 +525,7 @@ public class UIComponentsTests : HostTest
         go.SetActive(false);
     }
 
-    // ---- job 5: loaders, attach, pointer helpers, resolution, node lists, cells, triggers, UIBlock ----
+    // ---- loaders, attach, pointer helpers, resolution, node lists, cells, triggers, UIBlock ----
 
     [Fact]
     public void UIPrefabLoaderSyncInstantiatesOnEnableAndAnswersWaiters()
