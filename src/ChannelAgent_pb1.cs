@@ -108,7 +108,7 @@ public class ChannelAgent_pb1 : ChannelAgentBasePC
         string contentUTF8 = ToUtf8(chatData.content);
         string str = string.Format("{0}s{1}{2}{3}{4}{5}{6}{7}", gkey, userInfo.ZoneID, userInfo.UserID, userInfo.RoleName, chatData.chat_type, contentUTF8, Math.Floor(chatData.time), roleKey);
         string headerMD5 = MD5.GetMD5String(str, 32);
-        string _url = string.Format(chatquestUrl, gkey, userInfo.ZoneID, userInfo.UserID, Uri.EscapeDataString(userInfo.RoleName ?? string.Empty), Uri.EscapeDataString(contentUTF8 ?? string.Empty), chatData.chat_type, Math.Floor(chatData.time), headerMD5);
+        string _url = string.Format(chatquestUrl, gkey, userInfo.ZoneID, userInfo.UserID, Uri.EscapeDataString(userInfo.RoleName ?? string.Empty), Uri.EscapeDataString(contentUTF8), chatData.chat_type, Math.Floor(chatData.time), headerMD5);
         UtilU3d.RequestPost(_url, string.Empty, delegate (bool b, string content)
         {
         });

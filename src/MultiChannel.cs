@@ -413,7 +413,7 @@ public class ChannelAgent_pa2 : ChannelAgentBasePC
 
         // Reads the timestamp again here, separately from the one inside the signature.
         string url = string.Format(reportCreateRoleUrl, this.api_key, ChannelHelper.GetCurTimestemp(),
-            userInfo.UserID, userInfo.ZoneID, Uri.EscapeDataString(userInfo.RoleName ?? string.Empty), userInfo.CreateTime, sign);
+            userInfo.UserID, userInfo.ZoneID, Uri.EscapeDataString(userInfo.RoleName), userInfo.CreateTime, sign);
         UtilU3d.RequestGet(url, (b, content) =>
         {
             Debug.LogFormat("上报reportCreateRole：{0}，结果：{1}，content：{2}", url, b, content);
