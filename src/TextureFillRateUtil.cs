@@ -4,7 +4,6 @@
  * time. CalcCheckRects lays cells along the two current edges, CheckRectIsFillFixel samples nine
  * points in a cell, and ChectPointIsFillFixel reads the compressed 4x4 block under each point.
  */
-using System;
 using System.Collections.Generic;
 using UnityEngine;
 
