@@ -108,11 +108,11 @@ public class ChangeSkin : MonoBehaviour
         Transform[] componentsInChildren = transform.GetComponentsInChildren<Transform>();
         // First pass: every active transform in this hierarchy, this one included, keyed by name;
         // a duplicate name keeps the first transform seen.
-        foreach (Transform b1 in componentsInChildren)
+        foreach (Transform bone in componentsInChildren)
         {
-            if (!boneDic.ContainsKey(b1.name))
+            if (!boneDic.ContainsKey(bone.name))
             {
-                boneDic.Add(b1.name, b1);
+                boneDic.Add(bone.name, bone);
             }
         }
         //将待修改的模型的骨骼信息放入链表，补齐没有动画的骨骼

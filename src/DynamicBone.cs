@@ -119,11 +119,11 @@ public class DynamicBone : MonoBehaviour
         }
         
         Transform[] bones = transform.Find("root/Bip001").gameObject.GetComponentsInChildren<Transform>();
-        foreach (Transform transform1 in bones)
+        foreach (Transform bone in bones)
         {
-            if(rootNames.Contains(transform1.name) && !m_BoneRoots.Contains(transform1))
+            if(rootNames.Contains(bone.name) && !m_BoneRoots.Contains(bone))
             {
-                m_BoneRoots.Add(transform1.transform);
+                m_BoneRoots.Add(bone.transform);
             }
             if (rootNames.Count == m_BoneRoots.Count)
             {

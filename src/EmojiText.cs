@@ -758,7 +758,7 @@ public class EmojiText : Text, IPointerClickHandler, IPointerDownHandler, IPoint
         toFill.Clear();
 
         var curLineStartPos = Vector2.zero;
-        var flag = true;
+        var takeLineColor = true;
         //初始颜色
         Color lineColor = Color.white;
         float lineMaxHeight = 0;
@@ -846,9 +846,9 @@ public class EmojiText : Text, IPointerClickHandler, IPointerDownHandler, IPoint
                         {
                             lineMaxHeight = h;
                             curLineStartPos = verts[i - 3].position;
-                            if (flag) {
+                            if (takeLineColor) {
                                 lineColor = verts[i - 3].color;
-                                flag = false;
+                                takeLineColor = false;
                             }
                         }
                         else if (!IsSameLine(index, index - 1))
@@ -870,7 +870,7 @@ public class EmojiText : Text, IPointerClickHandler, IPointerDownHandler, IPoint
                         {
                             CreateLine(lineRectDir, toFill, lineColor);
                             lineRectDir.Clear();
-                            flag = true;
+                            takeLineColor = true;
                         }
                     }
                 }

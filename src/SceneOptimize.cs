@@ -514,15 +514,15 @@ public class SceneOptimize : MonoBehaviour
                 if (null == values[valueIndex])
                     continue;
 
-                var renderers = ListPool<PlanarReflection>.Get();
-                values[valueIndex].GetComponentsInChildren<PlanarReflection>(true, renderers);
-                for (int index = 0; index < renderers.Count; ++index)
+                var reflections = ListPool<PlanarReflection>.Get();
+                values[valueIndex].GetComponentsInChildren<PlanarReflection>(true, reflections);
+                for (int index = 0; index < reflections.Count; ++index)
                 {
-                    if (planerRefletionDic.ContainsKey(renderers[index]))
+                    if (planerRefletionDic.ContainsKey(reflections[index]))
                         continue;
-                    planerRefletionDic.Add(renderers[index], renderers[index].enabled);
+                    planerRefletionDic.Add(reflections[index], reflections[index].enabled);
                 }
-                ListPool<PlanarReflection>.Release(renderers);
+                ListPool<PlanarReflection>.Release(reflections);
             }
         }
         return planerRefletionDic;

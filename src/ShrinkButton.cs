@@ -95,7 +95,7 @@ public class ShrinkButton : MonoBehaviour
     {
         // Returns 1 if any listed dot is active and its button is active in the hierarchy,
         // otherwise 0.
-        int isHide = 0;
+        int hasRedPoint = 0;
 
         for (int i = 0, max = transList.Length; i < max; i++)
         {
@@ -107,13 +107,13 @@ public class ShrinkButton : MonoBehaviour
             {
                 if (redPoint.activeSelf && obj.activeInHierarchy)
                 {
-                    isHide = 1;
+                    hasRedPoint = 1;
                     break;
                 }
             }
         }
 
-        return isHide;
+        return hasRedPoint;
     }
 
     private void ShrinkOrUnShrink(bool value)

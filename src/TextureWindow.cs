@@ -1154,7 +1154,7 @@ public static class TextureWindow
         return log;
     }
 
-    static void CompareList(List<MemoryItem> oldList, List<MemoryItem> newList, out List<MemoryItem> addList, out List<MemoryItem> reduceList, bool flag = false)
+    static void CompareList(List<MemoryItem> oldList, List<MemoryItem> newList, out List<MemoryItem> addList, out List<MemoryItem> reduceList, bool matchByName = false)
     {
         HashSet<int> oldMap = new HashSet<int>();
         foreach (var item in oldList)
@@ -1191,7 +1191,7 @@ public static class TextureWindow
         }
 
         // AB另外处理水果机逻辑
-        if (flag)
+        if (matchByName)
         {
             List<MemoryItem> addHitList = new List<MemoryItem>();
             List<MemoryItem> reduceHitList = new List<MemoryItem>();

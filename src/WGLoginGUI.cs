@@ -52,10 +52,10 @@ public class WGLoginGUI
         JsonValue jsonObj = new JsonValue();
         jsonObj["userPhone"] = userPhone;
         jsonObj["userPassword"] = userPassword;
-        string text2 = jsonObj.ToString();
+        string body = jsonObj.ToString();
         try
         {
-            client.UploadStringAsync(uri,"POST",text2);
+            client.UploadStringAsync(uri,"POST",body);
         }
         catch (WebException e)
         {

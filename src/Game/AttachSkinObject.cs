@@ -49,8 +49,8 @@ namespace Game
             if (boneList == null)
             {
                 boneList = new List<Bone>();
-                var ss = GetComponentsInChildren<SkinnedMeshRenderer>();
-                foreach (var mesh in ss)
+                var renderers = GetComponentsInChildren<SkinnedMeshRenderer>();
+                foreach (var mesh in renderers)
                 {
                     boneList.Add(new Bone(mesh, mesh.bones, mesh.rootBone));
                 }

@@ -301,28 +301,28 @@ namespace PelneLor.Code
             listObjParent.Clear();
             foreach (KeyValuePair<Mesh, MeshItem> item in meshDic)
             {
-                foreach (KeyValuePair<Material, MaterialItem> itemdd in item.Value.materialDic)
+                foreach (KeyValuePair<Material, MaterialItem> materialEntry in item.Value.materialDic)
                 {
                     // refCount小于某个值忽略
-                    if (itemdd.Value.refCount < MaxCount)
+                    if (materialEntry.Value.refCount < MaxCount)
                     {
                         continue;
                     }
                     // 大refcount shader 必须要是能gpu更改的
-                    if (!IsGInstancingShader(itemdd.Value.material.shader))
+                    if (!IsGInstancingShader(materialEntry.Value.material.shader))
                     {
-                        Debug.LogError(item.Value.mesh.name + "bigRefCount" + itemdd.Value.refCount + " notGInstancing shader name is" + itemdd.Value.material.shader.name);
+                        Debug.LogError(item.Value.mesh.name + "bigRefCount" + materialEntry.Value.refCount + " notGInstancing shader name is" + materialEntry.Value.material.shader.name);
                         continue;
                     }
-                    foreach (KeyValuePair<int, LightMapItem> lightMap in itemdd.Value.lightMapDic)
+                    foreach (KeyValuePair<int, LightMapItem> lightMap in materialEntry.Value.lightMapDic)
                     {
                         // 一次合批需要一个GameObject
-                        GameObject go = new GameObject(item.Key.name + "_" + itemdd.Key.name + "_" + lightMap.Key);
+                        GameObject go = new GameObject(item.Key.name + "_" + materialEntry.Key.name + "_" + lightMap.Key);
                         go.transform.parent = gIGo.transform;
                         GInstancing gInstancing = go.AddComponent<GInstancing>();
 
                         //换成对应lightmap
-                        gInstancing.material = GetMaterialLightMap(itemdd.Key, lightMap.Key);
+                        gInstancing.material = GetMaterialLightMap(materialEntry.Key, lightMap.Key);
 
                         if (gInstancing.material.enableInstancing != true)
                         {
@@ -345,12 +345,12 @@ namespace PelneLor.Code
                             Debug.LogError("lightMapIndex == -1" + item.Key.name);
                         }
 
-                        foreach (GameObject i in lightMap.Value.renderObjList)
+                        foreach (GameObject renderObj in lightMap.Value.renderObjList)
                         {
-                            i.transform.parent = go.transform;
-                            listMesh.Add(i.GetComponent<MeshRenderer>());
+                            renderObj.transform.parent = go.transform;
+                            listMesh.Add(renderObj.GetComponent<MeshRenderer>());
                             listObjParent.Add(go);
-                            i.SetActive(false);
+                            renderObj.SetActive(false);
                         }
                         go.SetActive(false);
                     }
@@ -366,24 +366,24 @@ namespace PelneLor.Code
         {
             foreach (KeyValuePair<Mesh, MeshItem> item in meshDic)
             {
-                foreach (KeyValuePair<Material, MaterialItem> itemdd in item.Value.materialDic)
+                foreach (KeyValuePair<Material, MaterialItem> materialEntry in item.Value.materialDic)
                 {
-                    if (itemdd.Value.refCount >= 20)
+                    if (materialEntry.Value.refCount >= 20)
                     {
                         continue;
                     }
-                    long sumVertexCount = item.Value.vertexCount * itemdd.Value.refCount;
+                    long sumVertexCount = item.Value.vertexCount * materialEntry.Value.refCount;
                     if (sumVertexCount < MaxVertexCount)
                     {
                         continue;
                     }
-                    GameObject go = new GameObject(item.Key.name + "_" + itemdd.Key.name);
-                    foreach (KeyValuePair<int, LightMapItem> lightMap in itemdd.Value.lightMapDic)
+                    GameObject go = new GameObject(item.Key.name + "_" + materialEntry.Key.name);
+                    foreach (KeyValuePair<int, LightMapItem> lightMap in materialEntry.Value.lightMapDic)
                     {
                         go.transform.parent = gIGo.transform;
-                        foreach (GameObject i in lightMap.Value.renderObjList)
+                        foreach (GameObject renderObj in lightMap.Value.renderObjList)
                         {
-                            i.transform.parent = go.transform;
+                            renderObj.transform.parent = go.transform;
                         }
                     }
                 }
