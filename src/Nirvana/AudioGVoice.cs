@@ -12,7 +12,6 @@ namespace Nirvana
     public static class AudioGVoice
     {
         private static bool initialized;
-        private static string playing;
 
         public static void InitFeesVoice(string appId, string appKey, string openId, string serverUrl = "", int mode = 0, Action<bool, string, string> complete = null)
         {
@@ -46,13 +45,11 @@ namespace Nirvana
         {
             string path = Path.Combine(AudioRecorder.VoicePath, fileId + ".wav");
             bool ok = File.Exists(path);
-            playing = ok ? fileId : null;
             Call(complete, ok, fileId, ok ? path : "no such voice");
         }
 
         public static void StopPlay()
         {
-            playing = null;
         }
 
         private static void Call(Action<bool, string, string> complete, bool ok, string fileId, string message)

@@ -52,7 +52,6 @@ namespace ZenFulcrum.EmbeddedBrowser
         int historyIndex = -1;
         readonly List<Action> whenReady = new List<Action>(), whenLoaded = new List<Action>();
         readonly Dictionary<string, JSCallback> registered = new Dictionary<string, JSCallback>();
-        Browser overlay;
         bool pending;
 
         public Texture2D Texture { get; private set; }
@@ -126,7 +125,7 @@ namespace ZenFulcrum.EmbeddedBrowser
         public void ShowDevTools(bool show = true) { }
         public void SendFrameCommand(BrowserNative.FrameCommand command) { }
         public void UpdateCursor() { }
-        public void SetOverlay(Browser overlayBrowser) { overlay = overlayBrowser; }
+        public void SetOverlay(Browser overlayBrowser) { }
 
         public void Resize(Texture2D newTexture)
         {

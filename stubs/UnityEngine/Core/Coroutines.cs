@@ -69,7 +69,6 @@ namespace UnityEngine
         volatile bool m_isDone;
         Action<AsyncOperation> m_completed;
         internal float m_progress;
-        internal Action m_onActivate;
         public bool isDone => m_isDone;
         public float progress => m_isDone ? 1f : m_progress;
         public int priority { get; set; }

@@ -44,7 +44,6 @@ namespace UnityEngine.Rendering.PostProcessing
         }
 
         readonly Dictionary<Type, PostProcessBundle> bundles = new Dictionary<Type, PostProcessBundle>();
-        PostProcessResources resources;
 
         public Transform volumeTrigger;
         public LayerMask volumeLayer;
@@ -73,7 +72,6 @@ namespace UnityEngine.Rendering.PostProcessing
 
         public void Init(PostProcessResources resources)
         {
-            if (resources != null) this.resources = resources;
             if (!haveBundlesBeenInited) InitBundles();
         }
 
