@@ -38,7 +38,7 @@ public class UIEffect : MaskableGraphic, IOverrideOrder
             offZTest = value;
             foreach (Material material in Materials())
             {
-                material.SetInt("_ZTest", value ? 8 : 4);
+                material.SetInt("_ZTest", (int)(value ? ZTestMode.Always : ZTestMode.LessEqual));
             }
         }
     }

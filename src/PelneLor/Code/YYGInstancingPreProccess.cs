@@ -368,7 +368,7 @@ namespace PelneLor.Code
             {
                 foreach (KeyValuePair<Material, MaterialItem> materialEntry in item.Value.materialDic)
                 {
-                    if (materialEntry.Value.refCount >= 20)
+                    if (materialEntry.Value.refCount >= MaxCount)
                     {
                         continue;
                     }
