@@ -1,6 +1,5 @@
 // Stand-in for tolua's LuaBaseRef, LuaFunction and LuaTable (tolua runtime): registry references to Lua values.
 using System;
-using System.Collections.Generic;
 
 namespace LuaInterface
 {
@@ -84,8 +83,8 @@ namespace LuaInterface
         public void Push(UnityEngine.Object o) { ToLua.Push(L, o); argCount++; }
         public void Push(LuaBaseRef r) { ToLua.Push(L, r); argCount++; }
         public void PushObject(object o) { ToLua.Push(L, o); argCount++; }
-        public void PushSealed<T>(T o) { ToLua.Push(L, (object)o); argCount++; }
-        public void PushValue<T>(T o) where T : struct { ToLua.Push(L, (object)o); argCount++; }
+        public void PushSealed<T>(T o) { ToLua.Push(L, o); argCount++; }
+        public void PushValue<T>(T o) where T : struct { ToLua.Push(L, o); argCount++; }
         public void PushArgs(object[] args) { if (args != null) foreach (object a in args) Push(a); }
 
         public double CheckNumber() { return LuaDLL.luaL_checknumber(L, readPos++); }

@@ -122,7 +122,7 @@ namespace LuaInterface
 
     public static class StackTraits<T>
     {
-        public static Action<IntPtr, T> Push = (L, o) => ToLua.Push(L, (object)o);
+        public static Action<IntPtr, T> Push = (L, o) => ToLua.Push(L, o);
 
         public static T Check(IntPtr L, int pos) { return (T)ToLua.CheckObject(L, pos, typeof(T)); }
 

@@ -72,8 +72,8 @@ namespace LuaInterface
         }
 
         public static void PushObject(IntPtr L, object o) { Push(L, o); }
-        public static void PushSealed<T>(IntPtr L, T o) { Push(L, (object)o); }
-        public static void PushValue<T>(IntPtr L, T o) where T : struct { Push(L, (object)o); }
+        public static void PushSealed<T>(IntPtr L, T o) { Push(L, o); }
+        public static void PushValue<T>(IntPtr L, T o) where T : struct { Push(L, o); }
 
         // Writes an edited struct back into the userdata at pos.
         public static void SetBack(IntPtr L, int pos, object o) { LuaState.Get(L).SetObject(L, pos, o); }
