@@ -3,7 +3,6 @@ using System.Net;
 using System.Text;
 using System.Threading.Tasks;
 using EnhancedUI.EnhancedScroller;
-using LuaInterface;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;

@@ -9,7 +9,6 @@ using EnhancedUI.EnhancedScroller;
 using HedgehogTeam.EasyTouch;
 using LuaInterface;
 using UnityEngine;
-using UnityEngine.Networking;
 using UnityEngine.UI;
 using Xunit;
 

@@ -1,5 +1,4 @@
 // Tests of the render classes behind the Lua bindings: post-process volumes, layers and profiles, quality levels, renderer wrapper, per-camera lighting, blob shadows, UI following and 3D display, driven from Lua.
-using System;
 using System.Linq;
 using LuaInterface;
 using Nirvana;

@@ -1,11 +1,9 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using LuaInterface;
 using UnityEngine;
 using Xunit;
 

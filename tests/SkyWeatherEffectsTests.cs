@@ -1,6 +1,5 @@
 // Sky, weather, post effects, shadows and transforms: each job run by the player loop or from Lua.
 using System;
-using System.Linq;
 using System.Reflection;
 using LuaInterface;
 using UnityEngine;

@@ -3,7 +3,6 @@
  * own threads; every callback and event is handed to the main thread through the Scheduler.
  * After StartReceive each chunk read (up to the read length) raises ReceiveEvent.
  */
-using System;
 using System.Net.Sockets;
 
 namespace Nirvana

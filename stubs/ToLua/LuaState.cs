@@ -1,7 +1,6 @@
 // Stand-in for tolua's LuaState: a real Lua 5.1 state; tolua's C registration (modules, classes, enums, static libs, preloads) and its object table are written here in C#.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Text;
 
 namespace LuaInterface

@@ -1,6 +1,5 @@
 // Stand-in for tolua's ToLua (tolua runtime): moves values between the Lua stack and C#; objects are userdata in the state's object table, vectors and colours are tables.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 

@@ -1,7 +1,6 @@
 // Stand-in for Unity's Transform (engine API): a real hierarchy with local TRS and matrix maths.
 using System.Collections;
 using System.Collections.Generic;
-using UnityEngine.SceneManagement;
 
 namespace UnityEngine
 {

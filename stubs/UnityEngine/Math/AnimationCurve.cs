@@ -1,5 +1,4 @@
 // Stand-in for Unity's AnimationCurve, Keyframe, WrapMode and WeightedMode (engine API): keyed curves evaluated with Hermite/Bezier maths.
-using System;
 using System.Collections.Generic;
 
 namespace UnityEngine

@@ -1,5 +1,4 @@
 // Stand-in for Unity's Ray, Ray2D and Plane (engine API): rays and planes with their maths.
-using System;
 
 namespace UnityEngine
 {

@@ -1,7 +1,6 @@
 // Stand-in for Unity's uGUI event system (UnityEngine.EventSystems): event data, handler interfaces, ExecuteEvents and graphic raycasting; no input module.
 using System;
 using System.Collections.Generic;
-using UnityEngine.UI;
 
 namespace UnityEngine.EventSystems
 {

@@ -1,7 +1,6 @@
 // Stand-in for the channels' web services (sign-in, reports, sign and pay pages), plain, on loopback: checks tokens and signs, keeps what it was sent; pay pages answer unpaid.
 using System;
 using System.Collections.Concurrent;
-using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using System.Net;
@@ -13,7 +12,7 @@ using ZXing;
 public sealed class ChannelServer : IDisposable
 {
     // The keys the game's agents are built with.
-    public string Gkey = "YOUR_GKEY", RoleKey = "YOUR_ROLE_SIGN_KEY", Pa2Key = "YOUR_SIGN_KEY", Pa2ApiKey = "YOUR_API_KEY", PayKey = "pay-key";
+    public string Gkey = "YOUR_GKEY", RoleKey = "YOUR_ROLE_SIGN_KEY", Pa2Key = "YOUR_SIGN_KEY", PayKey = "pay-key";
 
     /// <summary>Flash-centre launch tokens that sign in, and the uid each gives.</summary>
     public readonly ConcurrentDictionary<string, int> Tokens = new ConcurrentDictionary<string, int>();
