@@ -31,7 +31,6 @@ namespace DraneBex.OffLine {
         /// storage root in front, and from then on it is an absolute path.
         /// </summary>
         private static string YYDataCenterPath = "/YY-DataCenter";
-        private static bool dataCenterRootAdded = false;
         private static string configDataPath = "/ConfigData";
         private static string profileDataPath = "/ProfileData";
 
@@ -104,10 +103,8 @@ namespace DraneBex.OffLine {
         public static string FinalDataPath {
             get {
                 if (finalDataPath.Equals(string.Empty)) {
-                    if (!dataCenterRootAdded) {
+                    if (!YYDataCenterPath.StartsWith(GetExternalStorageDirectory(), StringComparison.Ordinal))
                         YYDataCenterPath = GetExternalStorageDirectory() + YYDataCenterPath;
-                        dataCenterRootAdded = true;
-                    }
 
                     Debug.Log("------------------------------");
                     Debug.Log("YYDataCenterPath is " + YYDataCenterPath);
