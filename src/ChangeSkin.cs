@@ -23,7 +23,7 @@ public class ChangeSkin : MonoBehaviour
     /// </summary>
     private Dictionary<SkinType, SkinnedMeshRenderer> skinDic = new Dictionary<SkinType, SkinnedMeshRenderer>();
     /// <summary>
-    /// Static, so pooled 100-slot arrays are reused across all ChangeSkin instances.
+    /// Static, so pooled arrays of up to 100 slots are reused across all ChangeSkin instances.
     /// </summary>
     private static List<Transform[]> useBonesPool = new List<Transform[]>();
 
@@ -265,10 +265,14 @@ public class ChangeSkin : MonoBehaviour
             }
         }
 
-        // Sets the render queue on the chosen material object itself.
-        mat.renderQueue = 2100;
+        // Sets the render queue on the chosen material object itself. When the quality's slot is
+        // empty, the renderer keeps the materials it has.
+        if (null != mat)
+        {
+            mat.renderQueue = 2100;
+        }
 
-        Material[] mats = new Material[] { mat };
+        Material[] mats = null != mat ? new Material[] { mat } : oldRenderer.sharedMaterials;
 
         //变更模型、图集和骨骼
         oldRenderer.bones = useBones;
@@ -521,18 +525,19 @@ public class ChangeSkin : MonoBehaviour
     }
 
     /// <summary>
-    /// Requests of up to 100 bones get a 100-slot array, taking the last pooled one if there is
-    /// one, otherwise a new one. Longer requests get an exact-length array that is never pooled.
-    /// Example: 40 bones gives a 100-slot array with slots 40 to 99 left null; 150 bones gives a
-    /// new 150-slot array.
+    /// Every request gets an array of exactly its length, since a renderer's bones must match its
+    /// mesh's bind poses. Up to 100 bones, the last pooled array of that length is taken if there
+    /// is one, otherwise a new one is made. Longer requests get a new array that is never pooled.
+    /// Example: 40 bones gives a 40-slot array; 150 bones gives a new 150-slot array.
     /// </summary>
     private static Transform[] GetUseBonesArray(int len)
     {
-        if (len <= 100 && useBonesPool.Count > 0)
+        int index = useBonesPool.FindLastIndex(pooled => pooled.Length == len);
+        if (len <= 100 && index >= 0)
         {
             // 拿给定固定长度的数组
-            Transform[] array = useBonesPool[useBonesPool.Count - 1];
-            useBonesPool.RemoveAt(useBonesPool.Count - 1);
+            Transform[] array = useBonesPool[index];
+            useBonesPool.RemoveAt(index);
             return array;
         }
 
@@ -542,7 +547,7 @@ public class ChangeSkin : MonoBehaviour
             return array;
         }
 
-        return new Transform[100];
+        return new Transform[len];
     }
 
     private static void ReleaseUseBonesArray(Transform[] array)

@@ -306,6 +306,7 @@ public class CharacterTests : HostTest
 
         skin.ChangeBody(partActor);
         Transform[] bones = body.bones;
+        Assert.Equal(2, bones.Length);
         Assert.Same(b, bones[0]);
         Assert.Same(a, bones[1]);
         Assert.Same(partMesh.sharedMesh, body.sharedMesh);
@@ -318,6 +319,13 @@ public class CharacterTests : HostTest
         Assert.Equal(Color.red, body.sharedMaterial.GetColor("_DyeMaskColor"));
         Assert.Equal(Color.white, body.sharedMaterial.GetColor("_SecondaryDyeMaskColor"));
         Assert.NotSame(pbr, body.sharedMaterial);
+
+        // The part has no low material: the mesh still swaps and the renderer keeps a material.
+        role.GetComponent<ActorRender>().SetMaterialQuality(ChangeSkin.MATERIAL_QUALITY_LOW);
+        partMesh.sharedMesh = new Mesh { name = "plainBody" };
+        skin.ChangeBody(partActor);
+        Assert.Same(partMesh.sharedMesh, body.sharedMesh);
+        Assert.NotNull(body.sharedMaterial);
     }
 
     [Fact]
