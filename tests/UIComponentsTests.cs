@@ -210,6 +210,11 @@ public class UIComponentsTests : HostTest
         Assert.NotSame(image.material, used);
         Assert.True(used.IsKeywordEnabled("ENABLE_UI_CLIP"));
         Assert.False(image.material.IsKeywordEnabled("ENABLE_UI_CLIP"));
+
+        // A rebuild with the same base material reuses the copy.
+        image.SetMaterialDirty();
+        Steps(1);
+        Assert.Same(used, image.canvasRenderer.GetMaterial());
     }
 
     [Fact]
