@@ -435,6 +435,10 @@ public class RuntimeLoginView : RuntimeBaseView
         UtilU3d.Download(md5FileUrl, cacheFilePath, (bool isSucc, string content) =>
         {
             Debug.LogFormat("download md5 list file finish, {0}", isSucc);
+            if (!isSucc)
+            {
+                return;
+            }
             var fileInfos = File.ReadAllLines(cacheFilePath);
             for (int i = 0; i < fileInfos.Length; i++)
             {

@@ -117,6 +117,20 @@ public class DebugLoginTests : DebugGuiTest
     }
 
     [Fact]
+    public void LoginButtonsWaitWhenTheMd5ListFailsDespiteAnOldCachedList()
+    {
+        File.Delete(Path.Combine(folder, "LuaAssetBundle/lua_md5_list.txt"));
+        Directory.CreateDirectory(Cache("LuaAssetBundle/lua"));
+        File.WriteAllText(Cache("LuaAssetBundle/lua_md5_list.txt"), "lua/config abc123\n");
+        File.WriteAllText(Cache("LuaAssetBundle/lua/config-abc123"), "old");
+        OpenLogin();
+        StepUntil(() => server.Requests.Any(r => r.Contains("lua_md5_list.txt")));
+        for (int i = 0; i < 5; i++) EngineHost.Step();
+        Click("正常登陆");
+        Assert.False(played);
+    }
+
+    [Fact]
     public void QuickLoginKeepsDeveloperSettingsAndSpeed()
     {
         LoginAndDownload();
