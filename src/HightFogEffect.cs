@@ -32,6 +32,10 @@ public class HightFogEffect : PostEffectBase
         {
             Graphics.Blit(source, destination, _Material);
         }
+        else
+        {
+            Graphics.Blit(source, destination);
+        }
     }
 
     public void SetHightFog(float fogDensity, Color fogColor, float fogStart, float fogEnd, float texScale, Vector3 flowDir, float noiseIntensity, float noiseRate)

@@ -1,6 +1,7 @@
 /*
  * On every rendered frame, writes the inspector wave strength, total factor and width into the
- * material, then blits the image through it. The blit is skipped when no material can be built.
+ * material, then blits the image through it. When no material can be built, the image is copied
+ * through unchanged.
  */
 using UnityEngine;
 
@@ -22,6 +23,10 @@ public class YYWaveEffect : PostEffectBase
             _Material.SetFloat("_TotalFactor", totalFactor);
             _Material.SetFloat("_WaveWith", waveWith);
             Graphics.Blit(source, destination, _Material);
+        }
+        else
+        {
+            Graphics.Blit(source, destination);
         }
     }
 }

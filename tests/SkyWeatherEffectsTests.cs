@@ -197,9 +197,13 @@ public class SkyWeatherEffectsTests : HostTest
         StartGame();
         var camGo = Camera.main.gameObject;
         var wave = camGo.AddComponent<YYWaveEffect>();
-        wave.shader = Shader.Find("Hidden/Wave");
         var fog = camGo.AddComponent<HightFogEffect>();
         Assert.Equal(DepthTextureMode.Depth, Camera.main.depthTextureMode);
+        // With no shader yet, both copy the image through to the screen.
+        Graphics.Calls.Clear();
+        EngineHost.Step();
+        Assert.Equal(2, Graphics.Calls.FindAll(c => c.StartsWith("Blit") && c.EndsWith("-> screen")).Count);
+        wave.shader = Shader.Find("Hidden/Wave");
         fog.shader = Shader.Find("Hidden/HightFog");
 
         var L = Bind(PostEffectBaseWrap.Register, YYWaveEffectWrap.Register, HightFogEffectWrap.Register);
