@@ -3,8 +3,9 @@
  * and calls a callback when it finishes. PlayEffect picks fade-in or fade-out. Starting one
  * direction while the other is running cancels the other and calls its callback at once.
  * UpdateEffect must be called every frame. Each call sets the alpha, and when the timer expires it
- * calls the callback and then StopEffect, unless the callback started another fade. StopEffect clears all timers and restores the shared
- * materials through MaterialMgr, so the faded look only lasts while a fade is running.
+ * calls the callback and then StopEffect, unless the callback started another fade. StopEffect
+ * clears all timers and restores the shared materials through MaterialMgr, so the faded look only
+ * lasts while a fade is running.
  */
 using System.Collections.Generic;
 using UnityEngine;

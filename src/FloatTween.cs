@@ -1,8 +1,7 @@
 /*
  * Makes objects bob up and down around their starting local position. All instances share one
  * looping tween value that runs from -1 to 1, started by the first enabled instance and killed
- * when the last one is disabled. Each
- * Update offsets y by that value times distance.
+ * when the last one is disabled. Each Update offsets y by that value times distance.
  */
 using UnityEngine;
 using DG.Tweening;

@@ -357,7 +357,8 @@ public class LoopScrollView : MonoBehaviour, IBeginDragHandler, IEndDragHandler
     public float GetNearestPagePos()
     {
         // Example: childSize 100 and moveDistance 400 give a step of 0.25. A normalized position
-        // of 0.6 is 2.4 steps, which rounds to 2 and returns 0.5. Vertical steps are counted from the top.
+        // of 0.6 is 2.4 steps, which rounds to 2 and returns 0.5. Vertical steps are counted from
+        // the top.
         int i = 0;
         if (isVertical)
             i = Mathf.RoundToInt((1f - scrollRect.verticalNormalizedPosition) / GetSingleChildNormalizePos());
